@@ -1,0 +1,83 @@
+namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Actions
+{
+    using global::TORRINOR.NextGenConnectedProgram.Common.Objects;
+    using SoftwareHouse.CrossFire.Common.Interfaces;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Configuration for an action that resets counters on one power supply chosen in the editor.
+    /// </summary>
+    public class ResetCountersActionConfiguration : IActionConfiguration
+    {
+        // variables
+        private ResetCountersAction action = new ResetCountersAction();
+        private PowerSupplyEditor actionEditor;
+
+        // Initialize all variables
+        public ResetCountersActionConfiguration()
+        {
+            // Records this class's full name on the action so the action can be matched to this
+            // configuration.
+            this.action.ConfigurationType = typeof(ResetCountersActionConfiguration).FullName;
+            this.ActionObject = this.action;
+        }
+
+        // ActionObject
+        public SoftwareHouse.CrossFire.Common.Interfaces.IActionExecutor ActionObject
+        {
+            get
+            {
+                return this.action;
+            }
+            set
+            {
+                // Any value that is not a ResetCountersAction leaves the field null, and later
+                // members then throw.
+                this.action = value as ResetCountersAction;
+            }
+        }
+
+        // Details
+        public string Details
+        {
+            get
+            {
+                if (this.actionEditor == null)
+                {
+                    // Details and Editor share one editor, built from the action's values at first
+                    // use only.
+                    this.actionEditor = new PowerSupplyEditor(this.action.PowerSupplyName, this.action.PowerSupplyObjectKey);
+                }
+
+                return actionEditor.PowerSupplyName;
+            }
+        }
+
+        // Editor
+        public Control Editor
+        {
+            get
+            {
+                if (this.actionEditor == null)
+                {
+                    this.actionEditor = new PowerSupplyEditor(this.action.PowerSupplyName, this.action.PowerSupplyObjectKey);
+                }
+
+                return this.actionEditor;
+            }
+        }
+
+        // Save changes
+        public bool Saving()
+        {
+            // Without an opened editor nothing is copied back; the result is always true.
+            if (this.actionEditor != null)
+            {
+                this.action.PowerSupplyName = this.actionEditor.PowerSupplyName;
+                this.action.PowerSupplyObjectKey = this.actionEditor.PowerSupplyObjectKey;
+            }
+
+            return true;
+        }
+    }
+}

@@ -1,0 +1,285 @@
+using System;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
+using SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary;
+using SoftwareHouse.CrossFire.Client.Core;
+using TORRINOR.NextGenConnectedProgram.Common.Objects;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
+using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Extensions;
+using TORRINOR.NextGenConnectedProgram.Common.Objects.NetLinkCredential;
+using TORRINOR.NextGenConnectedProgram.Common.Objects.NetLinkOsdpLink;
+using TORRINOR.NextGenConnectedProgram.Common.Objects.DeviceManagement;
+using SoftwareHouse.CrossFire.Common.Shared.Action;
+using SoftwareHouse.CrossFire.Client.Actions;
+using TORRINOR.NextGenConnectedProgram.Common.Objects.DualAlternatePath;
+using TORRINOR.NextGenConnectedProgram.Common.Objects.Journaling;
+
+namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
+{
+    public partial class NetLinkObjectEditControl : UserControl, IClientComponentControlBuilder, IClientComponentControlEvents, ISupportedCommonTabs
+    {
+        /// <summary>
+        /// Builds the reporting-settings message from the operator's choices in _netlinkSettings
+        /// and hands it to the controller's web service. Each switch is sent as the text "Yes" or
+        /// "No", never as a boolean. The controller readings and power-supply units 1 and 2 are
+        /// always filled in. Units 3 to 8 and the third and fourth current senses are filled in
+        /// only when the checks below allow it. The address, user name, password and diagnostic
+        /// flag come from _dataObject, not from the settings argument, so both must describe the
+        /// same controller. _netlinkSettings must not be null, because it is first dereferenced at
+        /// the ADC1 line and a null argument throws there before anything is sent. The returned
+        /// task is whatever the notification manager returns, and this method neither awaits it nor
+        /// catches its failures.
+        /// </summary>
+        private Task SendAsyncReportingSettingsUpdate(NetLinkSettings _netlinkSettings)
+        {
+            ReportSetting reportingSettings = new ReportSetting();
+
+            // The controller-reading block is always created, so it is present in every message
+            // whatever the controller type.
+            reportingSettings.MCUReport = new ReportSettingMCUReport();
+
+            reportingSettings.MCUReport.ADC1Reading = _netlinkSettings.ReportingADC1Reading ? "Yes" : "No";
+            reportingSettings.MCUReport.ADC2Reading = _netlinkSettings.ReportingADC2Reading ? "Yes" : "No";
+            reportingSettings.MCUReport.CurrentSense1 = _netlinkSettings.ReportingCurrentSense1 ? "Yes" : "No";
+            reportingSettings.MCUReport.CurrentSense2 = _netlinkSettings.ReportingCurrentSense2 ? "Yes" : "No";
+            reportingSettings.MCUReport.Control1 = _netlinkSettings.ReportingControl1 ? "Yes" : "No";
+            reportingSettings.MCUReport.Control2 = _netlinkSettings.ReportingControl2 ? "Yes" : "No";
+
+            // The third and fourth current senses are set only for the Enhanced controller type.
+            // For any other type these two fields stay unset on the message, and the operator's
+            // ReportingCurrentSense3 and ReportingCurrentSense4 choices are ignored. Moving these
+            // two lines outside the check would send them to controllers of every type.
+            if (_dataObject.NetLinkType == NetLinkTypeEnum.Enhanced)
+            {
+                reportingSettings.MCUReport.CurrentSense3 = _netlinkSettings.ReportingCurrentSense3 ? "Yes" : "No";
+                reportingSettings.MCUReport.CurrentSense4 = _netlinkSettings.ReportingCurrentSense4 ? "Yes" : "No";
+            }
+
+            // The temperature and external-event switches are sent for every controller type,
+            // whether or not the type check above applied.
+            reportingSettings.MCUReport.EnclosureTemperature = _netlinkSettings.ReportingEnclosureTemperature ? "Yes" : "No";
+            reportingSettings.MCUReport.ExternalEvent = _netlinkSettings.ReportingExternalEvent ? "Yes" : "No";
+            reportingSettings.MCUReport.ExternalTemperature = _netlinkSettings.ReportingExternalTemperature ? "Yes" : "No";
+
+            // The power-supply container is always created, even when only units 1 and 2 end up
+            // inside it.
+            reportingSettings.FP = new ReportSettingFP();
+
+            // Units 1 and 2 are always sent, without the installed check applied to units 3 to 8.
+            // Each unit block carries the same nineteen fields, in the same order, with the unit
+            // number changed in both the target and the source property.
+            reportingSettings.FP.FP1 = new ReportSettingFPFP1();
+            // The OutputCurrent field is fed from the settings property named with
+            // ACOutputCurrent. Every other unit block pairs these same two names.
+            reportingSettings.FP.FP1.OutputCurrent = _netlinkSettings.RepotingFP1ACOutputCurrent ? "Yes" : "No";
+            reportingSettings.FP.FP1.ACFaultStatus = _netlinkSettings.RepotingFP1ACFaultStatus ? "Yes" : "No";
+            reportingSettings.FP.FP1.ACFaultTotal = _netlinkSettings.RepotingFP1ACFaultTotal ? "Yes" : "No";
+            reportingSettings.FP.FP1.ACVoltage = _netlinkSettings.RepotingFP1ACVoltage ? "Yes" : "No";
+            reportingSettings.FP.FP1.BatteryChargeCurrent = _netlinkSettings.RepotingFP1BatteryChargeCurrent ? "Yes" : "No";
+            reportingSettings.FP.FP1.BatteryRuntime = _netlinkSettings.RepotingFP1BatteryRuntime ? "Yes" : "No";
+            reportingSettings.FP.FP1.BatteryStateofCharge = _netlinkSettings.RepotingFP1BatteryStateofCharge ? "Yes" : "No";
+            reportingSettings.FP.FP1.BatteryVoltage = _netlinkSettings.RepotingFP1BatteryVoltage ? "Yes" : "No";
+            reportingSettings.FP.FP1.FAILatchStatus = _netlinkSettings.RepotingFP1FAILatchStatus ? "Yes" : "No";
+            reportingSettings.FP.FP1.FAIStatus = _netlinkSettings.RepotingFP1FAIStatus ? "Yes" : "No";
+            reportingSettings.FP.FP1.FPRuntime = _netlinkSettings.RepotingFP1FPRuntime ? "Yes" : "No";
+            reportingSettings.FP.FP1.ModelNumber = _netlinkSettings.RepotingFP1ModelNumber ? "Yes" : "No";
+            reportingSettings.FP.FP1.OutputVoltage = _netlinkSettings.RepotingFP1OutputVoltage ? "Yes" : "No";
+            reportingSettings.FP.FP1.SystemFaultStatus = _netlinkSettings.RepotingFP1SystemFaultStatus ? "Yes" : "No";
+            reportingSettings.FP.FP1.SystemFaultTotal = _netlinkSettings.RepotingFP1SystemFaultTotal ? "Yes" : "No";
+            reportingSettings.FP.FP1.RequiredStandby = _netlinkSettings.RepotingFP1RequiredStandby ? "Yes" : "No";
+            reportingSettings.FP.FP1.ActualStandby = _netlinkSettings.RepotingFP1ActualStandby ? "Yes" : "No";
+            reportingSettings.FP.FP1.BatteryRuntimeTestTotal = _netlinkSettings.RepotingFP1BatteryRuntimeTestTotal ? "Yes" : "No";
+            reportingSettings.FP.FP1.BatRuntimeTestFailedTotal = _netlinkSettings.RepotingFP1BatRuntimeTestFailedTotal ? "Yes" : "No";
+
+            reportingSettings.FP.FP2 = new ReportSettingFPFP2();
+            reportingSettings.FP.FP2.OutputCurrent = _netlinkSettings.RepotingFP2ACOutputCurrent ? "Yes" : "No";
+            reportingSettings.FP.FP2.ACFaultStatus = _netlinkSettings.RepotingFP2ACFaultStatus ? "Yes" : "No";
+            reportingSettings.FP.FP2.ACFaultTotal = _netlinkSettings.RepotingFP2ACFaultTotal ? "Yes" : "No";
+            reportingSettings.FP.FP2.ACVoltage = _netlinkSettings.RepotingFP2ACVoltage ? "Yes" : "No";
+            reportingSettings.FP.FP2.BatteryChargeCurrent = _netlinkSettings.RepotingFP2BatteryChargeCurrent ? "Yes" : "No";
+            reportingSettings.FP.FP2.BatteryRuntime = _netlinkSettings.RepotingFP2BatteryRuntime ? "Yes" : "No";
+            reportingSettings.FP.FP2.BatteryStateofCharge = _netlinkSettings.RepotingFP2BatteryStateofCharge ? "Yes" : "No";
+            reportingSettings.FP.FP2.BatteryVoltage = _netlinkSettings.RepotingFP2BatteryVoltage ? "Yes" : "No";
+            reportingSettings.FP.FP2.FAILatchStatus = _netlinkSettings.RepotingFP2FAILatchStatus ? "Yes" : "No";
+            reportingSettings.FP.FP2.FAIStatus = _netlinkSettings.RepotingFP2FAIStatus ? "Yes" : "No";
+            reportingSettings.FP.FP2.FPRuntime = _netlinkSettings.RepotingFP2FPRuntime ? "Yes" : "No";
+            reportingSettings.FP.FP2.ModelNumber = _netlinkSettings.RepotingFP2ModelNumber ? "Yes" : "No";
+            reportingSettings.FP.FP2.OutputVoltage = _netlinkSettings.RepotingFP2OutputVoltage ? "Yes" : "No";
+            reportingSettings.FP.FP2.SystemFaultStatus = _netlinkSettings.RepotingFP2SystemFaultStatus ? "Yes" : "No";
+            reportingSettings.FP.FP2.SystemFaultTotal = _netlinkSettings.RepotingFP2SystemFaultTotal ? "Yes" : "No";
+            reportingSettings.FP.FP2.RequiredStandby = _netlinkSettings.RepotingFP2RequiredStandby ? "Yes" : "No";
+            reportingSettings.FP.FP2.ActualStandby = _netlinkSettings.RepotingFP2ActualStandby ? "Yes" : "No";
+            reportingSettings.FP.FP2.BatteryRuntimeTestTotal = _netlinkSettings.RepotingFP2BatteryRuntimeTestTotal ? "Yes" : "No";
+            reportingSettings.FP.FP2.BatRuntimeTestFailedTotal = _netlinkSettings.RepotingFP2BatRuntimeTestFailedTotal ? "Yes" : "No";
+
+            // Unit 3 gets a block only when the controller objects are loaded, unit 3 is present,
+            // its version is not zero and its model is not the literal text "NULL". All four
+            // conditions are needed, since a present object with a zero version or a "NULL" model
+            // is still treated as not installed. When any check fails, FP3 stays unset and the
+            // operator's unit 3 choices are left out of the message rather than sent as "No". If
+            // TorrinorObjects is null, this check and the five after it all fail, so only units 1
+            // and 2 are sent. The same four-part test is repeated for units 4 to 8, so a change to
+            // what counts as installed has to be made in all six places.
+            if (TorrinorObjects != null && TorrinorObjects.FP3 != null && TorrinorObjects.FP3.Version != (decimal)0.0 && TorrinorObjects.FP3.Model != "NULL")
+            {
+                reportingSettings.FP.FP3 = new ReportSettingFPFP3();
+                reportingSettings.FP.FP3.OutputCurrent = _netlinkSettings.RepotingFP3ACOutputCurrent ? "Yes" : "No";
+                reportingSettings.FP.FP3.ACFaultStatus = _netlinkSettings.RepotingFP3ACFaultStatus ? "Yes" : "No";
+                reportingSettings.FP.FP3.ACFaultTotal = _netlinkSettings.RepotingFP3ACFaultTotal ? "Yes" : "No";
+                reportingSettings.FP.FP3.ACVoltage = _netlinkSettings.RepotingFP3ACVoltage ? "Yes" : "No";
+                reportingSettings.FP.FP3.BatteryChargeCurrent = _netlinkSettings.RepotingFP3BatteryChargeCurrent ? "Yes" : "No";
+                reportingSettings.FP.FP3.BatteryRuntime = _netlinkSettings.RepotingFP3BatteryRuntime ? "Yes" : "No";
+                reportingSettings.FP.FP3.BatteryStateofCharge = _netlinkSettings.RepotingFP3BatteryStateofCharge ? "Yes" : "No";
+                reportingSettings.FP.FP3.BatteryVoltage = _netlinkSettings.RepotingFP3BatteryVoltage ? "Yes" : "No";
+                reportingSettings.FP.FP3.FAILatchStatus = _netlinkSettings.RepotingFP3FAILatchStatus ? "Yes" : "No";
+                reportingSettings.FP.FP3.FAIStatus = _netlinkSettings.RepotingFP3FAIStatus ? "Yes" : "No";
+                reportingSettings.FP.FP3.FPRuntime = _netlinkSettings.RepotingFP3FPRuntime ? "Yes" : "No";
+                reportingSettings.FP.FP3.ModelNumber = _netlinkSettings.RepotingFP3ModelNumber ? "Yes" : "No";
+                reportingSettings.FP.FP3.OutputVoltage = _netlinkSettings.RepotingFP3OutputVoltage ? "Yes" : "No";
+                reportingSettings.FP.FP3.SystemFaultStatus = _netlinkSettings.RepotingFP3SystemFaultStatus ? "Yes" : "No";
+                reportingSettings.FP.FP3.SystemFaultTotal = _netlinkSettings.RepotingFP3SystemFaultTotal ? "Yes" : "No";
+                reportingSettings.FP.FP3.RequiredStandby = _netlinkSettings.RepotingFP3RequiredStandby ? "Yes" : "No";
+                reportingSettings.FP.FP3.ActualStandby = _netlinkSettings.RepotingFP3ActualStandby ? "Yes" : "No";
+                reportingSettings.FP.FP3.BatteryRuntimeTestTotal = _netlinkSettings.RepotingFP3BatteryRuntimeTestTotal ? "Yes" : "No";
+                reportingSettings.FP.FP3.BatRuntimeTestFailedTotal = _netlinkSettings.RepotingFP3BatRuntimeTestFailedTotal ? "Yes" : "No";
+            }
+
+            // Unit 4 uses the same installed test as unit 3. It is checked on its own, so unit 4
+            // can be sent while unit 3 is skipped.
+            if (TorrinorObjects != null && TorrinorObjects.FP4 != null && TorrinorObjects.FP4.Version != (decimal)0.0 && TorrinorObjects.FP4.Model != "NULL")
+            {
+                reportingSettings.FP.FP4 = new ReportSettingFPFP4();
+                reportingSettings.FP.FP4.OutputCurrent = _netlinkSettings.RepotingFP4ACOutputCurrent ? "Yes" : "No";
+                reportingSettings.FP.FP4.ACFaultStatus = _netlinkSettings.RepotingFP4ACFaultStatus ? "Yes" : "No";
+                reportingSettings.FP.FP4.ACFaultTotal = _netlinkSettings.RepotingFP4ACFaultTotal ? "Yes" : "No";
+                reportingSettings.FP.FP4.ACVoltage = _netlinkSettings.RepotingFP4ACVoltage ? "Yes" : "No";
+                reportingSettings.FP.FP4.BatteryChargeCurrent = _netlinkSettings.RepotingFP4BatteryChargeCurrent ? "Yes" : "No";
+                reportingSettings.FP.FP4.BatteryRuntime = _netlinkSettings.RepotingFP4BatteryRuntime ? "Yes" : "No";
+                reportingSettings.FP.FP4.BatteryStateofCharge = _netlinkSettings.RepotingFP4BatteryStateofCharge ? "Yes" : "No";
+                reportingSettings.FP.FP4.BatteryVoltage = _netlinkSettings.RepotingFP4BatteryVoltage ? "Yes" : "No";
+                reportingSettings.FP.FP4.FAILatchStatus = _netlinkSettings.RepotingFP4FAILatchStatus ? "Yes" : "No";
+                reportingSettings.FP.FP4.FAIStatus = _netlinkSettings.RepotingFP4FAIStatus ? "Yes" : "No";
+                reportingSettings.FP.FP4.FPRuntime = _netlinkSettings.RepotingFP4FPRuntime ? "Yes" : "No";
+                reportingSettings.FP.FP4.ModelNumber = _netlinkSettings.RepotingFP4ModelNumber ? "Yes" : "No";
+                reportingSettings.FP.FP4.OutputVoltage = _netlinkSettings.RepotingFP4OutputVoltage ? "Yes" : "No";
+                reportingSettings.FP.FP4.SystemFaultStatus = _netlinkSettings.RepotingFP4SystemFaultStatus ? "Yes" : "No";
+                reportingSettings.FP.FP4.SystemFaultTotal = _netlinkSettings.RepotingFP4SystemFaultTotal ? "Yes" : "No";
+                reportingSettings.FP.FP4.RequiredStandby = _netlinkSettings.RepotingFP4RequiredStandby ? "Yes" : "No";
+                reportingSettings.FP.FP4.ActualStandby = _netlinkSettings.RepotingFP4ActualStandby ? "Yes" : "No";
+                reportingSettings.FP.FP4.BatteryRuntimeTestTotal = _netlinkSettings.RepotingFP4BatteryRuntimeTestTotal ? "Yes" : "No";
+                reportingSettings.FP.FP4.BatRuntimeTestFailedTotal = _netlinkSettings.RepotingFP4BatRuntimeTestFailedTotal ? "Yes" : "No";
+            }
+
+            // Unit 5 uses the same installed test. Each unit is decided alone, with no requirement
+            // that the lower-numbered units are installed.
+            if (TorrinorObjects != null && TorrinorObjects.FP5 != null && TorrinorObjects.FP5.Version != (decimal)0.0 && TorrinorObjects.FP5.Model != "NULL")
+            {
+                reportingSettings.FP.FP5 = new ReportSettingFPFP5();
+                reportingSettings.FP.FP5.OutputCurrent = _netlinkSettings.RepotingFP5ACOutputCurrent ? "Yes" : "No";
+                reportingSettings.FP.FP5.ACFaultStatus = _netlinkSettings.RepotingFP5ACFaultStatus ? "Yes" : "No";
+                reportingSettings.FP.FP5.ACFaultTotal = _netlinkSettings.RepotingFP5ACFaultTotal ? "Yes" : "No";
+                reportingSettings.FP.FP5.ACVoltage = _netlinkSettings.RepotingFP5ACVoltage ? "Yes" : "No";
+                reportingSettings.FP.FP5.BatteryChargeCurrent = _netlinkSettings.RepotingFP5BatteryChargeCurrent ? "Yes" : "No";
+                reportingSettings.FP.FP5.BatteryRuntime = _netlinkSettings.RepotingFP5BatteryRuntime ? "Yes" : "No";
+                reportingSettings.FP.FP5.BatteryStateofCharge = _netlinkSettings.RepotingFP5BatteryStateofCharge ? "Yes" : "No";
+                reportingSettings.FP.FP5.BatteryVoltage = _netlinkSettings.RepotingFP5BatteryVoltage ? "Yes" : "No";
+                reportingSettings.FP.FP5.FAILatchStatus = _netlinkSettings.RepotingFP5FAILatchStatus ? "Yes" : "No";
+                reportingSettings.FP.FP5.FAIStatus = _netlinkSettings.RepotingFP5FAIStatus ? "Yes" : "No";
+                reportingSettings.FP.FP5.FPRuntime = _netlinkSettings.RepotingFP5FPRuntime ? "Yes" : "No";
+                reportingSettings.FP.FP5.ModelNumber = _netlinkSettings.RepotingFP5ModelNumber ? "Yes" : "No";
+                reportingSettings.FP.FP5.OutputVoltage = _netlinkSettings.RepotingFP5OutputVoltage ? "Yes" : "No";
+                reportingSettings.FP.FP5.SystemFaultStatus = _netlinkSettings.RepotingFP5SystemFaultStatus ? "Yes" : "No";
+                reportingSettings.FP.FP5.SystemFaultTotal = _netlinkSettings.RepotingFP5SystemFaultTotal ? "Yes" : "No";
+                reportingSettings.FP.FP5.RequiredStandby = _netlinkSettings.RepotingFP5RequiredStandby ? "Yes" : "No";
+                reportingSettings.FP.FP5.ActualStandby = _netlinkSettings.RepotingFP5ActualStandby ? "Yes" : "No";
+                reportingSettings.FP.FP5.BatteryRuntimeTestTotal = _netlinkSettings.RepotingFP5BatteryRuntimeTestTotal ? "Yes" : "No";
+                reportingSettings.FP.FP5.BatRuntimeTestFailedTotal = _netlinkSettings.RepotingFP5BatRuntimeTestFailedTotal ? "Yes" : "No";
+            }
+
+            // Unit 6 uses the same installed test. When it fails, FP6 stays unset.
+            if (TorrinorObjects != null && TorrinorObjects.FP6 != null && TorrinorObjects.FP6.Version != (decimal)0.0 && TorrinorObjects.FP6.Model != "NULL")
+            {
+                reportingSettings.FP.FP6 = new ReportSettingFPFP6();
+                reportingSettings.FP.FP6.OutputCurrent = _netlinkSettings.RepotingFP6ACOutputCurrent ? "Yes" : "No";
+                reportingSettings.FP.FP6.ACFaultStatus = _netlinkSettings.RepotingFP6ACFaultStatus ? "Yes" : "No";
+                reportingSettings.FP.FP6.ACFaultTotal = _netlinkSettings.RepotingFP6ACFaultTotal ? "Yes" : "No";
+                reportingSettings.FP.FP6.ACVoltage = _netlinkSettings.RepotingFP6ACVoltage ? "Yes" : "No";
+                reportingSettings.FP.FP6.BatteryChargeCurrent = _netlinkSettings.RepotingFP6BatteryChargeCurrent ? "Yes" : "No";
+                reportingSettings.FP.FP6.BatteryRuntime = _netlinkSettings.RepotingFP6BatteryRuntime ? "Yes" : "No";
+                reportingSettings.FP.FP6.BatteryStateofCharge = _netlinkSettings.RepotingFP6BatteryStateofCharge ? "Yes" : "No";
+                reportingSettings.FP.FP6.BatteryVoltage = _netlinkSettings.RepotingFP6BatteryVoltage ? "Yes" : "No";
+                reportingSettings.FP.FP6.FAILatchStatus = _netlinkSettings.RepotingFP6FAILatchStatus ? "Yes" : "No";
+                reportingSettings.FP.FP6.FAIStatus = _netlinkSettings.RepotingFP6FAIStatus ? "Yes" : "No";
+                reportingSettings.FP.FP6.FPRuntime = _netlinkSettings.RepotingFP6FPRuntime ? "Yes" : "No";
+                reportingSettings.FP.FP6.ModelNumber = _netlinkSettings.RepotingFP6ModelNumber ? "Yes" : "No";
+                reportingSettings.FP.FP6.OutputVoltage = _netlinkSettings.RepotingFP6OutputVoltage ? "Yes" : "No";
+                reportingSettings.FP.FP6.SystemFaultStatus = _netlinkSettings.RepotingFP6SystemFaultStatus ? "Yes" : "No";
+                reportingSettings.FP.FP6.SystemFaultTotal = _netlinkSettings.RepotingFP6SystemFaultTotal ? "Yes" : "No";
+                reportingSettings.FP.FP6.RequiredStandby = _netlinkSettings.RepotingFP6RequiredStandby ? "Yes" : "No";
+                reportingSettings.FP.FP6.ActualStandby = _netlinkSettings.RepotingFP6ActualStandby ? "Yes" : "No";
+                reportingSettings.FP.FP6.BatteryRuntimeTestTotal = _netlinkSettings.RepotingFP6BatteryRuntimeTestTotal ? "Yes" : "No";
+                reportingSettings.FP.FP6.BatRuntimeTestFailedTotal = _netlinkSettings.RepotingFP6BatRuntimeTestFailedTotal ? "Yes" : "No";
+            }
+
+            // Unit 7 uses the same installed test. When it fails, FP7 stays unset.
+            if (TorrinorObjects != null && TorrinorObjects.FP7 != null && TorrinorObjects.FP7.Version != (decimal)0.0 && TorrinorObjects.FP7.Model != "NULL")
+            {
+                reportingSettings.FP.FP7 = new ReportSettingFPFP7();
+                reportingSettings.FP.FP7.OutputCurrent = _netlinkSettings.RepotingFP7ACOutputCurrent ? "Yes" : "No";
+                reportingSettings.FP.FP7.ACFaultStatus = _netlinkSettings.RepotingFP7ACFaultStatus ? "Yes" : "No";
+                reportingSettings.FP.FP7.ACFaultTotal = _netlinkSettings.RepotingFP7ACFaultTotal ? "Yes" : "No";
+                reportingSettings.FP.FP7.ACVoltage = _netlinkSettings.RepotingFP7ACVoltage ? "Yes" : "No";
+                reportingSettings.FP.FP7.BatteryChargeCurrent = _netlinkSettings.RepotingFP7BatteryChargeCurrent ? "Yes" : "No";
+                reportingSettings.FP.FP7.BatteryRuntime = _netlinkSettings.RepotingFP7BatteryRuntime ? "Yes" : "No";
+                reportingSettings.FP.FP7.BatteryStateofCharge = _netlinkSettings.RepotingFP7BatteryStateofCharge ? "Yes" : "No";
+                reportingSettings.FP.FP7.BatteryVoltage = _netlinkSettings.RepotingFP7BatteryVoltage ? "Yes" : "No";
+                reportingSettings.FP.FP7.FAILatchStatus = _netlinkSettings.RepotingFP7FAILatchStatus ? "Yes" : "No";
+                reportingSettings.FP.FP7.FAIStatus = _netlinkSettings.RepotingFP7FAIStatus ? "Yes" : "No";
+                reportingSettings.FP.FP7.FPRuntime = _netlinkSettings.RepotingFP7FPRuntime ? "Yes" : "No";
+                reportingSettings.FP.FP7.ModelNumber = _netlinkSettings.RepotingFP7ModelNumber ? "Yes" : "No";
+                reportingSettings.FP.FP7.OutputVoltage = _netlinkSettings.RepotingFP7OutputVoltage ? "Yes" : "No";
+                reportingSettings.FP.FP7.SystemFaultStatus = _netlinkSettings.RepotingFP7SystemFaultStatus ? "Yes" : "No";
+                reportingSettings.FP.FP7.SystemFaultTotal = _netlinkSettings.RepotingFP7SystemFaultTotal ? "Yes" : "No";
+                reportingSettings.FP.FP7.RequiredStandby = _netlinkSettings.RepotingFP7RequiredStandby ? "Yes" : "No";
+                reportingSettings.FP.FP7.ActualStandby = _netlinkSettings.RepotingFP7ActualStandby ? "Yes" : "No";
+                reportingSettings.FP.FP7.BatteryRuntimeTestTotal = _netlinkSettings.RepotingFP7BatteryRuntimeTestTotal ? "Yes" : "No";
+                reportingSettings.FP.FP7.BatRuntimeTestFailedTotal = _netlinkSettings.RepotingFP7BatRuntimeTestFailedTotal ? "Yes" : "No";
+            }
+
+            // Unit 8 is the last unit the message can carry. It uses the same installed test as
+            // units 3 to 7.
+            if (TorrinorObjects != null && TorrinorObjects.FP8 != null && TorrinorObjects.FP8.Version != (decimal)0.0 && TorrinorObjects.FP8.Model != "NULL")
+            {
+                reportingSettings.FP.FP8 = new ReportSettingFPFP8();
+                reportingSettings.FP.FP8.OutputCurrent = _netlinkSettings.RepotingFP8ACOutputCurrent ? "Yes" : "No";
+                reportingSettings.FP.FP8.ACFaultStatus = _netlinkSettings.RepotingFP8ACFaultStatus ? "Yes" : "No";
+                reportingSettings.FP.FP8.ACFaultTotal = _netlinkSettings.RepotingFP8ACFaultTotal ? "Yes" : "No";
+                reportingSettings.FP.FP8.ACVoltage = _netlinkSettings.RepotingFP8ACVoltage ? "Yes" : "No";
+                reportingSettings.FP.FP8.BatteryChargeCurrent = _netlinkSettings.RepotingFP8BatteryChargeCurrent ? "Yes" : "No";
+                reportingSettings.FP.FP8.BatteryRuntime = _netlinkSettings.RepotingFP8BatteryRuntime ? "Yes" : "No";
+                reportingSettings.FP.FP8.BatteryStateofCharge = _netlinkSettings.RepotingFP8BatteryStateofCharge ? "Yes" : "No";
+                reportingSettings.FP.FP8.BatteryVoltage = _netlinkSettings.RepotingFP8BatteryVoltage ? "Yes" : "No";
+                reportingSettings.FP.FP8.FAILatchStatus = _netlinkSettings.RepotingFP8FAILatchStatus ? "Yes" : "No";
+                reportingSettings.FP.FP8.FAIStatus = _netlinkSettings.RepotingFP8FAIStatus ? "Yes" : "No";
+                reportingSettings.FP.FP8.FPRuntime = _netlinkSettings.RepotingFP8FPRuntime ? "Yes" : "No";
+                reportingSettings.FP.FP8.ModelNumber = _netlinkSettings.RepotingFP8ModelNumber ? "Yes" : "No";
+                reportingSettings.FP.FP8.OutputVoltage = _netlinkSettings.RepotingFP8OutputVoltage ? "Yes" : "No";
+                reportingSettings.FP.FP8.SystemFaultStatus = _netlinkSettings.RepotingFP8SystemFaultStatus ? "Yes" : "No";
+                reportingSettings.FP.FP8.SystemFaultTotal = _netlinkSettings.RepotingFP8SystemFaultTotal ? "Yes" : "No";
+                reportingSettings.FP.FP8.RequiredStandby = _netlinkSettings.RepotingFP8RequiredStandby ? "Yes" : "No";
+                reportingSettings.FP.FP8.ActualStandby = _netlinkSettings.RepotingFP8ActualStandby ? "Yes" : "No";
+                reportingSettings.FP.FP8.BatteryRuntimeTestTotal = _netlinkSettings.RepotingFP8BatteryRuntimeTestTotal ? "Yes" : "No";
+                reportingSettings.FP.FP8.BatRuntimeTestFailedTotal = _netlinkSettings.RepotingFP8BatRuntimeTestFailedTotal ? "Yes" : "No";
+            }
+
+            // The lambda captures reportingSettings, and ToXml(true, true) runs only when the
+            // notification manager calls it with its service object, not at this point. Any change
+            // made to reportingSettings after this call and before the lambda runs would therefore
+            // be sent too. Connection details and the diagnostic flag are taken from _dataObject
+            // at the moment of this call.
+            return NotificationManager.SendAsyncNotificationMessage(_dataObject.HttpUrl, _dataObject.HttpUserName, _dataObject.HttpPassword, _dataObject.DiagnosticModeEnabled,
+                s => s.SetReportSetting(reportingSettings.ToXml(true, true)));
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
+{
+    public class ListenerData
+    {
+        public EventListener Listener { get; set; }
+
+        public int ListenerInstances { get; set; }
+    }
+}

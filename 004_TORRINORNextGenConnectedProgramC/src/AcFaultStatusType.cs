@@ -1,0 +1,9 @@
+namespace TORRINOR.NextGenConnectedProgram.Common.Objects
+{
+    public enum AcFaultStatusType
+    {
+        No,
+        Yes,
+        NULL
+    }
+}

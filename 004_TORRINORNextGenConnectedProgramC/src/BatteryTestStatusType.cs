@@ -1,0 +1,10 @@
+namespace TORRINOR.NextGenConnectedProgram.Common.Objects
+{
+    public enum BatteryTestStatusType
+    {
+        Inactive,
+        Testing,
+        Active,
+        NULL
+    }
+}

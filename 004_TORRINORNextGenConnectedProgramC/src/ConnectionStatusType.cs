@@ -1,0 +1,9 @@
+namespace TORRINOR.NextGenConnectedProgram.Common.Objects
+{
+    public enum ConnectionStatusType
+    {
+        Offline,
+        Online,
+        Unknown
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using SoftwareHouse.CrossFire.Common.Interfaces;
+using SoftwareHouse.CrossFire.Common.Core;
+using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
+using System.Diagnostics;
+using SoftwareHouse.CrossFire.Common.Core.NetFramework.LoggingUtils;
+
+namespace TORRINOR.NextGenConnectedProgram.Common.Objects
+{
+
+    /// <summary>
+    /// Server action that deactivates all eight outputs of the SD4 board named by SD4ObjectKey.
+    /// </summary>
+    [Serializable]
+    public class DisableSD4OutputsAction : IServerAction, IActionExecutor
+    {
+        string _configurationType;
+
+        public String SD4Name { get; set; }
+        public ObjectKey SD4ObjectKey { get; set; }
+
+        public DisableSD4OutputsAction()
+        {
+            ConfigurationType = "TORRINOR.NextGenConnectedProgram.Common.Objects.DisableSD4OutputsAction";
+        }
+
+        public String ConfigurationType
+        {
+            get
+            {
+                return _configurationType;
+            }
+            set
+            {
+                _configurationType = value;
+            }
+        }
+
+        public void Execute()
+        {
+            try
+            {
+                // The board is fetched as IM8Object; an object that does not implement it gives
+                // null and nothing is sent.
+                var sd4 = ClientServerConnection.Instance.FindObject(SD4ObjectKey) as IM8Object;
+
+                if (sd4 != null)
+                {
+                    var netlink = ClientServerConnection.Instance.FindObject(typeof(NetLinkObject), "ObjectID=?", sd4.ParentObjectID) as NetLinkObject;
+
+                    if (netlink != null)
+                    {
+                        if (netlink.DiagnosticModeEnabled)
+                        {
+                            ErrorLogger.WriteToDefaultLog(string.Format("Executing Disable SD4 Outputs for {0}", sd4.Name), EventLogEntryType.Information);
+                        }
+
+                        // Outputs are numbered 1 to 8 within a board, and each one is sent as a
+                        // separate command.
+                        for (int i = 1; i <= 8; i++)
+                        {
+                            // Boards take consecutive blocks of eight IDs: board 2, output 3 gives
+                            // (2-1)*8+3 = 11. A non-numeric ExternalObjectID throws before
+                            // anything is sent.
+                            int set_id = ((int.Parse(sd4.ExternalObjectID) - 1) * 8) + i;
+
+                            NotificationManager.SendNotificationMessage(netlink.HttpUrl, netlink.HttpUserName, netlink.HttpPassword, netlink.DiagnosticModeEnabled, (s) => 
+                                ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.DEACTIVATED));
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                // A failure partway through the loop leaves the earlier outputs already
+                // deactivated.
+                ErrorLogger.WriteToDefaultLog(ex.ToString(), EventLogEntryType.Error);
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace TORRINOR.NextGenConnectedProgram.Common.Objects
+{
+    public enum ExternalEventSensingType
+    {
+        Inactive,
+        Active,
+        NULL
+    }
+}

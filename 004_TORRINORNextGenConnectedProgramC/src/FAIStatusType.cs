@@ -1,0 +1,11 @@
+namespace TORRINOR.NextGenConnectedProgram.Common.Objects
+{
+    public enum FAIStatusType
+    {
+        Inactive,
+        Active,
+        Enabled,
+        Disabled,
+        NULL
+    }
+}

@@ -1,0 +1,9 @@
+namespace TORLEVO.Enterprise.Common.EncryptionUtilities
+{
+  public enum eStrengthCategory
+  {
+    Weak,
+    Acceptable,
+    Strong
+  }
+}
