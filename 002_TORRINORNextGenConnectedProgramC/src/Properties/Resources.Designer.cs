@@ -163,7 +163,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.ClientNavigation.Clie
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Ppwer Supply.
+        ///   Looks up a localized string similar to Power Supply.
         /// </summary>
         internal static string PowerSupplyObjectLabel {
             get {
