@@ -48,13 +48,13 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 // default case.
                 switch ((TorrinorObjectMonitorState)stateEnumValue)
                 {
-                    case TorrinorObjectMonitorState.On:
+                    case TorrinorObjectMonitorState.Normal:
                         return global::TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Properties.Resources.M8_good;
-                    case TorrinorObjectMonitorState.Trouble:
+                    case TorrinorObjectMonitorState.Fault:
                         return global::TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Properties.Resources.M8_trouble;
                     case TorrinorObjectMonitorState.Offline:
                         return global::TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Properties.Resources.M8_offline;
-                    case TorrinorObjectMonitorState.Uninitialized:
+                    case TorrinorObjectMonitorState.Unknown:
                         return global::TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Properties.Resources.M8_unknown;
                     default:
                         break;

@@ -316,7 +316,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         {
             // The bound text is compared with the enum name. Any other value, including empty
             // text, clears the highlight.
-            if (FAIStatusTxt.Text.Equals(FAIStatusType.FAI_FAIL.ToString()))
+            if (FAIStatusTxt.Text.Equals(FAIStatusType.Active.ToString()))
             {
                 FAIStatusTxt.BackColor = Color.Red;
             }
@@ -329,11 +329,11 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         private void ZoneStatusTxt_TextChanged(object sender, EventArgs e)
         {
             // Other statuses have no branch, so the box keeps whatever colour it last had.
-            if (ZoneStatusTxt.Text.Equals(ZoneStatusType.NORMAL.ToString()))
+            if (ZoneStatusTxt.Text.Equals(ZoneStatusType.Normal.ToString()))
             {
                 ZoneStatusTxt.BackColor = green;
             }
-            else if (ZoneStatusTxt.Text.Equals(ZoneStatusType.EXCEED_THRESHOLD.ToString()))
+            else if (ZoneStatusTxt.Text.Equals(ZoneStatusType.Fault.ToString()))
             {
                 ZoneStatusTxt.BackColor = Color.Yellow;
             }

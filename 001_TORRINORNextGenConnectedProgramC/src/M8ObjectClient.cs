@@ -75,7 +75,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
             Executors.Add("TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors.SetEnableAllM8OutputExecutor", new SetEnableAllM8OutputExecutor());
             Executors.Add("TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors.SetDisableAllM8OutputExecutor", new SetDisableAllM8OutputExecutor());
-            Executors.Add("TORRINOR.NextGenConnectedProgram.ClientComponent.Client.ExecutorsSetResetAllM8OutputExecutor", new SetResetAllM8OutputExecutor());
+            Executors.Add("TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors.SetResetAllM8OutputExecutor", new SetResetAllM8OutputExecutor());
             Executors.Remove("SoftwareHouse.CrossFire.Client.ClientComponentsFramework.DeleteExecutor");
             Executors.Remove("SoftwareHouse.CrossFire.Client.ClientComponentsFramework.PropertySetExecutor");
         }

@@ -36,12 +36,12 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
             if (image == null || defaults)
             {
-                // Only Armed, Trouble and Unknown have built-in icons; other states return null.
+                // Only Normal, Fault and Unknown have built-in icons; other states return null.
                 switch ((ObjectMonitorState)stateEnumValue)
                 {
-                    case ObjectMonitorState.Armed:
+                    case ObjectMonitorState.Normal:
                         return Properties.Resources.NAC_good;
-                    case ObjectMonitorState.Trouble:
+                    case ObjectMonitorState.Fault:
                         return Properties.Resources.NAC_trouble;
                     case ObjectMonitorState.Unknown:
                         return Properties.Resources.NAC_unknown;

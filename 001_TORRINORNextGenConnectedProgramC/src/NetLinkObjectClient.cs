@@ -65,7 +65,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 {
                     return Resources.netlink_offline;
                 }
-                else if (state == OnlineOfflineMonitorState.Trouble)
+                else if (state == OnlineOfflineMonitorState.Fault)
                 {
                     return Resources.Netlink_trouble;
                 }

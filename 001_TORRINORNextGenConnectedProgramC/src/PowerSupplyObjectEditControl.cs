@@ -205,14 +205,14 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // Each value is escaped so that characters such as < or & in user input cannot change
             // the element structure. Placeholder {1} takes the required runtime and {2} the rated
             // life, which is not the parameter order.
-            string body = string.Format(@"<Settings version=“1.0”>
+            string body = string.Format(@"<Settings version=""1.0"">
 <id>{0}</id>
 <ResetCounter>
   <ACandSystemFaultCounter>No</ACandSystemFaultCounter> 
 </ResetCounter>
 <BatterySettings> 
  <RequiredBatteryRuntimeHours>{1}</RequiredBatteryRuntimeHours>
-  <RatedBatteryLifeYears>{2}</Rated BatteryLifeYears> 
+  <RatedBatteryLifeYears>{2}</RatedBatteryLifeYears> 
   <RatedCapacityA-Hr>{3}</RatedCapacityA-Hr> 
 </BatterySettings>
 <CurrentSensorCalibration>
@@ -403,7 +403,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         /// </summary>
         private void ACFaultTxt_TextChanged(object sender, EventArgs e)
         {
-            if (ACFaultTxt.Text.Equals(AcFaultStatusType.AC_FAULT.ToString()))
+            if (ACFaultTxt.Text.Equals(AcFaultStatusType.Yes.ToString()))
             {
                 ACFaultTxt.BackColor = Color.Yellow;
 
@@ -416,7 +416,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
         private void SystemFaultTxt_TextChanged(object sender, EventArgs e)
         {
-            if (SystemFaultTxt.Text.Equals(SystemFaultStatusType.SYSTEM_FAULT.ToString()))
+            if (SystemFaultTxt.Text.Equals(SystemFaultStatusType.Yes.ToString()))
             {
                 SystemFaultTxt.BackColor = Color.Yellow;
 
@@ -429,9 +429,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
         private void FAIStatusTxt_TextChanged(object sender, EventArgs e)
         {
-            // Both FAI and PREFAI count as a fault for colouring.
-            if (FAIStatusTxt.Text.Equals(FAIStatusType.FAI.ToString()) ||
-                (FAIStatusTxt.Text.Equals(FAIStatusType.PREFAI.ToString())))
+            // An active FAI counts as a fault for colouring.
+            if (FAIStatusTxt.Text.Equals(FAIStatusType.Active.ToString()))
             {
                 FAIStatusTxt.BackColor = Color.Red;
 
@@ -444,7 +443,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
         private void FAILatchTxt_TextChanged(object sender, EventArgs e)
         {
-            if (FAILatchTxt.Text.Equals(FAILatchType.FAI_LATCHED.ToString()))
+            if (FAILatchTxt.Text.Equals(FAILatchType.Active.ToString()))
             {
                 FAILatchTxt.BackColor = Color.Red;
 
@@ -502,7 +501,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
         private void SendScheduleTimeCommand(string id)
         {
-            string messageTemplate = @"<Settings version=“1.0”>
+            string messageTemplate = @"<Settings version=""1.0"">
 <id>{0}</id>
 <ScheduleTestTime>{1}</ScheduleTestTime>
 <RepeatTestIntervalDays>{2}</RepeatTestIntervalDays>

@@ -58,11 +58,11 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 // Casting an int to an enum does not validate it, so a value outside the four
                 // handled states reaches the final return.
                 TorrinorObjectMonitorState state = (TorrinorObjectMonitorState)stateEnumValue;
-                if (state == TorrinorObjectMonitorState.Good)
+                if (state == TorrinorObjectMonitorState.Normal)
                 {
                     return Resources.M8_good;
                 }
-                else if (state == TorrinorObjectMonitorState.Trouble)
+                else if (state == TorrinorObjectMonitorState.Fault)
                 {
                     return Resources.M8_trouble;
                 }

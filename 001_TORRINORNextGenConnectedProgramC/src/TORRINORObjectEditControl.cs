@@ -206,8 +206,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 try
                 {
                     // Only edits of an existing object push the new description to the device. A
-                    // new object is handled by the Persist branch below instead.
-                    if (_dataObject != null && _dataObject.State == SoftwareHouse.CrossFire.Common.DataServiceLayer.ObjectState.Update)
+                    // new object is handled by the New branch below instead.
+                    if (_dataObject != null && _dataObject.State == SoftwareHouse.CrossFire.Common.DataServiceLayer.ObjectState.Modified)
                     {
                         SendTORRINORObjectChangedNotification(_dataObject.ExternalObjectID, _dataObject.ZoneDescription);
                     }
@@ -225,7 +225,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 if (args.CancelArgs.Cancel)
                     return;
 
-                if (_dataObject.State == ObjectState.Persist)
+                if (_dataObject.State == ObjectState.New)
                 {
                     // The created object replaces the edited one, and the form is told not to save
                     // again on close, so the object is not persisted twice.
@@ -390,7 +390,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         private void FAIStatusTxt_TextChanged(object sender, EventArgs e)
         {
             // Compares against the enum name, so the bound text must be formatted as that name.
-            if (FAIStatusTxt.Text.Equals(FAIStatusType.NOT_SUPPORTED.ToString()))
+            if (FAIStatusTxt.Text.Equals(FAIStatusType.Active.ToString()))
             {
                 FAIStatusTxt.BackColor = Color.Red;
             }
@@ -402,12 +402,12 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
         private void ZoneStatusTxt_TextChanged(object sender, EventArgs e)
         {
-            // Any value other than ENABLED or DISABLED leaves the previous colour in place.
-            if (ZoneStatusTxt.Text.Equals(ZoneStatusType.ENABLED.ToString()))
+            // Any value other than Normal or Nouse leaves the previous colour in place.
+            if (ZoneStatusTxt.Text.Equals(ZoneStatusType.Normal.ToString()))
             {
                 ZoneStatusTxt.BackColor = green;
             }
-            else if (ZoneStatusTxt.Text.Equals(ZoneStatusType.DISABLED.ToString()))
+            else if (ZoneStatusTxt.Text.Equals(ZoneStatusType.Nouse.ToString()))
             {
                 ZoneStatusTxt.BackColor = System.Drawing.Color.Yellow;
             }

@@ -16,7 +16,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 	/// </summary>
 	public class TORRINORObjectViewControl : UserControl, IClientComponentControlBuilder, ISupportedCommonTabs
 	{
-		private IObject _dataObject = null;
+		private ILSPObject _dataObject = null;
 		private IContainer components;
 		private ErrorProvider TORRINORObjectComponentErrorProvider;
 		private HelpProvider TORRINORObjectComponentHelpProvider;
@@ -147,7 +147,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
 			// This is an exact, case-sensitive match against the enum member name as the binding
 			// displays it.
-			if (FAIStatusTxt.Text.Equals(FAIStatusType.Fault.ToString()))
+			if (FAIStatusTxt.Text.Equals(FAIStatusType.Active.ToString()))
 			{
 				FAIStatusTxt.BackColor = Color.Red;
 			}
@@ -159,7 +159,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 		}
 
 		/// <summary>
-		/// Text other than Normal or Abnormal keeps whichever color was last set.
+		/// Text other than Normal or Fault keeps whichever color was last set.
 		/// </summary>
 		private void ZoneStatusTxt_TextChanged(object sender, EventArgs e)
 		{
@@ -167,7 +167,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 			{
 				ZoneStatusTxt.BackColor = green;
 			}
-			else if (ZoneStatusTxt.Text.Equals(ZoneStatusType.Abnormal.ToString()))
+			else if (ZoneStatusTxt.Text.Equals(ZoneStatusType.Fault.ToString()))
 			{
 				ZoneStatusTxt.BackColor = Color.Yellow;
 			}

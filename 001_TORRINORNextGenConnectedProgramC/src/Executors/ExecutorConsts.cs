@@ -1,6 +1,7 @@
 using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects.Helpers;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
+using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
 using System;
 using System.Windows.Forms;
 
@@ -31,13 +32,13 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
 
         public const string SetDisableAllM8OutputExecutor = "TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors.SetDisableAllM8OutputExecutor";
         public const string SetEnableAllM8OutputExecutor = "TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors.SetEnableAllM8OutputExecutor";
-        public const string SetResetAllM8OutputExecutor = "TORRINOR.NextGenConnectedProgram.ClientComponent.Client.ExecutorsSetResetAllM8OutputExecutor";
+        public const string SetResetAllM8OutputExecutor = "TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors.SetResetAllM8OutputExecutor";
 
         /// <summary>
         /// Shows the result of one remote command and journals it when it failed. Any exception
         /// here is swallowed so a reporting problem never reaches the caller.
         /// </summary>
-        public static void SendActionResponse(ResponseStatus response, ILSPObject torrinorObject, string command)
+        public static void SendActionResponse(ResponseStatus response, IObject torrinorObject, string command)
         {
             try
             {

@@ -129,7 +129,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                     // through the shared response helper.
                     NotificationManager.SendNotificationMessageAsync(netLinkObject.HttpUrl, netLinkObject.HttpUserName, netLinkObject.HttpPassword, netLinkObject.DiagnosticModeEnabled, (TorrinorService s) => s.RebootSystem(), delegate(ResponseStatus response)
                     {
-                        ExecutorConsts.SendActionResponse(response, netLinkObject as ILSPObject, DisplayName);
+                        ExecutorConsts.SendActionResponse(response, netLinkObject, DisplayName);
                     });
                     IOperator currentOperator = Operator.GetCurrentOperator();
                     string text = ((currentOperator == null) ? "Unknown" : currentOperator.Name);

@@ -113,20 +113,20 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                             {
                                 // The body carries the supply's external id and its current
                                 // battery settings alongside the counter reset request.
-                                string resetCounterBody = string.Format(@"< Settings version=“1.0”>
+                                string resetCounterBody = string.Format(@"<Settings version=""1.0"">
 <id>{0}</id>
 <ResetCounter>
-  <ACandSystemFaultCounter >Yes</ACandSystemFaultCounter > 
+  <ACandSystemFaultCounter>Yes</ACandSystemFaultCounter> 
 </ResetCounter>
 <BatterySettings> 
   <RequiredBatteryRuntimeHours>{1}</RequiredBatteryRuntimeHours>
-  <RatedBatteryLifeYears>{2}</Rated BatteryLifeYears> 
+  <RatedBatteryLifeYears>{2}</RatedBatteryLifeYears> 
   <RatedCapacityA-Hr>{3}</RatedCapacityA-Hr> 
 </BatterySettings>
 <CurrentSensorCalibration>
 <SensorCurrent></SensorCurrent>
 </CurrentSensorCalibration>
-</ Settings >",
+</Settings>",
                                     dataObject.ExternalObjectID,
                                     dataObject.Required_Battery_Runtime,
                                     dataObject.Battery_RatedBatteryLife,
@@ -137,7 +137,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                                 // name.
                                 NotificationManager.SendNotificationMessageAsync(linkObject.HttpUrl, linkObject.HttpUserName, linkObject.HttpPassword, linkObject.DiagnosticModeEnabled,
                                     s => s.ResetFPSystemFaultCounter(dataObject.ExternalObjectID, resetCounterBody),
-                                    response => ExecutorConsts.SendActionResponse(response, dataObject as ILSPObject, DisplayName));
+                                    response => ExecutorConsts.SendActionResponse(response, dataObject, DisplayName));
 
                                 // The journal entry is written right after dispatch, so it records
                                 // that the command started, not whether it succeeded.

@@ -110,8 +110,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                             // Same call as the reset-all command, but with the Disable state for
                             // every output at once.
                             NotificationManager.SendNotificationMessageAsync(dataObject.HttpUrl, dataObject.HttpUserName, dataObject.HttpPassword, dataObject.DiagnosticModeEnabled,
-                                s => s.SetAllM8OutputMaskState(Common.Soap.Objects.InputState.Disable),
-                                response => ExecutorConsts.SendActionResponse(response, dataObject as ILSPObject, DisplayName));
+                                s => s.SetAllM8OutputMaskState(Common.Soap.Objects.InputState.off),
+                                response => ExecutorConsts.SendActionResponse(response, dataObject, DisplayName));
 
                             // The journal entry is written before the asynchronous response
                             // arrives, so it records the start only.

@@ -178,12 +178,12 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                                 // This is a single gateway-wide call, with no per-M8 numbering.
                                 // The response arrives asynchronously through the callback.
                                 NotificationManager.SendNotificationMessageAsync(obj.HttpUrl, obj.HttpUserName, obj.HttpPassword, obj.DiagnosticModeEnabled,
-                                    s => s.SetAllM8OutputMaskState(InputState.EnabledEndOfLine),
+                                    s => s.SetAllM8OutputMaskState(InputState.on),
                                     (response) =>
                                     {
                                         // The response is reported against the NetLink cast to
                                         // ILSPObject.
-                                        ExecutorConsts.SendActionResponse(response, obj as ILSPObject, DisplayName);
+                                        ExecutorConsts.SendActionResponse(response, obj, DisplayName);
                                     });
 
                                 // Journaled when the request is queued, before any device

@@ -110,8 +110,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                             // One request covers all outputs, so no per-module or per-output id is
                             // computed.
                             NotificationManager.SendNotificationMessageAsync(dataObject.HttpUrl, dataObject.HttpUserName, dataObject.HttpPassword, dataObject.DiagnosticModeEnabled,
-                                s => s.SetAllM8OutputMaskState(Common.Soap.Objects.InputState.Reset),
-                                response => ExecutorConsts.SendActionResponse(response, dataObject as ILSPObject, DisplayName));
+                                s => s.SetAllM8OutputMaskState(Common.Soap.Objects.InputState.reset),
+                                response => ExecutorConsts.SendActionResponse(response, dataObject, DisplayName));
 
                             // The journal entry is written before the asynchronous response
                             // arrives, so it records the start only.

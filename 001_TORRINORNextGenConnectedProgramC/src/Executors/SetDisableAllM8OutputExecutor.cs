@@ -142,9 +142,9 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                             int output = i;
                             // Sends are fire-and-forget; failures surface only through the
                             // callback's journal entries, not in the message box below.
-                            NotificationManager.SendNotificationMessageAsync(netLinkObject.HttpUrl, netLinkObject.HttpUserName, netLinkObject.HttpPassword, netLinkObject.DiagnosticModeEnabled, (TorrinorService s) => s.SetTorrinorOutputMaskStateById(o.ToString(), InputState.BYPASS_AC_LOST), delegate(ResponseStatus response)
+                            NotificationManager.SendNotificationMessageAsync(netLinkObject.HttpUrl, netLinkObject.HttpUserName, netLinkObject.HttpPassword, netLinkObject.DiagnosticModeEnabled, (TorrinorService s) => s.SetTorrinorOutputMaskStateById(o.ToString(), InputState.off), delegate(ResponseStatus response)
                             {
-                                SendActionResponse(response, iM8Object as ILSPObject, $"{DisplayName} (Output: {output})");
+                                SendActionResponse(response, iM8Object, $"{DisplayName} (Output: {output})");
                             });
                         }
                         IOperator currentOperator = Operator.GetCurrentOperator();
@@ -167,7 +167,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
         /// Journals only responses whose status code is not 1; a null response is dropped, and any
         /// exception from journaling is swallowed so a callback cannot fail.
         /// </summary>
-        private static void SendActionResponse(ResponseStatus response, ILSPObject torrinorObject, string command)
+        private static void SendActionResponse(ResponseStatus response, IM8Object torrinorObject, string command)
         {
             try
             {

@@ -118,7 +118,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                                     int id = ((int.Parse(m8Parent.ExternalObjectID) - 1) * 8) + int.Parse(dataObject.ExternalObjectID);
                                     // Same call as the reset command, but with the Disable state.
                                     NotificationManager.SendNotificationMessageAsync(linkObject.HttpUrl, linkObject.HttpUserName, linkObject.HttpPassword, linkObject.DiagnosticModeEnabled,
-                                        s => s.SetTorrinorOutputMaskStateById(id.ToString(), Common.Soap.Objects.InputState.Disable),
+                                        s => s.SetTorrinorOutputMaskStateById(id.ToString(), Common.Soap.Objects.InputState.off),
                                         response => ExecutorConsts.SendActionResponse(response, dataObject, DisplayName));
 
                                     // The journal entry is written before the asynchronous

@@ -138,9 +138,9 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                             int output = i;
                             // Requests are asynchronous; the success message below does not wait
                             // for their results.
-                            NotificationManager.SendNotificationMessageAsync(netLinkObject.HttpUrl, netLinkObject.HttpUserName, netLinkObject.HttpPassword, netLinkObject.DiagnosticModeEnabled, (TorrinorService s) => s.SetTorrinorOutputMaskStateById(o.ToString(), InputState.NORMAL), delegate(ResponseStatus response)
+                            NotificationManager.SendNotificationMessageAsync(netLinkObject.HttpUrl, netLinkObject.HttpUserName, netLinkObject.HttpPassword, netLinkObject.DiagnosticModeEnabled, (TorrinorService s) => s.SetTorrinorOutputMaskStateById(o.ToString(), InputState.on), delegate(ResponseStatus response)
                             {
-                                SendActionResponse(response, iM8Object as ILSPObject, $"{DisplayName} (Output: {output})");
+                                SendActionResponse(response, iM8Object, $"{DisplayName} (Output: {output})");
                             });
                         }
                         IOperator currentOperator = Operator.GetCurrentOperator();
@@ -162,7 +162,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
         /// Writes a journal failure entry only for a non-null response whose status code is not 1;
         /// exceptions while journaling are swallowed.
         /// </summary>
-        private static void SendActionResponse(ResponseStatus response, ILSPObject torrinorObject, string command)
+        private static void SendActionResponse(ResponseStatus response, IM8Object torrinorObject, string command)
         {
             try
             {

@@ -207,7 +207,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                                         // reports the outcome against the output object later,
                                         // possibly after this method has returned.
                                         NotificationManager.SendNotificationMessageAsync(netObj.HttpUrl, netObj.HttpUserName, netObj.HttpPassword, netObj.DiagnosticModeEnabled, 
-                                            s => s.SetTorrinorOutputMaskStateById(id.ToString(), InputState.EnabledEndOfLine),
+                                            s => s.SetTorrinorOutputMaskStateById(id.ToString(), InputState.on),
                                             (response) =>
                                             {
                                                 ExecutorConsts.SendActionResponse(response, objTORRINOR, DisplayName);

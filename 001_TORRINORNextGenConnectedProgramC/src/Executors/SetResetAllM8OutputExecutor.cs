@@ -149,7 +149,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                                 // (4 - 1) * 8 + 1 = 25. An exception here ends the task silently,
                                 // with no message box shown.
                                 int o = (int.Parse(torrinorObject.ExternalObjectID) - 1) * 8 + j;
-                                ResponseStatus responseStatus = NotificationManager.SendNotificationMessage(parent.HttpUrl, parent.HttpUserName, parent.HttpPassword, parent.DiagnosticModeEnabled, (TorrinorService s) => s.SetTorrinorOutputMaskStateById(o.ToString(), InputState.BYPASS_AC_LOST));
+                                ResponseStatus responseStatus = NotificationManager.SendNotificationMessage(parent.HttpUrl, parent.HttpUserName, parent.HttpPassword, parent.DiagnosticModeEnabled, (TorrinorService s) => s.SetTorrinorOutputMaskStateById(o.ToString(), InputState.off));
                                 if (responseStatus == null || responseStatus.statusCode != 1)
                                 {
                                     num++;
@@ -164,7 +164,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                             for (int i = 1; i <= 8; i++)
                             {
                                 int o = (int.Parse(torrinorObject.ExternalObjectID) - 1) * 8 + i;
-                                ResponseStatus responseStatus2 = NotificationManager.SendNotificationMessage(parent.HttpUrl, parent.HttpUserName, parent.HttpPassword, parent.DiagnosticModeEnabled, (TorrinorService s) => s.SetTorrinorOutputMaskStateById(o.ToString(), InputState.NORMAL));
+                                ResponseStatus responseStatus2 = NotificationManager.SendNotificationMessage(parent.HttpUrl, parent.HttpUserName, parent.HttpPassword, parent.DiagnosticModeEnabled, (TorrinorService s) => s.SetTorrinorOutputMaskStateById(o.ToString(), InputState.on));
                                 if (responseStatus2 == null || responseStatus2.statusCode != 1)
                                 {
                                     num++;

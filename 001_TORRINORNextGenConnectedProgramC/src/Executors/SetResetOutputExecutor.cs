@@ -119,7 +119,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                                     // The request runs asynchronously; the response is reported
                                     // against the output object.
                                     NotificationManager.SendNotificationMessageAsync(linkObject.HttpUrl, linkObject.HttpUserName, linkObject.HttpPassword, linkObject.DiagnosticModeEnabled,
-                                        s => s.SetTorrinorOutputMaskStateById(id.ToString(), Common.Soap.Objects.InputState.Reset),
+                                        s => s.SetTorrinorOutputMaskStateById(id.ToString(), Common.Soap.Objects.InputState.reset),
                                         response => ExecutorConsts.SendActionResponse(response, dataObject, DisplayName));
 
                                     // The journal entry records only that the command started,

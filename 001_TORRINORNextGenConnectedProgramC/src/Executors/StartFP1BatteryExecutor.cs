@@ -147,7 +147,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                                 response =>
                                 {
                                     ExecutorConsts.SendActionResponse(
-                                        response, dataObject as ILSPObject, DisplayName);
+                                        response, dataObject, DisplayName);
                                 });
 
                             // The "started by" entry is written as soon as the request is queued,

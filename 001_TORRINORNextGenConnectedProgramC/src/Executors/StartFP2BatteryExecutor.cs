@@ -196,7 +196,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                                         s => s.StartFP2BatteryTest(),
                                         (response) =>
                                         {
-                                            ExecutorConsts.SendActionResponse(response, powerObj as ILSPObject, DisplayName);
+                                            ExecutorConsts.SendActionResponse(response, powerObj, DisplayName);
                                         });
 
                                     // Journaled as started when the request is queued, before the

@@ -196,7 +196,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                                         s => s.StopFP1BatteryTest(),
                                         (response) =>
                                         {
-                                            ExecutorConsts.SendActionResponse(response, powerObj as ILSPObject, DisplayName);
+                                            ExecutorConsts.SendActionResponse(response, powerObj, DisplayName);
                                         });
 
                                     // Journaled as stopped when the request is queued, not when

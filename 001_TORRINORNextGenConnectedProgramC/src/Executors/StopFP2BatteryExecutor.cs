@@ -198,7 +198,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                                         s => s.StopFP2BatteryTest(),
                                         (response) =>
                                         {
-                                            ExecutorConsts.SendActionResponse(response, powerObj as ILSPObject, DisplayName);
+                                            ExecutorConsts.SendActionResponse(response, powerObj, DisplayName);
                                         });
 
                                     // Journaled as stopped when the request is queued, not when

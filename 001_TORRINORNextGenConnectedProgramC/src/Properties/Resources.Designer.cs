@@ -218,6 +218,36 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap PowerSupply_good {
+            get {
+                object obj = ResourceManager.GetObject("PowerSupply_good", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap PowerSupply_trouble {
+            get {
+                object obj = ResourceManager.GetObject("PowerSupply_trouble", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap PowerSupply_unknown {
+            get {
+                object obj = ResourceManager.GetObject("PowerSupply_unknown", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Reboot System.
         /// </summary>
         internal static string RebootSystemExecutor {
