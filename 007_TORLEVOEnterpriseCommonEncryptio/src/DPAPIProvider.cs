@@ -209,9 +209,9 @@ namespace TORLEVO.Enterprise.Common.EncryptionUtilities
     {
       var dataToUnprotectWithFrmt = EncryptionProviderBase.GetProtectedData(protectedDataWithFormat, out int formatID);
 
-      var dpapiFormat = SupportedDPAPIFormats[formatID];
+      var dpapiFormat = SupportedDPAPIFormats.ElementAtOrDefault(formatID);
 
-      switch (dpapiFormat.FormatID)
+      switch (dpapiFormat?.FormatID)
       {
         case DPAPIFormatIDs.Format0:
           {

@@ -117,7 +117,7 @@ namespace TORLEVO.Enterprise.Common.EncryptionUtilities
       var items = perhapsDisallowedWords.Split(',')
                                         .Concat(reversedDisallowedWords);
 
-      foreach (var perhapsDisallowedWord in items.Where(perhapsDisallowedWord => cleanPhrase.IndexOf(perhapsDisallowedWord, StringComparison.OrdinalIgnoreCase) >= 0 && wordCount <= 1))
+      foreach (var perhapsDisallowedWord in items.Where(perhapsDisallowedWord => cleanPhrase.IndexOf(Regex.Replace(perhapsDisallowedWord, @"\s+", string.Empty), StringComparison.OrdinalIgnoreCase) >= 0 && wordCount <= 1))
       {
         return true;
       }
@@ -270,7 +270,7 @@ namespace TORLEVO.Enterprise.Common.EncryptionUtilities
 
       foreach (var checkString in new[] { saAlpha, saNumbers, saSymbols })
       {
-        for (var charNdx = 0; charNdx < checkString.Length - 3; charNdx++)
+        for (var charNdx = 0; charNdx <= checkString.Length - 3; charNdx++)
         {
           var subStr = checkString.Substring(charNdx, 3);
           var subStrReversed = Reverse(subStr);

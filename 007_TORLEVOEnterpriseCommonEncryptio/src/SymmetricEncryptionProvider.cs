@@ -160,6 +160,7 @@ namespace TORLEVO.Enterprise.Common.EncryptionUtilities
 
         var doc = new XDocument(new XElement("root", new XElement("ekey", Convert.ToBase64String(encryptedKey))));
         doc.Save(KeyPath);
+        _encryptionKeyData = null;
       }
       catch (Exception ex)
       {
@@ -382,9 +383,9 @@ namespace TORLEVO.Enterprise.Common.EncryptionUtilities
     {
       var dataToDecryptWithFmt = GetProtectedData(protectedDataWithFormat, out var formatId);
 
-      format = SupportedEncryptionFormats[formatId];
+      format = SupportedEncryptionFormats.ElementAtOrDefault(formatId);
 
-      switch (format.FormatID)
+      switch (format?.FormatID)
       {
         case EncryptionFormatIDs.AES128:
           {
