@@ -4,7 +4,6 @@ using SoftwareHouse.CrossFire.Common.Core;
 using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using System.Diagnostics;
-using SoftwareHouse.CrossFire.Common.Core.NetFramework.LoggingUtils;
 
 namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 {

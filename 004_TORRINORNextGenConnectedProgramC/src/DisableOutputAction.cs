@@ -58,7 +58,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
                             // The returned status is discarded here; failures are only seen in the
                             // log written by the send.
                             NotificationManager.SendNotificationMessage(netLink.HttpUrl, netLink.HttpUserName, netLink.HttpPassword, netLink.DiagnosticModeEnabled,
-                                s => s.SetTorrinorOutputMaskStateById(outputId.ToString(), InputState.On));
+                                s => s.SetTorrinorOutputMaskStateById(outputId.ToString(), InputState.off));
                         }
                     }
                 }

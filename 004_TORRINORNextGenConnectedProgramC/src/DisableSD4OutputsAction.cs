@@ -4,7 +4,6 @@ using SoftwareHouse.CrossFire.Common.Core;
 using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using System.Diagnostics;
-using SoftwareHouse.CrossFire.Common.Core.NetFramework.LoggingUtils;
 
 namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 {
@@ -41,9 +40,9 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
         {
             try
             {
-                // The board is fetched as IM8Object; an object that does not implement it gives
+                // The board is fetched as ISDObject; an object that does not implement it gives
                 // null and nothing is sent.
-                var sd4 = ClientServerConnection.Instance.FindObject(SD4ObjectKey) as IM8Object;
+                var sd4 = ClientServerConnection.Instance.FindObject(SD4ObjectKey) as ISDObject;
 
                 if (sd4 != null)
                 {
@@ -66,7 +65,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
                             int set_id = ((int.Parse(sd4.ExternalObjectID) - 1) * 8) + i;
 
                             NotificationManager.SendNotificationMessage(netlink.HttpUrl, netlink.HttpUserName, netlink.HttpPassword, netlink.DiagnosticModeEnabled, (s) => 
-                                ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.DEACTIVATED));
+                                ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.off));
                         }
                     }
                 }

@@ -4,7 +4,6 @@ using SoftwareHouse.CrossFire.Common.Core;
 using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using System.Diagnostics;
-using SoftwareHouse.CrossFire.Common.Core.NetFramework.LoggingUtils;
 
 namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 {
@@ -66,7 +65,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
                             int set_id = ((int.Parse(m8.ExternalObjectID) - 1) * 8) + i;
 
                             NotificationManager.SendNotificationMessage(netlink.HttpUrl, netlink.HttpUserName, netlink.HttpPassword, netlink.DiagnosticModeEnabled, (s) => 
-                                ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.ACTIVATED));
+                                ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.on));
                         }
                     }
                 }

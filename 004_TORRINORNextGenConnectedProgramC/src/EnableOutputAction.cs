@@ -4,7 +4,6 @@ using SoftwareHouse.CrossFire.Common.Core;
 using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using System.Diagnostics;
-using SoftwareHouse.CrossFire.Common.Core.NetFramework.LoggingUtils;
 
 namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 {
@@ -64,7 +63,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
                             }
 
                             NotificationManager.SendNotificationMessage(netlink.HttpUrl, netlink.HttpUserName, netlink.HttpPassword, netlink.DiagnosticModeEnabled, (s) =>
-                                ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.ACTIVATED));
+                                ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.on));
                         }
                     }
                 }

@@ -11,7 +11,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
     /// </summary>
     [ObjectType("NetLink")]
     [MetadataClass("8.9.67.18", "NetLink - Network and IoT Monitoring and Control Module")]
-    public interface INetLinkObject : IObject, ITrackable<OnlineOfflineMonitorState>
+    public interface INetLinkObject : IObject, IExtendedObject, System.ICloneable, ITrackable<OnlineOfflineMonitorState>
     {
         /// <summary>
         /// The ordinals 1 to 9 in this group set the order of these members. A new member added to

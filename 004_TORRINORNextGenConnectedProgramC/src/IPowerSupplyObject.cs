@@ -2,7 +2,6 @@ using System;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.MonitorStates;
 using SoftwareHouse.CrossFire.Common.Core;
-using TORRINOR.NextGenConnectedProgram.Common.Objects.Validators;
 
 namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 {

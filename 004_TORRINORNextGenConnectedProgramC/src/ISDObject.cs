@@ -1,7 +1,6 @@
 using System;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
 using SoftwareHouse.CrossFire.Common.Core;
-using TORRINOR.NextGenConnectedProgram.Common.Objects.Validators;
 
 namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 {

@@ -1,6 +1,5 @@
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
 using SoftwareHouse.CrossFire.Common.Core;
-using TORRINOR.NextGenConnectedProgram.Common.Objects.Validators;
 
 namespace  TORRINOR.NextGenConnectedProgram.Common.Objects
 {

@@ -10,8 +10,6 @@ using SoftwareHouse.CrossFire.Common.Shared;
 using SoftwareHouse.CrossFire.Common.DataServiceLayer;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
 using SoftwareHouse.CrossFire.Common.Objects;
-using SoftwareHouse.CrossFire.Common.Objects.Extensions;
-using SoftwareHouse.CrossFire.Common.Objects.HardwareDevices.HardwareModelTypes;
 using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer;
 using TORLEVO.Enterprise.Common.Services;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.MonitorStates;

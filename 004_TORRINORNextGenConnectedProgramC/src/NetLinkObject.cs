@@ -22,7 +22,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
     [DefaultSelectionColumns("Name,Enabled,ConnectionStatus,System_Fault_Status,Site_ID,Date,Time,N4_ver,Internal_Temperature,External_Temperature,HallSensor_1,HallSensor_2,HallSensor_3,HallSensor_4,ADC1_reading,ADC2_reading,Event1,Service_Due,Control_1,Control_2,External_Temperature_Beyond_Limit,Hall_Sensor1_Current_Under_Low_Limit,Hall_Sensor1_Current_Exceeds_Uper_Limit,Hall_Sensor2_Current_Under_Low_Limit,Hall_Sensor2_Current_Exceeds_Uper_Limit,Hall_Sensor3_Current_Under_Low_Limit,Hall_Sensor3_Current_Exceeds_Uper_Limit,Hall_Sensor4_Current_Under_Low_Limit,Hall_Sensor4_Current_Exceeds_Uper_Limit,ADC1_Under_Low_Limit,ADC1_Exceeds_Upper_Limit,ADC2_Under_Low_Limit,ADC2_Exceeds_Upper_Limit", SelectedColumnsOnly = true)]
     [Guid("65BFCFED-02FE-47D2-BEB7-3DCE6965E7AA")]
     [ClassDescription(typeof(NetLinkObject), "NetLinkObjectDescription")]
-    public class NetLinkObject : DataServiceObject, INetLinkObject, IExtendedObject, ITrackable<OnlineOfflineMonitorState>
+    public class NetLinkObject : DataServiceObject, INetLinkObject, IExtendedObject, ITrackable<OnlineOfflineMonitorState>, IHardwareObject
     {
         #region Constructors
 

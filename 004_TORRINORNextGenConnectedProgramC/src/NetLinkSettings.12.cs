@@ -9,7 +9,6 @@ using SoftwareHouse.CrossFire.Common.Interfaces;
 using SoftwareHouse.CrossFire.Common.Objects;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
 using SoftwareHouse.CrossFire.Common.Shared;
-using SoftwareHouse.CrossFire.Common.Shared.Tracing;
 
 namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 {

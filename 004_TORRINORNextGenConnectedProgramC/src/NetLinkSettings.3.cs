@@ -4,10 +4,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 	using System.ComponentModel;
 	using System.Data;
 	using SoftwareHouse.CrossFire.Common.DataServiceLayer;
-	using SoftwareHouse.CrossFire.Common.DataServiceLayer.Criteria;
-	using SoftwareHouse.CrossFire.Common.Interfaces.Collections;
 	using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
-	using SoftwareHouse.CrossFire.Common.ObjectDefinitions.Collections;
 	using SoftwareHouse.CrossFire.Common.Shared;
 
 	#region  Code Snippet Clarification Directives 

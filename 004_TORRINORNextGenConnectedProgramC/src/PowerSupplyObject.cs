@@ -9,12 +9,6 @@ using SoftwareHouse.CrossFire.Common.Objects;
 using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.MonitorStates;
 using System.Data;
-using SoftwareHouse.CrossFire.Common.DataServiceLayer.Commands;
-using SoftwareHouse.CrossFire.Common.Core.NetFramework;
-using SoftwareHouse.CrossFire.Common.NextGen;
-using SoftwareHouse.CrossFire.Common.Core.Data;
-using SoftwareHouse.CrossFire.Common.DataServiceLayer.Configurable;
-using SoftwareHouse.CrossFire.Common.Core.Security;
 using System.Runtime.Serialization;
 using TORLEVO.Enterprise.Common.Services;
 using System.Runtime.InteropServices;
@@ -1480,10 +1474,10 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 		{
 			get
 			{
-				// Only SystemFaultStatusType.Yes yields Fault; Item0, NULL (no stored value) and
+				// Only SystemFaultStatusType.Yes yields Fault; No, NULL (no stored value) and
 				// every other member report Normal, so a missing status never raises a fault
 				// state.
-				if ((System_Fault_Status == SystemFaultStatusType.Item0))
+				if ((System_Fault_Status == SystemFaultStatusType.No))
 				{
 					return ObjectMonitorState.Normal;
 				}
@@ -1571,9 +1565,9 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 				// only if Inactive is the zero member.
 				if (alert == null)
 				{
-					return SoftwareHouse.CrossFire.Common.Shared.AlertState.Inactive;
+					return AlertState.Inactive;
 				}
-				return (SoftwareHouse.CrossFire.Common.Shared.AlertState)alert;
+				return (AlertState)alert;
 			}
 			// The AlertState is stored through the indexer and persisted to the Int32 Alert
 			// column.

@@ -47,11 +47,9 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
                     if (netLink != null)
                     {
                         // The three values are placed in order as runtime hours, rated life in
-                        // years and capacity in amp-hours. Other markup is sent as written,
-                        // including curly quotes and spaced tags, so changes here alter what the
-                        // device receives.
-                        body = string.Format("< Settings version=“1.0”>\r\n<id>1</id>\r\n<ResetCounter>\r\n  <ACandSystemFaultCounter >Yes</ACandSystemFaultCounter > \r\n</ResetCounter>\r\n<BatterySettings> \r\n  <RequiredBatteryRuntimeHours>{0}</RequiredBatteryRuntimeHours>\r\n  <RatedBatteryLifeYears>{1}</Rated BatteryLifeYears> \r\n  <RatedCapacityA-Hr>{2}</RatedCapacityA-Hr> \r\n </BatterySettings>\r\n<CurrentSensorCalibration>\r\n<SensorCurrent></SensorCurrent>\r\n</CurrentSensorCalibration>\r\n</ Settings >", 
-                            powerSupply.Required_Battery_Runtime, powerSupply.Battery_RatedBatteryLife, powerSupply.BatteryCfg_BatteryCapacityAhours);
+                        // years and capacity in amp-hours; the supply's external ID goes in <id>.
+                        body = string.Format("<Settings version=\"1.0\">\r\n<id>{3}</id>\r\n<ResetCounter>\r\n  <ACandSystemFaultCounter >Yes</ACandSystemFaultCounter > \r\n</ResetCounter>\r\n<BatterySettings> \r\n  <RequiredBatteryRuntimeHours>{0}</RequiredBatteryRuntimeHours>\r\n  <RatedBatteryLifeYears>{1}</RatedBatteryLifeYears> \r\n  <RatedCapacityA-Hr>{2}</RatedCapacityA-Hr> \r\n </BatterySettings>\r\n<CurrentSensorCalibration>\r\n<SensorCurrent></SensorCurrent>\r\n</CurrentSensorCalibration>\r\n</Settings>", 
+                            powerSupply.Required_Battery_Runtime, powerSupply.Battery_RatedBatteryLife, powerSupply.BatteryCfg_BatteryCapacityAhours, ((IExtendedObject)powerSupply).ExternalObjectID);
                         if (netLink.DiagnosticModeEnabled)
                         {
                             ErrorLogger.WriteToDefaultLog(String.Format("Executing Reset Counters for {0}", ((IExtendedObject)powerSupply).Name), EventLogEntryType.Information);

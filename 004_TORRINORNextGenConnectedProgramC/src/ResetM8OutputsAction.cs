@@ -5,7 +5,6 @@ using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using System.Diagnostics;
 using System.Threading;
-using SoftwareHouse.CrossFire.Common.Core.NetFramework.LoggingUtils;
 
 namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 {
@@ -63,7 +62,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
                             int set_id = ((int.Parse(m8.ExternalObjectID) - 1) * 8) + i;
 
                             NotificationManager.SendNotificationMessage(netlink.HttpUrl, netlink.HttpUserName, netlink.HttpPassword, netlink.DiagnosticModeEnabled, (s) => 
-                                ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.DEACTIVATED));
+                                ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.off));
                         }
 
                         // The two-second pause runs on the calling thread and keeps the outputs
@@ -77,7 +76,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
                             int set_id = ((int.Parse(m8.ExternalObjectID) - 1) * 8) + i;
 
                             NotificationManager.SendNotificationMessage(netlink.HttpUrl, netlink.HttpUserName, netlink.HttpPassword, netlink.DiagnosticModeEnabled, (s) => 
-                                ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.ACTIVATED));
+                                ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.on));
                         }
                     }
                 }

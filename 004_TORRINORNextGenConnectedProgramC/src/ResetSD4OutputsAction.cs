@@ -5,7 +5,6 @@ using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using System.Diagnostics;
 using System.Threading;
-using SoftwareHouse.CrossFire.Common.Core.NetFramework.LoggingUtils;
 
 namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 {
@@ -43,7 +42,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
         {
             try
             {
-                // This is looked up as ISDObject, unlike the disable action for the same board, so
+                // This is looked up as ISDObject, like the disable action for the same board, so
                 // an object that only implements IM8Object resolves to null here.
                 var sd4 = ClientServerConnection.Instance.FindObject(SD4ObjectKey) as ISDObject;
 
@@ -65,7 +64,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
                             int set_id = ((int.Parse(sd4.ExternalObjectID) - 1) * 8) + i;
 
                             NotificationManager.SendNotificationMessage(netlink.HttpUrl, netlink.HttpUserName, netlink.HttpPassword, netlink.DiagnosticModeEnabled, (s) => 
-                                ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.DEACTIVATED));
+                                ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.off));
                         }
 
                         // The two-second pause runs on the calling thread and keeps the outputs
@@ -79,7 +78,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
                             int set_id = ((int.Parse(sd4.ExternalObjectID) - 1) * 8) + i;
 
                             NotificationManager.SendNotificationMessage(netlink.HttpUrl, netlink.HttpUserName, netlink.HttpPassword, netlink.DiagnosticModeEnabled, (s) => 
-                                ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.ACTIVATED));
+                                ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.on));
                         }
                     }
                 }

@@ -21,7 +21,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects.Helpers
             ClientServerConnection.Instance.ConnectToServer(server.ApplicationServerUri);
         }
 
-        public static DataServiceCollection FindCollection<T>(CoreApplicationServer server, string whereClausule, object[] args)
+        public static DataServiceCollection FindCollection<T>(CoreApplicationServer server, string whereClausule, params object[] args)
         {
             if (server == null)
             {
@@ -96,7 +96,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects.Helpers
             return result.OperationResult as DataServiceCollection;
         }
 
-        public static T FindObject<T>(CoreApplicationServer server, string whereClausule, object[] args) where T : class
+        public static T FindObject<T>(CoreApplicationServer server, string whereClausule, params object[] args) where T : class
         {
             if (server == null)
             {
