@@ -2,7 +2,6 @@ using TORRINOR.NextGenConnectedProgram.Common.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.MonitorStates;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
 using SoftwareHouse.CrossFire.Client.Core;
-using SoftwareHouse.CrossFire.Client.Core.EditExecutor;
 using SoftwareHouse.CrossFire.Common.Core;
 using System.Drawing;
 using System.Windows.Forms;

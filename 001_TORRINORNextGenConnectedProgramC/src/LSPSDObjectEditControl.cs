@@ -6,14 +6,12 @@ using System.Diagnostics;
 using System.Security;
 using System.Windows.Forms;
 using TORLEVO.Enterprise.Common.Services;
-using JCI.Unified.Common.UnifiedObjects;
 using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.Helpers;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary;
-using SoftwareHouse.CrossFire.Client.ClientComponentsFramework.PropertyFilterControl;
 using SoftwareHouse.CrossFire.Client.Core;
 using SoftwareHouse.CrossFire.Common.Actions;
 using SoftwareHouse.CrossFire.Common.Core;
@@ -211,22 +209,22 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             string body = string.Format(@"<OutputDescriptionInfo version=""1.0"" xmlns=""urn:psialliance-org""><Description>{0}</Description></OutputDescriptionInfo>", SecurityElement.Escape(description));
             try
             {
-                M8Object m8Object = TORRINORClientServerConnectionManager.FindObject<M8Object>(applicationServer, "ObjectID=?", _dataObject.ParentObjectID);
-                if (m8Object != null)
+                SDObject sdObject = TORRINORClientServerConnectionManager.FindObject<SDObject>(applicationServer, "ObjectID=?", _dataObject.ParentObjectID);
+                if (sdObject != null)
                 {
-                    NetLinkObject netLinkObject = TORRINORClientServerConnectionManager.FindObject<NetLinkObject>(applicationServer, "ObjectID=?", m8Object.ParentObjectID);
+                    NetLinkObject netLinkObject = TORRINORClientServerConnectionManager.FindObject<NetLinkObject>(applicationServer, "ObjectID=?", sdObject.ParentObjectID);
                     if (netLinkObject != null)
                     {
-                        // Maps the zone to the controller's flat output number: (parent external
-                        // ID - 1) * 8 + zone external ID. For example, parent "3" and zone "2"
-                        // give (3 - 1) * 8 + 2 = 18. A non-numeric ID makes int.Parse throw, and
-                        // the catch below only logs it.
+                        // The output is named as on the board: board "SD41" and output "SD412"
+                        // give "SD4-1-2" (an SD16 board "SD162" and output "SD16211" give
+                        // "SD16-2-11").
+                        string boardType = sdObject.ExternalObjectID.StartsWith("SD16") ? "SD16" : "SD4";
+                        string outputId = string.Format("{0}-{1}-{2}", boardType, sdObject.ExternalObjectID.Substring(boardType.Length),
+                                                        _dataObject.ExternalObjectID.Substring(sdObject.ExternalObjectID.Length));
                         NotificationManager.SendAsyncNotificationMessage(netLinkObject.HttpUrl, netLinkObject.HttpUserName,
                                                                     netLinkObject.HttpPassword, netLinkObject.DiagnosticModeEnabled,
                                                                     s =>
-                                                                    s.SetTorrinorOutputInstanceDescriptionById(
-                                                                        ((int.Parse(m8Object.ExternalObjectID)-1) * 8 +
-                                                                         int.Parse(_dataObject.ExternalObjectID)).ToString(), body));
+                                                                    s.SetTorrinorOutputInstanceDescriptionById(outputId, body));
                     }
                     
                 }
@@ -262,7 +260,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // Only these alarm properties can be chosen as trigger conditions.
             _triggerPropertyList = new List<string>();
             _triggerPropertyList.Add("FAI_Status");
-            _triggerPropertyList.Add("CycleCountLimit");
+            _triggerPropertyList.Add("CycleCount");
             _triggerPropertyList.Add("VoltageexceedsUpperLimit");
             _triggerPropertyList.Add("VoltageunderLowerLimit");
             _triggerPropertyList.Add("CurrentexceedsUpperLimit");
@@ -290,7 +288,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 torrinorSDObject = TORRINORClientServerConnectionManager.FindObject<LSPSDObject>(applicationServer, objectKey);
                 if (torrinorSDObject != null)
                 {
-                    IM8Object parentObject = TORRINORClientServerConnectionManager.FindObject<IM8Object>(applicationServer, "ObjectID=?", torrinorSDObject.ParentID);
+                    ISDObject parentObject = TORRINORClientServerConnectionManager.FindObject<ISDObject>(applicationServer, "ObjectID=?", torrinorSDObject.ParentID);
                     if (parentObject == null)
                         throw new ApplicationException(
                                string.Format("Parent object for object {0} doesn't not exist.", torrinorSDObject.ObjectID));

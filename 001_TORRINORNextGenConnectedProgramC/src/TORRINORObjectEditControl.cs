@@ -7,7 +7,6 @@ using TORLEVO.Enterprise.Common.Services;
 using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.Helpers;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
-using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Configuration;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary;

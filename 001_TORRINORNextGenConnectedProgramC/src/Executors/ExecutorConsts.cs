@@ -1,7 +1,6 @@
 using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects.Helpers;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
-using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
 using System;
 using System.Windows.Forms;
 
@@ -38,7 +37,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
         /// Shows the result of one remote command and journals it when it failed. Any exception
         /// here is swallowed so a reporting problem never reaches the caller.
         /// </summary>
-        public static void SendActionResponse(ResponseStatus response, IObject torrinorObject, string command)
+        public static void SendActionResponse(ResponseStatus response, IExtendedObject torrinorObject, string command)
         {
             try
             {

@@ -5,18 +5,14 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
-using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects.Misc;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
 using SoftwareHouse.CrossFire.Client.Core;
-using SoftwareHouse.CrossFire.Client.Core.Menus;
 using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer;
 using SoftwareHouse.CrossFire.Common.Core;
-using SoftwareHouse.CrossFire.Common.Core.StandardDialogs;
 using SoftwareHouse.CrossFire.Common.DataServiceLayer;
 using SoftwareHouse.CrossFire.Common.Objects;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
 using SoftwareHouse.CrossFire.Common.Shared.Utilities;
-using SoftwareHouse.CrossFire.Common.Interfaces.ClientServerConnection;
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
 {

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Diagnostics;
-using ACS.Enterprise.Common.Base;
-using TORLEVO.Enterprise.Common.Client;
 using TORLEVO.Enterprise.Common.Services;
 using SoftwareHouse.CrossFire.Common.Core;
 using SoftwareHouse.CrossFire.Common.Objects;
@@ -16,8 +14,6 @@ using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects.Helpers;
-using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.TORRINORObjectV6;
-using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.M8Object;
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Properties;
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
