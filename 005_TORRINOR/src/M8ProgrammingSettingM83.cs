@@ -1,3 +1,4 @@
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]

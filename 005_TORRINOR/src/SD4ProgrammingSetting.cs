@@ -1,4 +1,5 @@
 using System.Xml.Serialization;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
 [System.SerializableAttribute()]

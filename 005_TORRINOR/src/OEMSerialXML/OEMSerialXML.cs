@@ -1,4 +1,4 @@
-namespace OEMSerialXML {
+namespace TORRINOR.NextGenConnectedProgram.Common.Soap.Objects {
     using System.Xml.Serialization;
     
     

@@ -1,4 +1,4 @@
-namespace Objects.SchematicDesign {
+namespace TORRINOR.NextGenConnectedProgram.Common.Soap.Objects {
     using System.Xml.Serialization;
 
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]

@@ -1,4 +1,4 @@
-namespace RalvaDor.VALVIDOR {
+namespace TORRINOR.NextGenConnectedProgram.Common.Soap.Objects {
     using System.Xml.Serialization;
 
     

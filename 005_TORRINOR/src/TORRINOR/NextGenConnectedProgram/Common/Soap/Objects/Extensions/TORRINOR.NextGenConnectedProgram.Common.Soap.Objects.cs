@@ -11,7 +11,7 @@ using System.Linq;
 using System.Xml.Linq;
 
 
-namespace TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Extensions
+namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Extensions
 {
     public enum MatchWith
     { WholeWord }
@@ -55,7 +55,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Extensions
 
     public static class ObjectExtensions
     {
-        public static string ToXml(this object objectToSerialize, bool writeFullEndElement = false,  bool removeNamespaces = false)
+        public static string ToXml<T>(this T objectToSerialize, bool writeFullEndElement = false,  bool removeNamespaces = false)
         {
             try
             {
@@ -202,127 +202,4 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Soap.Objects
     {
         on, off, reset
     };
-}
-
-[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
-[SerializableAttribute()]
-public enum ControlInputType
-{
-    Inactive,
-    Active,
-    Disabled,
-    NULL,
-}
-
-[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
-[SerializableAttribute()]
-public enum BatteryStatusType
-{
-    Disabled,
-    Enabled,
-    NULL,
-}
-
-[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
-[SerializableAttribute()]
-public enum NacModeStatusType
-{
-    Supervisory,
-    Alarm,
-    NULL,
-}
-
-[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
-[SerializableAttribute()]
-public enum FAILatchType
-{
-    Inactive,
-    Active,
-    NULL,
-}
-
-[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
-[SerializableAttribute()]
-public enum ServiceDueType
-{
-    NO,
-    YES,
-    NULL,
-}
-
-[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
-[SerializableAttribute()]
-public enum ExternalEventSensingType
-{
-    Inactive,
-    Active,
-    NULL,
-}
-
-[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
-[SerializableAttribute()]
-public enum AcFaultStatusType
-{
-    No,
-    Yes,
-    NULL,
-}
-
-[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
-[SerializableAttribute()]
-public enum PowerReadyType
-{
-    No,
-    Yes,
-    NULL,
-}
-
-[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
-[SerializableAttribute()]
-public enum FAIStatusType
-{
-    Inactive,
-    Active,
-    Enabled,
-    Disabled,
-    NULL,
-}
-
-[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
-[SerializableAttribute()]
-public enum ZoneStatusType
-{
-    Normal,
-    Fault,
-    [XmlEnumAttribute("No use")]
-    Nouse,
-    NULL,
-}
-
-[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
-[SerializableAttribute()]
-public enum SystemFaultStatusType
-{
-    No,
-    Yes,
-    NULL,
-}
-
-[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
-[SerializableAttribute()]
-public enum BatteryTestStatusType
-{
-    Inactive,
-    Testing,
-    Active,
-    NULL,
-}
-
-[GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
-[SerializableAttribute()]
-public enum OutputStatusType
-{
-    OFF,
-    ON,
-    NULL,
 }

@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+using TORRINOR.NextGenConnectedProgram.Common.Objects;
 
 namespace TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.XML {
     using System.Xml.Serialization;
@@ -595,7 +596,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Web {
             }
 
             this.posMethod = posMethod;
-            this.encoding = encoding == null ? Encoding.ASCII : encoding;
+            this.encoding = encoding == null ? Encoding.UTF8 : encoding;
         }
 
         /// <summary>
@@ -779,6 +780,9 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Web {
         /// <param name="contentType">Type of the content.</param>
         private void SetupContentType(WebContentType contentType) {
             if (this.Service != null) {
+                // The body and the reply are coded with the request's encoding (UTF-8 keeps every character).
+                this.Service.Encoding = this.encoding;
+
                 // Compatibility configuration here.
                 if (contentType == WebContentType.Default) {
                     this.Service.Headers[HttpRequestHeader.ContentType] = String.Format("application/x-www-form-urlencoded;charset={0}", this.encoding.WebName);
