@@ -41,7 +41,8 @@ namespace Host
         private static CrossFireTreeExtender extender;
         private static Assembly common;
         private static DateTime resumeAt, lastLine;
-        private static bool busy;
+        private static bool busy, posted;
+        private static readonly Control pump = new Control();
         private static Form lastWindow;
 
         [STAThread]
@@ -72,6 +73,7 @@ namespace Host
             if (extenderType != null) extender = (CrossFireTreeExtender)Activator.CreateInstance(extenderType);
             Console.WriteLine("host: ready");
             new Thread(() => { string line; while ((line = Console.ReadLine()) != null) lines.Add(line); lines.Add("quit"); }) { IsBackground = true }.Start();
+            pump.CreateControl();
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) => Tick();
             timer.Start();
@@ -85,21 +87,29 @@ namespace Host
             catch (FileNotFoundException) { Console.WriteLine($"host: {part}: not in the build"); return null; }
         }
 
-        /// <summary>Takes the next line when the previous one is done (and its notifications delivered, up to 5 s).</summary>
+        /// <summary>
+        /// Takes the next line when the previous one is done (and its notifications delivered, up to 5 s), and runs it from the
+        /// message loop (a window it opens gets its own modal loop, in which the timer goes on taking lines for that window).
+        /// </summary>
         private static void Tick()
         {
             Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
             if (top != null && top != lastWindow) Console.WriteLine("window: " + Caption(top));
             lastWindow = top;
-            if (DateTime.Now < resumeAt || (busy && top == null)) return;
+            if (posted || DateTime.Now < resumeAt || (busy && top == null)) return;
             if (!store.NotificationsDelivered && DateTime.Now - lastLine < TimeSpan.FromSeconds(5)) return;
             if (!lines.TryTake(out string line) || line.Trim().Length == 0) return;
-            Console.WriteLine("> " + line.Trim());
-            bool wasBusy = busy;
-            busy = true;
-            try { Handle(line.Trim().Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries), top); }
-            catch (Exception ex) { Console.WriteLine("host: " + (ex.InnerException ?? ex).Message); }
-            finally { busy = wasBusy; lastLine = DateTime.Now; }
+            posted = true;
+            pump.BeginInvoke((Action)(() =>
+            {
+                posted = false;
+                Console.WriteLine("> " + line.Trim());
+                bool wasBusy = busy;
+                busy = true;
+                try { Handle(line.Trim().Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries), Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible)); }
+                catch (Exception ex) { Console.WriteLine("host: " + (ex.InnerException ?? ex).Message); }
+                finally { busy = wasBusy; lastLine = DateTime.Now; }
+            }));
         }
 
         private static void Handle(string[] w, Form top)
@@ -171,7 +181,9 @@ namespace Host
             PropertyInfo p = o.GetType().GetProperties().FirstOrDefault(x => x.IsDefined(typeof(MonitorStateAttribute), true));
             if (p == null) return "";
             object state = p.GetValue(o);
-            Image image = Component(o).StateImage(Convert.ToInt32(state), false);
+            Image image;
+            try { image = Component(o).StateImage(Convert.ToInt32(state), false); }
+            catch (InvalidOperationException ex) { return $" state {state} ({ex.Message})"; }
             return $" state {state} " + (image == null ? "(no image)" : $"(image {image.Width}x{image.Height})");
         }
 
