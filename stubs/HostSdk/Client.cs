@@ -329,15 +329,6 @@ namespace SoftwareHouse.CrossFire.Client.Core
             public void ShowTabPage(string tabName, bool show) { }
         }
     }
-    public static class SafeControlUpdateManager
-    {
-        /// <summary>Sets a property of a control on the control's UI thread.</summary>
-        public static void SetControlPropertyThreadSafe(Control c, string property, object value)
-        {
-            Action set = () => c.GetType().GetProperty(property).SetValue(c, value);
-            if (c.InvokeRequired && c.IsHandleCreated) c.BeginInvoke(set); else if (!c.IsDisposed) set();
-        }
-    }
     public interface IOperatorPermissions { bool CanExecute(object executor); }
     public static class ClientComponentsManager
     {
