@@ -98,6 +98,11 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
         /// Event occur in case of exception.
         /// </summary>
         public event EventHandler<Exception> ExceptionRaised;
+
+        /// <summary>
+        /// Event occur when the device's stream ends while listening.
+        /// </summary>
+        public event EventHandler Disconnected;
         /// <summary>
         /// Returns true if device is listening
         /// </summary>
@@ -132,8 +137,10 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
                 catch (Exception e)
                 {
                     ErrorLogger.WriteToDefaultLog(e.ToString(), System.Diagnostics.EventLogEntryType.Error);
-                    if (!e.Message.Contains("Only one usage of each socket address."))
+                    if ((e as SocketException)?.SocketErrorCode != SocketError.AddressAlreadyInUse)
                         throw;
+                    toke.WaitHandle.WaitOne(1000);
+                    toke.ThrowIfCancellationRequested();
                 }
             } while (!createSocket);
 
@@ -152,7 +159,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
                 } while (!inviteSent);
 
 
-                while (true)
+                while (!toke.IsCancellationRequested)
                 {
                     try
                     {
@@ -200,6 +207,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
             {
                 if (IsListening)
                 {
+                    Disconnected?.Invoke(this, EventArgs.Empty);
                     bool inviteSent = false;
                     do
                     {
@@ -241,7 +249,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
                         }
                         catch (Exception e)
                         {
-                            if (!e.Message.Contains("A blocking operation was interrupted by a call to WSACancelBlockingCall."))
+                            if ((e.InnerException as SocketException)?.SocketErrorCode != SocketError.Interrupted)
                             {
                                 ErrorLogger.WriteToDefaultLog(string.Format("Stream.Read failed: {0}", e), System.Diagnostics.EventLogEntryType.Error);
                             }
@@ -284,22 +292,24 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
                 if (Regex.IsMatch(publicIpAddess, IPv4))
                 {
                     body = String.Format("<MetaSessionParms xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" version=\"2.0\" xmlns=\"urn:psialliance-org\">\r\n" +
-                    "                    <metaXportParms xmlns=\">\r\n" +
+                    "                    <metaXportParms xmlns=\"\">\r\n" +
                     "                    <metaSessionID>0</metaSessionID>\r\n" +
                     "                    <metaFormat>gmch-psia</metaFormat>\r\n" +
                     "                    <metaSessionType>RESTSessionIntoSrcRawTCP</metaSessionType>\r\n" +
                     "                    <metaSessionFlowType>datastream</metaSessionFlowType>\r\n" +
-                    "                    <targetIPAddress>{0}:{1}</targetIPAddress>", publicIpAddess, tcpPort);
+                    "                    <targetIPAddress>{0}:{1}</targetIPAddress>\r\n" +
+                    "                    </metaXportParms>\r\n</MetaSessionParms>", publicIpAddess, tcpPort);
                 }
                 else if (Regex.IsMatch(publicIpAddess, IPv6_PATTERN))
                 {
                     body = String.Format("<MetaSessionParms xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" version=\"2.0\" xmlns=\"urn:psialliance-org\">\r\n" +
-                    "                    <metaXportParms xmlns=\">\r\n" +
+                    "                    <metaXportParms xmlns=\"\">\r\n" +
                     "                    <metaSessionID>0</metaSessionID>\r\n" +
                     "                    <metaFormat>gmch-psia</metaFormat>\r\n" +
                     "                    <metaSessionType>RESTSessionIntoSrcRawTCP</metaSessionType>\r\n" +
                     "                    <metaSessionFlowType>datastream</metaSessionFlowType>\r\n" +
-                    "                    <targetIPv6Address>[{0}]:{1}</targetIPv6Address>", publicIpAddess, tcpPort);
+                    "                    <targetIPv6Address>[{0}]:{1}</targetIPv6Address>\r\n" +
+                    "                    </metaXportParms>\r\n</MetaSessionParms>", publicIpAddess, tcpPort);
                 }
 
                 NotificationManager.SendNotificationMessage2(deviceUrl, userName, password, diag, (TorrinorService s) =>
@@ -344,12 +354,13 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
                 if (Regex.IsMatch(publicIpAddess, IPv4))
                 {
                     body = String.Format("<MetaSessionParms xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" version=\"2.0\" xmlns=\"urn:psialliance-org\">\r\n" +
-                    "                    <metaXportParms xmlns=\">\r\n" +
+                    "                    <metaXportParms xmlns=\"\">\r\n" +
                     "                    <metaSessionID>0</metaSessionID>\r\n" +
                     "                    <metaFormat>gmch-psia</metaFormat>\r\n" +
                     "                    <metaSessionType>RESTSessionIntoSrcRawTCP</metaSessionType>\r\n" +
                     "                    <metaSessionFlowType>datastream</metaSessionFlowType>\r\n" +
-                    "                    <targetIPAddress>{0}:{1}</targetIPAddress>", publicIpAddess, tcpPort);
+                    "                    <targetIPAddress>{0}:{1}</targetIPAddress>\r\n" +
+                    "                    </metaXportParms>\r\n</MetaSessionParms>", publicIpAddess, tcpPort);
                 }
                 else if (Regex.IsMatch(publicIpAddess, IPv6_PATTERN))
                 {
@@ -359,7 +370,8 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
                     "                    <metaFormat>gmch-psia</metaFormat>\r\n" +
                     "                    <metaSessionType>RESTSessionIntoSrcRawTCP</metaSessionType>\r\n" +
                     "                    <metaSessionFlowType>datastream</metaSessionFlowType>\r\n" +
-                    "                    <targetIPv6Address>[{0}]:{1}</targetIPv6Address>", publicIpAddess, tcpPort);
+                    "                    <targetIPv6Address>[{0}]:{1}</targetIPv6Address>\r\n" +
+                    "                    </metaXportParms>\r\n</MetaSessionParms>", publicIpAddess, tcpPort);
                 }
                 NotificationManager.SendNotificationMessage2(deviceUrl, userName, password, diag, (TorrinorService s) =>
                 {

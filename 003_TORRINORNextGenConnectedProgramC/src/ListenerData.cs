@@ -5,5 +5,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
         public EventListener Listener { get; set; }
 
         public int ListenerInstances { get; set; }
+
+        public System.Threading.CancellationTokenSource Cancellation { get; set; }
     }
 }

@@ -1,7 +1,6 @@
 namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
 {
 	using System.Collections.Generic;
-	using SoftwareHouse.CrossFire.Common.Objects.Journaling;
 	using SoftwareHouse.CrossFire.Common.Core;
     using SoftwareHouse.CrossFire.Common.DataServiceLayer;
 

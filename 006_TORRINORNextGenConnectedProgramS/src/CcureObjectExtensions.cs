@@ -3,8 +3,8 @@ using TORRINOR.NextGenConnectedProgram.Common.Objects.Collections;
 using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer;
 using SoftwareHouse.CrossFire.Common.Core;
 using SoftwareHouse.CrossFire.Common.Objects;
-using SoftwareHouse.CrossFire.Common.Objects.Journaling;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
+using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
@@ -18,6 +18,14 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
     /// </summary>
     public static class CcureObjectExtensions
     {
+
+        /// <summary>
+        /// Writes one property, locally and to the security server.
+        /// </summary>
+        public static void UpdateObjectProperties<T, TProperty>(this T source, Expression<Func<T, TProperty>> selector, TProperty value) where T : IObject
+        {
+            source.UpdateObjectProperties(new ExpressionAssigmentList<T>() { { selector, value } });
+        }
 
         public static void UpdateObjectProperties<T>(this T source, ExpressionAssigmentList<T> assigmentList) where T : IObject
         {

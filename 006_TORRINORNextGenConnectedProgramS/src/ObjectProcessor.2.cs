@@ -113,7 +113,6 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
               SendPropertiesChangeJournalNotification((TORRINORObject)iObject, args.ChangedProperties, "VoltageunderLowerLimit", "Voltage Under Lower Limit", typeof(YesNoType));
               SendPropertiesChangeJournalNotification((TORRINORObject)iObject, args.ChangedProperties, "CurrentexceedsUpperLimit", "Current Exceeds Upper Limit", typeof(YesNoType));
               SendPropertiesChangeJournalNotification((TORRINORObject)iObject, args.ChangedProperties, "CurrentunderLowerLimit", "Current Under Lower Limit", typeof(YesNoType));
-              SendPropertiesChangeJournalNotification((TORRINORObject)iObject, args.ChangedProperties, "CurrentunderLowerLimit", "Current Under Lower Limit", typeof(YesNoType));
               SendPropertiesChangeJournalNotification((TORRINORObject)iObject, args.ChangedProperties, "PowerReady", "Power Ready", typeof(PowerReadyType));
             }
             // This list mirrors the TORRINORObject list without ControlInput and PowerReady, and
@@ -125,7 +124,6 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
               SendPropertiesChangeJournalNotification((LSPSDObject)iObject, args.ChangedProperties, "VoltageexceedsUpperLimit", "Voltage Exceeds Upper Limit", typeof(YesNoType));
               SendPropertiesChangeJournalNotification((LSPSDObject)iObject, args.ChangedProperties, "VoltageunderLowerLimit", "Voltage Under Lower Limit", typeof(YesNoType));
               SendPropertiesChangeJournalNotification((LSPSDObject)iObject, args.ChangedProperties, "CurrentexceedsUpperLimit", "Current Exceeds Upper Limit", typeof(YesNoType));
-              SendPropertiesChangeJournalNotification((LSPSDObject)iObject, args.ChangedProperties, "CurrentunderLowerLimit", "Current Under Lower Limit", typeof(YesNoType));
               SendPropertiesChangeJournalNotification((LSPSDObject)iObject, args.ChangedProperties, "CurrentunderLowerLimit", "Current Under Lower Limit", typeof(YesNoType));
               SendPropertiesChangeJournalNotification((LSPSDObject)iObject, args.ChangedProperties, "CycleCount", "Cycle Count", typeof(string));
             }

@@ -68,7 +68,7 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                 {
                     if (p.Equals("FAI_Status"))
                     {
-                        o.FAI_Status = TORRINOR.NextGenConnectedProgram.Common.Objects.FAIStatusType.OK;
+                        o.FAI_Status = TORRINOR.NextGenConnectedProgram.Common.Objects.FAIStatusType.Inactive;
                     }
                 }
             );
@@ -76,7 +76,7 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                 {
                     if (p.Equals("PowerReady"))
                     {
-                        o.PowerReady = TORRINOR.NextGenConnectedProgram.Common.Objects.PowerReadyType.ON;
+                        o.PowerReady = TORRINOR.NextGenConnectedProgram.Common.Objects.PowerReadyType.Yes;
                     }
                 }
             );
@@ -116,7 +116,7 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                 {
                     if (p.Equals("FAI_Status"))
                     {
-                        o.FAI_Status = TORRINOR.NextGenConnectedProgram.Common.Objects.FAIStatusType.OK;
+                        o.FAI_Status = TORRINOR.NextGenConnectedProgram.Common.Objects.FAIStatusType.Inactive;
                     }
                 }
             );
@@ -196,7 +196,7 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                 {
                     if (p.Equals("Event1"))
                     {
-                        o.Event1 = TORRINOR.NextGenConnectedProgram.Common.Objects.ExternalEventSensingType.Healthy;
+                        o.Event1 = TORRINOR.NextGenConnectedProgram.Common.Objects.ExternalEventSensingType.Inactive;
                     }
                 }
             );
@@ -204,7 +204,7 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                 {
                     if (p.Equals("Service_Due"))
                     {
-                        o.Service_Due = TORRINOR.NextGenConnectedProgram.Common.Objects.ServiceDueType.No;
+                        o.Service_Due = TORRINOR.NextGenConnectedProgram.Common.Objects.ServiceDueType.NO;
                     }
                 }
             );
@@ -292,7 +292,7 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                 {
                     if (p.Equals("FAI_Status"))
                     {
-                        o.FAI_Status = TORRINOR.NextGenConnectedProgram.Common.Objects.FAIStatusType.OK;
+                        o.FAI_Status = TORRINOR.NextGenConnectedProgram.Common.Objects.FAIStatusType.Inactive;
                     }
                 }
             );
@@ -349,12 +349,12 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                                     if (desc != null)
                                     {
                                         value = typeof(TObject).GetProperty(e.ToString()).GetValue(torrinorObject, null);
-                                        // The callback runs only when ShouldSerializeValue returns
-                                        // false for this property. The callback decides which
-                                        // property, if any, to change.
-                                        if (!desc.ShouldSerializeValue(torrinorObject))
+                                        // The callback decides which property, if any, to change;
+                                        // a changed value is persisted.
+                                        changePropertValue(e.ToString(), torrinorObject);
+                                        if (!Equals(value, desc.GetValue(torrinorObject)))
                                         {
-                                            changePropertValue(e.ToString(), torrinorObject);
+                                            PersistObject(torrinorObject);
                                         }
                                     }
                                     else
@@ -374,9 +374,10 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                                                     // or any other failure here, is skipped without
                                                     // notice and the loop moves on.
                                                     value = pdc[e.ToString()].GetValue(torrinorObject);
-                                                    if (!pdc[e.ToString()].ShouldSerializeValue(torrinorObject))
+                                                    changePropertValue(e.ToString(), torrinorObject);
+                                                    if (!Equals(value, pdc[e.ToString()].GetValue(torrinorObject)))
                                                     {
-                                                        changePropertValue(e.ToString(), torrinorObject);
+                                                        PersistObject(torrinorObject);
                                                     }
                                                 }
                                                 catch { }

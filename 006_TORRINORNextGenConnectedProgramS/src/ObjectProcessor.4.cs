@@ -1,24 +1,10 @@
 using System;
-using SoftwareHouse.Core.General;
-using SoftwareHouse.Core.Logging;
-using SoftwareHouse.NextGen.ServerComponent.EventMonitor.DataAccess.MSSql;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
-using SoftwareHouse.NextGen.ServerComponent.DataAccess;
-using SoftwareHouse.NextGen.Common.Types;
-using TORRINOR.NextGenConnectedProgram.Common.Logging;
 using SoftwareHouse.CrossFire.Common.Objects;
-using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.SOAPObject;
-using SoftwareHouse.CrossFire.Common.Core.Logger;
 using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer;
-using TORRINOR.NextGenConnectedProgram.Common.Licensing;
-using SoftwareHouse.NextGen.Common.ServerClientTypes;
-using SoftwareHouse.NextGen.Common.EventServerLogic;
+using TORRINOR.NextGenConnectedProgram.Common.Objects.Licensing;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
-using TORRINOR.NextGenConnectedProgram.Common.Objects.ObjectModel;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.Collections;
-using SoftwareHouse.NextGen.Common.ObjectModel.Collections;
-using SoftwareHouse.NextGen.Common.ServerComponent.Journaling;
-using EventToken = TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.SOAPObject.EventToken;
 namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
 {
     public partial class ObjectProcessor
@@ -40,12 +26,12 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                 // IDs 0-2 and 7-10 are shared by all net link types and set flags on the net link
                 // itself.
                 case 0:
-                    nl.UpdateObjectProperties(n => n.Event1, isActivated ? ExternalEventSensingType.Active : ExternalEventSensingType.InActive);
+                    nl.UpdateObjectProperties(n => n.Event1, isActivated ? ExternalEventSensingType.Active : ExternalEventSensingType.Inactive);
                     break;
                 case 2:
-                    // Service due uses its own enum, not YesNoType, so its raised value is Active
+                    // Service due uses its own enum, not YesNoType, so its raised value is YES
                     // rather than Yes.
-                    nl.UpdateObjectProperties(n => n.Service_Due, isActivated ? ServiceDueType.Active : ServiceDueType.InActive);
+                    nl.UpdateObjectProperties(n => n.Service_Due, isActivated ? ServiceDueType.YES : ServiceDueType.NO);
                     break;
                 case 1:
                     nl.UpdateObjectProperties(n => n.External_Temperature_Beyond_Limit, isActivated ? YesNoType.Yes : YesNoType.No);
@@ -67,7 +53,7 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
             }
             // The Hall sensor IDs depend on the controller type. Only Theta2000NL uses the 60-63
             // and 100-103 range; every other type falls to the else branch and uses 3-6.
-            if (nl.NetLinkType == NetLinkTypeEnum.Theta2000NL) // Theta 2000
+            if (nl.NetLinkType == NetLinkTypeEnum.NLX) // Theta 2000
             {
                 switch (eventData.ID)
                 {
@@ -128,7 +114,7 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
 
             // This test is on Mercury1501NL, not on Theta2000NL as above. Theta2000NL therefore
             // takes the multi-supply branch below, as does any type other than Mercury1501NL.
-            if (nl.NetLinkType == NetLinkTypeEnum.Mercury1501NL)
+            if (nl.NetLinkType == NetLinkTypeEnum.NL4)
             {
                 // Power supplies are children of the net link, selected by ExternalObjectID, which
                 // is their slot number. A slot with no stored supply returns null and its events
@@ -139,7 +125,7 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                     switch (eventData.ID)
                     {
                         case 13:
-                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Active : AcFaultStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Yes : AcFaultStatusType.No);
                             break;
                         case 15:
                             ps.UpdateObjectProperties(pf => pf.Battery_Condition_Low, isActivated ? YesNoType.Yes : YesNoType.No);
@@ -151,7 +137,7 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                             ps.UpdateObjectProperties(pf => pf.Battery_Test_Completed, isActivated ? YesNoType.Yes : YesNoType.No);
                             break;
                         case 11:
-                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             break;
                         // System fault is only raised when the alert text is exactly
                         // "FP1SystemFaultYes". Any other text forces InActive even on activation,
@@ -159,9 +145,9 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                         // be non-null here, since Equals is called on it.
                         case 12:
                             if (eventData.AlertMessage.Equals("FP1SystemFaultYes"))
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Active : SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Yes : SystemFaultStatusType.No);
                             else
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.No);
                             break;
                         // On Mercury, 261 is supply 1's backup-time failure. The ThetaPro branch
                         // reuses 261 for supply 2's end of life, and the two never clash only
@@ -181,7 +167,7 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                     switch (eventData.ID)
                     {
                         case 19:
-                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Active : AcFaultStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Yes : AcFaultStatusType.No);
                             break;
                         case 21:
                             ps.UpdateObjectProperties(pf => pf.Battery_Condition_Low, isActivated ? YesNoType.Yes : YesNoType.No);
@@ -193,15 +179,15 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                             ps.UpdateObjectProperties(pf => pf.Battery_Test_Completed, isActivated ? YesNoType.Yes : YesNoType.No);
                             break;
                         case 17:
-                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             break;
                         // As for supply 1, any alert text other than "FP2SystemFaultYes" clears
                         // the system fault even on activation.
                         case 18:
                             if (eventData.AlertMessage.Equals("FP2SystemFaultYes"))
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Active : SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Yes : SystemFaultStatusType.No);
                             else
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.No);
                             break;
                         case 262:
                             ps.UpdateObjectProperties(pf => pf.Battery_Backup_Time_Failed, isActivated ? YesNoType.Yes : YesNoType.No);
@@ -220,18 +206,18 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                     switch (eventData.ID)
                     {
                         case 140:
-                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             break;
                         // For ThetaPro the system fault text carries the slot number, here
                         // "FP1SystemFaultYes". A mismatched message always clears the flag.
                         case 180:
                             if (eventData.AlertMessage.Equals("FP1SystemFaultYes"))
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Active : SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Yes : SystemFaultStatusType.No);
                             else
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.No);
                             break;
                         case 220:
-                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Active : AcFaultStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Yes : AcFaultStatusType.No);
                             break;
                         case 260:
                             ps.UpdateObjectProperties(pf => pf.Batery_End_Of_Life_Reached, isActivated ? YesNoType.Yes : YesNoType.No);
@@ -256,16 +242,16 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                     switch (eventData.ID)
                     {
                         case 141:
-                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             break;
                         case 181:
                             if (eventData.AlertMessage.Equals("FP2SystemFaultYes"))
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Active : SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Yes : SystemFaultStatusType.No);
                             else
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.No);
                             break;
                         case 221:
-                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Active : AcFaultStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Yes : AcFaultStatusType.No);
                             break;
                         case 261:
                             ps.UpdateObjectProperties(pf => pf.Batery_End_Of_Life_Reached, isActivated ? YesNoType.Yes : YesNoType.No);
@@ -291,16 +277,16 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                     switch (eventData.ID)
                     {
                         case 142:
-                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             break;
                         case 182:
                             if (eventData.AlertMessage.Equals("FP3SystemFaultYes"))
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Active : SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Yes : SystemFaultStatusType.No);
                             else
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.No);
                             break;
                         case 222:
-                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Active : AcFaultStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Yes : AcFaultStatusType.No);
                             break;
                         case 262:
                             ps.UpdateObjectProperties(pf => pf.Batery_End_Of_Life_Reached, isActivated ? YesNoType.Yes : YesNoType.No);
@@ -325,16 +311,16 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                     switch (eventData.ID)
                     {
                         case 143:
-                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             break;
                         case 183:
                             if (eventData.AlertMessage.Equals("FP4SystemFaultYes"))
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Active : SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Yes : SystemFaultStatusType.No);
                             else
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.No);
                             break;
                         case 223:
-                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Active : AcFaultStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Yes : AcFaultStatusType.No);
                             break;
                         case 263:
                             ps.UpdateObjectProperties(pf => pf.Batery_End_Of_Life_Reached, isActivated ? YesNoType.Yes : YesNoType.No);
@@ -359,16 +345,16 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                     switch (eventData.ID)
                     {
                         case 144:
-                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             break;
                         case 184:
                             if (eventData.AlertMessage.Equals("FP5SystemFaultYes"))
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Active : SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Yes : SystemFaultStatusType.No);
                             else
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.No);
                             break;
                         case 224:
-                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Active : AcFaultStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Yes : AcFaultStatusType.No);
                             break;
                         case 264:
                             ps.UpdateObjectProperties(pf => pf.Batery_End_Of_Life_Reached, isActivated ? YesNoType.Yes : YesNoType.No);
@@ -393,16 +379,16 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                     switch (eventData.ID)
                     {
                         case 145:
-                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             break;
                         case 185:
                             if (eventData.AlertMessage.Equals("FP6SystemFaultYes"))
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Active : SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Yes : SystemFaultStatusType.No);
                             else
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.No);
                             break;
                         case 225:
-                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Active : AcFaultStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Yes : AcFaultStatusType.No);
                             break;
                         case 265:
                             ps.UpdateObjectProperties(pf => pf.Batery_End_Of_Life_Reached, isActivated ? YesNoType.Yes : YesNoType.No);
@@ -427,16 +413,16 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                     switch (eventData.ID)
                     {
                         case 146:
-                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             break;
                         case 186:
                             if (eventData.AlertMessage.Equals("FP7SystemFaultYes"))
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Active : SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Yes : SystemFaultStatusType.No);
                             else
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.No);
                             break;
                         case 226:
-                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Active : AcFaultStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Yes : AcFaultStatusType.No);
                             break;
                         case 266:
                             ps.UpdateObjectProperties(pf => pf.Batery_End_Of_Life_Reached, isActivated ? YesNoType.Yes : YesNoType.No);
@@ -461,16 +447,16 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                     switch (eventData.ID)
                     {
                         case 147:
-                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             break;
                         case 187:
                             if (eventData.AlertMessage.Equals("FP8SystemFaultYes"))
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Active : SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Yes : SystemFaultStatusType.No);
                             else
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.No);
                             break;
                         case 227:
-                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Active : AcFaultStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Yes : AcFaultStatusType.No);
                             break;
                         case 267:
                             ps.UpdateObjectProperties(pf => pf.Batery_End_Of_Life_Reached, isActivated ? YesNoType.Yes : YesNoType.No);
@@ -495,16 +481,16 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                     switch (eventData.ID)
                     {
                         case 148:
-                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             break;
                         case 188:
                             if (eventData.AlertMessage.Equals("FP9SystemFaultYes"))
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Active : SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Yes : SystemFaultStatusType.No);
                             else
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.No);
                             break;
                         case 228:
-                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Active : AcFaultStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Yes : AcFaultStatusType.No);
                             break;
                         case 268:
                             ps.UpdateObjectProperties(pf => pf.Batery_End_Of_Life_Reached, isActivated ? YesNoType.Yes : YesNoType.No);
@@ -530,16 +516,16 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                     switch (eventData.ID)
                     {
                         case 149:
-                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             break;
                         case 189:
                             if (eventData.AlertMessage.Equals("FP10SystemFaultYes"))
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Active : SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Yes : SystemFaultStatusType.No);
                             else
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.No);
                             break;
                         case 229:
-                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Active : AcFaultStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Yes : AcFaultStatusType.No);
                             break;
                         case 269:
                             ps.UpdateObjectProperties(pf => pf.Batery_End_Of_Life_Reached, isActivated ? YesNoType.Yes : YesNoType.No);
@@ -564,16 +550,16 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                     switch (eventData.ID)
                     {
                         case 150:
-                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             break;
                         case 190:
                             if (eventData.AlertMessage.Equals("FP11SystemFaultYes"))
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Active : SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Yes : SystemFaultStatusType.No);
                             else
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.No);
                             break;
                         case 230:
-                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Active : AcFaultStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Yes : AcFaultStatusType.No);
                             break;
                         case 270:
                             ps.UpdateObjectProperties(pf => pf.Batery_End_Of_Life_Reached, isActivated ? YesNoType.Yes : YesNoType.No);
@@ -599,16 +585,16 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                     switch (eventData.ID)
                     {
                         case 151:
-                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             break;
                         case 191:
                             if (eventData.AlertMessage.Equals("FP12SystemFaultYes"))
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Active : SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, isActivated ? SystemFaultStatusType.Yes : SystemFaultStatusType.No);
                             else
-                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.InActive);
+                                ps.UpdateObjectProperties(pf => pf.System_Fault_Status, SystemFaultStatusType.No);
                             break;
                         case 231:
-                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Active : AcFaultStatusType.InActive);
+                            ps.UpdateObjectProperties(pf => pf.AC_Fault_Status, isActivated ? AcFaultStatusType.Yes : AcFaultStatusType.No);
                             break;
                         case 271:
                             ps.UpdateObjectProperties(pf => pf.Batery_End_Of_Life_Reached, isActivated ? YesNoType.Yes : YesNoType.No);
@@ -653,11 +639,11 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                             if (eventData.ID == (37 + (j - 1) * 62 + ((i - 1) * 8)))
                             {
                                 // Fault: block offset 37 or flat base 11000.
-                                lspobj.UpdateObjectProperties(torrinor => torrinor.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                                lspobj.UpdateObjectProperties(torrinor => torrinor.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             }
                             else if (eventData.ID == (11000 + (j - 1) * 8 + (i - 1)))
                             {
-                                lspobj.UpdateObjectProperties(torrinor => torrinor.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                                lspobj.UpdateObjectProperties(torrinor => torrinor.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             }
                             // Each flag is tested in its own if-chain rather than one else-if
                             // ladder, so a single ID is checked against every flag formula. Only
@@ -666,13 +652,13 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                             {
                                 // PowerReady is inverted relative to the event: an active event
                                 // means power is not ready (False), and clearing it sets True.
-                                lspobj.UpdateObjectProperties(torrinor => torrinor.PowerReady, isActivated ? PowerReadyType.False : PowerReadyType.True);
+                                lspobj.UpdateObjectProperties(torrinor => torrinor.PowerReady, isActivated ? PowerReadyType.No : PowerReadyType.Yes);
                             }
                             else if (eventData.ID == (1000 + (j - 1) * 8 + (i - 1)))
                             {
                                 // Flat power-ready IDs start at 1000. For j=1, i=1 this is 1000,
                                 // and for j=24, i=8 it is 1191.
-                                lspobj.UpdateObjectProperties(torrinor => torrinor.PowerReady, isActivated ? PowerReadyType.False : PowerReadyType.True);
+                                lspobj.UpdateObjectProperties(torrinor => torrinor.PowerReady, isActivated ? PowerReadyType.No : PowerReadyType.Yes);
                             }
 
                             if (eventData.ID == (36 + (j - 1) * 62 + ((i - 1) * 8)))
@@ -743,11 +729,11 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                             {
                                 // Fault: block offset 37 or flat base 11000, the same as for M8
                                 // receivers.
-                                lspobj.UpdateObjectProperties(torrinor => torrinor.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                                lspobj.UpdateObjectProperties(torrinor => torrinor.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             }
                             else if (eventData.ID == (11000 + (j - 1) * 8 + (i - 1)))
                             {
-                                lspobj.UpdateObjectProperties(torrinor => torrinor.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                                lspobj.UpdateObjectProperties(torrinor => torrinor.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             }
                             if (eventData.ID == (36 + (j - 1) * 62 + ((i - 1) * 8)))
                             {
@@ -809,11 +795,11 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                             {
                                 // Fault: block offset 37 or flat base 11000, the same as for M8
                                 // receivers.
-                                lspobj.UpdateObjectProperties(torrinor => torrinor.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                                lspobj.UpdateObjectProperties(torrinor => torrinor.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             }
                             else if (eventData.ID == (11000 + (j - 1) * 8 + (i - 1)))
                             {
-                                lspobj.UpdateObjectProperties(torrinor => torrinor.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.InActive);
+                                lspobj.UpdateObjectProperties(torrinor => torrinor.FAI_Status, isActivated ? FAIStatusType.Active : FAIStatusType.Inactive);
                             }
                             if (eventData.ID == (36 + (j - 1) * 62 + ((i - 1) * 8)))
                             {

@@ -110,7 +110,7 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                     // of an empty string.
                     if (type == typeof(SystemFaultStatusType) && statusProperty.OldValue == null)
                     {
-                        oldValue = SystemFaultStatusType.NOTSET;
+                        oldValue = SystemFaultStatusType.NULL;
                         originalValue = "Not Set";
                     }
 
@@ -118,14 +118,14 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                     // The XML enum name is preferred; the plain enum name is the fallback when
                     // that is empty.
                     JournalManager.SendMessage(clientObject,
-                        $"TORRINOR property \"{propertyDisplayName}\" of object \"{clientObject.Name}\" has been changed from \"{(string.IsNullOrEmpty(originalValue) ? oldValue?.ToString() ?? "" : originalValue)}\" to \"{(string.IsNullOrEmpty(resultValue) ? newValue.ToString() : resultValue)}\"",
+                        $"TORRINOR property \"{propertyDisplayName}\" of object \"{clientObject.Name}\" has been changed from \"{(string.IsNullOrEmpty(originalValue) ? oldValue?.ToString() ?? "" : originalValue)}\" to \"{(string.IsNullOrEmpty(resultValue) ? newValue?.ToString() : resultValue)}\"",
                         System.DateTime.Now);
                 }
                 else
                 {
-                    // Non-enum values are written with ToString and need both old and new values
-                    // to be non-null.
-                    JournalManager.SendMessage(clientObject, $"TORRINOR property \"{propertyDisplayName}\" of object \"{clientObject.Name}\" has been changed from \"{statusProperty.OldValue.ToString()}\" to \"{statusProperty.NewValue.ToString()}\"", System.DateTime.Now);
+                    // Non-enum values are written with ToString; a null value is written as an
+                    // empty text.
+                    JournalManager.SendMessage(clientObject, $"TORRINOR property \"{propertyDisplayName}\" of object \"{clientObject.Name}\" has been changed from \"{statusProperty.OldValue?.ToString()}\" to \"{statusProperty.NewValue?.ToString()}\"", System.DateTime.Now);
                 }
             }
         }
@@ -150,12 +150,12 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                 // Runs off the calling thread because of the sleep between stop and start: 120000
                 // ms (two minutes) when the device reboots, otherwise 2000 ms.
                 Task.Factory.StartNew(()=> {
-                    journal.StopByObjectId(((INetLinkObject)clientObject).ExternalObjectID);
+                    journal.StopByObjectId(((IExtendedObject)clientObject).ExternalObjectID);
                     if (((INetLinkObject)clientObject).RebootNetlink)
                         System.Threading.Thread.Sleep(120000);
                     else
                         System.Threading.Thread.Sleep(2000);
-                    journal.StartByObjectId(((INetLinkObject)clientObject).ExternalObjectID);
+                    journal.StartByObjectId(((IExtendedObject)clientObject).ExternalObjectID);
                 });
             }
 
@@ -178,10 +178,10 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                 if (!restartNLAsync)
                 {
                     Task.Factory.StartNew(() => {
-                        journal.StopByObjectId(((INetLinkObject)clientObject).ExternalObjectID);
+                        journal.StopByObjectId(((IExtendedObject)clientObject).ExternalObjectID);
                         if (((INetLinkObject)clientObject).RebootNetlink)
                             System.Threading.Thread.Sleep(2000);
-                        journal.StartByObjectId(((INetLinkObject)clientObject).ExternalObjectID);
+                        journal.StartByObjectId(((IExtendedObject)clientObject).ExternalObjectID);
                     });
                 }
             }

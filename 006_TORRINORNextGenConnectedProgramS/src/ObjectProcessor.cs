@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Linq;
 using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Web;
 using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer;
 using SoftwareHouse.CrossFire.Common.Core;
@@ -421,7 +422,7 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                     EventProcessor myEventProcessor = journal as EventProcessor;
                     if (myEventProcessor != null)
                     {
-                        myEventProcessor.ActionCommandOccured(e.Command);
+                        myEventProcessor.ActionCommandOccured(e.Command, e.ObjectId);
                     }
                 }
 

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Reflection;
-using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects.Enumerators;
 
 namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server.Extensions
 {

@@ -1,0 +1,9 @@
+namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
+{
+    /// <summary>
+    /// Status carried by PowerSupplyObjectEventArgs.
+    /// </summary>
+    public enum PowerSupplyObjectStatus
+    {
+    }
+}
