@@ -16,7 +16,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
     using TORRINOR.NextGenConnectedProgram.Common.Objects.Actions;
     using TORRINOR.NextGenConnectedProgram.Common.Objects.Licensing;
     using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
-    using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Extensions;
+    using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Extensions;
     using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Web;
     using FindOptions = SoftwareHouse.CrossFire.Common.Objects.FindOptions;
 
