@@ -8,10 +8,8 @@ using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 using System.Linq;
 using System.Net.Sockets;
 using System.Text.RegularExpressions;
-using SoftwareHouse.CrossFire.Common.Shared.Arguments;
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Properties;
 using ComboBox = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.ComboBox;
-using JCI.Unified.Common.UnifiedObjects;
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 {

@@ -5,25 +5,12 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
     using System.IO.Ports;
     using System.Net.Sockets;
     using System.Windows.Forms;
-    using TORLEVO.Enterprise.Common.Services.Logging;
-    using TORLEVO.Enterprise.Common.Services.ServiceBase;
     using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects;
     using TORRINOR.NextGenConnectedProgram.Common.Objects;
     using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
-    using TORRINOR.NextGenConnectedProgram.Common.Soap.Models;
     using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
-    using TORRINOR.NextGenConnectedProgram.Common.Soap.Utilities;
-    using TORRINOR.NextGenConnectedProgram.Resources;
     using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
-    using SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ListViewSort;
     using SoftwareHouse.CrossFire.Client.Core;
-    using SoftwareHouse.CrossFire.Common.Core.NetFramework.Utility;
-    using SoftwareHouse.CrossFire.Common.Journaling.Objects.Journaling;
-    using SoftwareHouse.CrossFire.Common.Objects.AdapterMessages;
-    using SoftwareHouse.CrossFire.Common.Shared.Journaling;
-    using SoftwareHouse.CrossFire.Common.Shared.ObjectDefinitions;
-    using Resources;
-    using models = TORRINOR.NextGenConnectedProgram.Common.Soap.Models;
 
     /// <summary>
     /// The edit control for the NetLink object. 

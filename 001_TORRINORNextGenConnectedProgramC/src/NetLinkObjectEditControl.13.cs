@@ -2,9 +2,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 {
     using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Properties;
     using TORRINOR.NextGenConnectedProgram.Common.Objects;
-    using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Constant;
     using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
-    using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.State;
     using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
     using System;
     using System.Linq;

@@ -1,8 +1,6 @@
 using TORLEVO.Enterprise.Common.Services;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.Helpers;
-using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects.Helpers;
-using TORRINOR.NextGenConnectedProgram.Client.ClientComponent.Common;
 using SoftwareHouse.CrossFire.Client.Core;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
 using SoftwareHouse.CrossFire.Common.Shared;
@@ -10,7 +8,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Windows.Forms;
-using JCI.Unified.Common.UnifiedObjects;
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 {

@@ -5,17 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
-using Panel = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.Panel;
-using GroupBox = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox;
-using ComboBox = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.ComboBox;
-using TabControl = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TabControl;
-using TabPage = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TabPage;
-using RadioButton = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.RadioButton;
-using DateTimePicker = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.DateTimePicker;
-using Button = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.Button;
-using CheckBox = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox;
 using System.Linq;
-using TextBox = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox;
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 {

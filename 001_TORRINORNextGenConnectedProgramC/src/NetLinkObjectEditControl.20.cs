@@ -1,5 +1,4 @@
 using TORLEVO.Enterprise.Common.Services;
-using JCI.Unified.Common.UnifiedObjects;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.Helpers;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;

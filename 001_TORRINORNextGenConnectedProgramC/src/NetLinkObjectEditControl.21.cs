@@ -1,5 +1,4 @@
 using TORLEVO.Enterprise.Common.Services;
-using TORRINOR.NextGenConnectedProgram.Client;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.Helpers;
 using SoftwareHouse.CrossFire.Client.Core;

@@ -1,4 +1,3 @@
-using JCI.Unified.Common.UnifiedObjects;
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Properties;
 using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;

@@ -12,7 +12,6 @@ using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;
 using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects;
-using JCI.Unified.Common.UnifiedObjects;
 using SoftwareHouse.CrossFire.Common.Objects;
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client

@@ -5,7 +5,6 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
     using SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary;
     using SoftwareHouse.CrossFire.Client.Core;
     using SoftwareHouse.CrossFire.Common.Objects;
-    using SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.DateTimePicker;
     using SoftwareHouse.CrossFire.Client.Actions;
 
     partial class NetLinkObjectEditControl

@@ -1,21 +1,9 @@
-using JCI.Unified.Common.UnifiedObjects;
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Extensions;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
 using SoftwareHouse.CrossFire.Client.Core;
-using SoftwareHouse.CrossFire.Client.Core.Controls.Constants;
-using SoftwareHouse.CrossFire.Client.Core.Controls.Controls.EditControls;
-using SoftwareHouse.CrossFire.Client.Core.Controls.EventArgs;
-using SoftwareHouse.CrossFire.Client.Core.Global.Constants;
-using SoftwareHouse.CrossFire.Client.Core.Global.Enums;
-using SoftwareHouse.CrossFire.Client.Core.ServiceControllers.EventMessages;
-using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer.Constants;
-using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer.ObjectDefinitions;
-using SoftwareHouse.CrossFire.Common.Core.Constants;
-using SoftwareHouse.CrossFire.Common.DataServiceLayer.Events;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
-using SoftwareHouse.CrossFire.Common.ObjectDefinitions.Events;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 

@@ -7,13 +7,7 @@ using SoftwareHouse.CrossFire.Client.Core;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Extensions;
-using TORRINOR.NextGenConnectedProgram.Common.Objects.NetLinkCredential;
-using TORRINOR.NextGenConnectedProgram.Common.Objects.NetLinkOsdpLink;
-using TORRINOR.NextGenConnectedProgram.Common.Objects.DeviceManagement;
-using SoftwareHouse.CrossFire.Common.Shared.Action;
 using SoftwareHouse.CrossFire.Client.Actions;
-using TORRINOR.NextGenConnectedProgram.Common.Objects.DualAlternatePath;
-using TORRINOR.NextGenConnectedProgram.Common.Objects.Journaling;
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 {

@@ -1,4 +1,3 @@
-using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.SoftwareUpdate;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary;

@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using SoftwareHouse.CrossFire.Client.Core;
-using SoftwareHouse.CrossFire.Client.Core.ControlWrappers;
 using System.ComponentModel;
-using SoftwareHouse.CrossFire.Common.Core.Configs.Settings;
-using SoftwareHouse.CrossFire.Common.Core.Configs;
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 {

@@ -10,14 +10,10 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using System.Xml.Serialization;
-using JCI.Unified.Common.UnifiedObjects;
 using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Exceptions;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
-using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.Helpers;
-using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.WsDataRecorderPolling;
-using Microsoft.Win32;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary;
 using SoftwareHouse.CrossFire.Client.Core;
@@ -27,7 +23,6 @@ using SoftwareHouse.CrossFire.Common.DataServiceLayer;
 using SoftwareHouse.CrossFire.Common.Interfaces;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
 using SoftwareHouse.CrossFire.Common.Shared;
-using SoftwareHouse.CrossFire.Common.Shared.Services;
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 {

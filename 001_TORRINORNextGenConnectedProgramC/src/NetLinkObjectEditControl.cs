@@ -9,7 +9,6 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
     using SoftwareHouse.CrossFire.Client.Core;
     using SoftwareHouse.CrossFire.Common.Core;
     using SoftwareHouse.CrossFire.Common.Objects;
-    using SoftwareHouse.CrossFire.Common.Objects.Helpers;
     using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
     using TORRINOR.NextGenConnectedProgram.Common.Objects;
     using TORRINOR.NextGenConnectedProgram.Common.Objects.Helpers;
