@@ -75,7 +75,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 // AlertCurrentSense4 keep their earlier values. _dataObject is dereferenced here,
                 // so it must be set before this method runs whenever the record has an alert
                 // section.
-                if (this._dataObject.NetLinkType == NetLinkTypeEnum.NLE8000)
+                if (this._dataObject.NetLinkType == NetLinkTypeEnum.NLX)
                 {
                     // This method only ever makes these two boxes visible and never hides them.
                     // For other device types, their visibility is whatever the designer or other
@@ -308,7 +308,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 // record carries them, and their settings and checkboxes keep earlier values. This
                 // type check repeats the one above, so both must change together if the set of
                 // larger models changes.
-                if (this._dataObject.NetLinkType == NetLinkTypeEnum.NLE8000)
+                if (this._dataObject.NetLinkType == NetLinkTypeEnum.NLX)
                 {
                     // First of the NLE8000-only eight-zone modules. When M84Trigger is null, only
                     // these eight flags are skipped.

@@ -94,7 +94,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     // earlier values. This branch only ever makes the two boxes visible and never
                     // hides them, so on other models their visibility depends on the state they
                     // had before this call.
-                    if (_dataObject.NetLinkType == NetLinkTypeEnum.NLK5)
+                    if (_dataObject.NetLinkType == NetLinkTypeEnum.NLX)
                     {
                         // Both boxes are made visible before they are ticked, so on an NLK5 the
                         // user sees the ticked state as soon as the options appear.

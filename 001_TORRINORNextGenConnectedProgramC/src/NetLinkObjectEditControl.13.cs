@@ -4,6 +4,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
     using TORRINOR.NextGenConnectedProgram.Common.Objects;
     using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
     using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
+    using ControlLibrary = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary;
     using System;
     using System.Linq;
     using System.Text.RegularExpressions;

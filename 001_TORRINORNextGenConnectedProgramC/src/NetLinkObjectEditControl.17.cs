@@ -147,11 +147,11 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     // This reads the status held on the object before line 209 overwrites it with
                     // the device value. It must stay above 209, or the check would compare the new
                     // status with itself.
-                    if(getPowerSupply.BatteryTest_Status == BatteryTestStatusType.Failed)
+                    if(getPowerSupply.BatteryTest_Status == BatteryTestStatusType.Active)
                     {
                         // The completed flag is set only on a change from Failed to Passed. On any
                         // other change it keeps whatever value the new object was created with.
-                        if ((BatteryTestStatusType)schemaFPx.BatteryTest_Status == BatteryTestStatusType.Passed)
+                        if ((BatteryTestStatusType)schemaFPx.BatteryTest_Status == BatteryTestStatusType.Inactive)
                         {
                             // This compares the stored failed count with the reported one before
                             // line 146 copies the reported count over. A passing test with no new
@@ -159,9 +159,9 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                             // set to False.
                             if (getPowerSupply.Battery_Test_Failed_Count == schemaFPx.Battery_Test_Failed_Count)
                             {
-                                getPowerSupply.Battery_Test_Completed = YesNoType.True;
+                                getPowerSupply.Battery_Test_Completed = YesNoType.Yes;
                             }
-                            else { getPowerSupply.Battery_Test_Completed = YesNoType.False; }
+                            else { getPowerSupply.Battery_Test_Completed = YesNoType.No; }
                         }
                     }
                         // Kept after the completed-flag check on purpose, because that check needs

@@ -61,8 +61,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 // local status reads not-in-progress and the device reports in-progress. If the
                 // failed count is unchanged across that step, for example 3 before and 3 now, it
                 // is Yes; if it rose from 3 to 4, it is No.
-                if (powerSupply2Object.BatteryTest_Status == TORRINOR.NextGenConnectedProgram.Common.Objects.BatteryTestStatusType.BatteryTestNotInProgress &&
-                    schemaFP2.BatteryTest_Status == BatteryTestStatusType.BatteryTestInProgress)
+                if (powerSupply2Object.BatteryTest_Status == TORRINOR.NextGenConnectedProgram.Common.Objects.BatteryTestStatusType.Inactive &&
+                    schemaFP2.BatteryTest_Status == BatteryTestStatusType.Testing)
                 {
                     // This compares against the failed count still held on the object. The device
                     // count is copied over it only on the next line, so the comparison must stay
@@ -146,8 +146,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 powerSupply1Object.Battery_Test_Count = schemaFP1.Battery_Test_Count;
                 // This uses the same transition rule as supply 2: Yes only when the failed count
                 // did not change while the test started.
-                if (powerSupply1Object.BatteryTest_Status == TORRINOR.NextGenConnectedProgram.Common.Objects.BatteryTestStatusType.BatteryTestNotInProgress &&
-                    schemaFP1.BatteryTest_Status == BatteryTestStatusType.BatteryTestInProgress)
+                if (powerSupply1Object.BatteryTest_Status == TORRINOR.NextGenConnectedProgram.Common.Objects.BatteryTestStatusType.Inactive &&
+                    schemaFP1.BatteryTest_Status == BatteryTestStatusType.Testing)
                 {
                     if (powerSupply1Object.Battery_Test_Failed_Count == schemaFP1.Battery_Test_Failed_Count)
                         powerSupply1Object.Battery_Test_Completed = YesNoType.Yes;
@@ -267,12 +267,12 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             {
                 // The text is upper-cased before the comparison, so "yes" and "Yes" match only if
                 // the enum name is itself all upper case.
-                if (serviceDueTxt.Text.ToUpper().Equals(ServiceDueType.Yes.ToString()))
+                if (serviceDueTxt.Text.ToUpper().Equals(ServiceDueType.YES.ToString()))
                 {
                     serviceDueTxt.BackColor = Color.Yellow;
                 }
 
-                if (serviceDueTxt.Text.ToUpper().Equals(ServiceDueType.No.ToString()))
+                if (serviceDueTxt.Text.ToUpper().Equals(ServiceDueType.NO.ToString()))
                 {
                     serviceDueTxt.BackColor = green;
                 }

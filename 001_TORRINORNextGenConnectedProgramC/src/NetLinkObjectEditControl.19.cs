@@ -229,13 +229,13 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             var fault = property != null ? (SystemFaultStatusType)property.NewValue : _dataObject.System_Fault_Status;
             // Any SystemFaultStatusType value other than Fault or NoFault leaves both colours as
             // they were.
-            if (fault == SystemFaultStatusType.Fault)
+            if (fault == SystemFaultStatusType.Yes)
             {
                 SafeControlUpdateManager.SetControlPropertyThreadSafe(SiteIdTxt, "BackColor", Color.Yellow);
                 SafeControlUpdateManager.SetControlPropertyThreadSafe(systemFaultStatTxt, "BackColor", Color.Yellow);
             }
 
-            if (fault == SystemFaultStatusType.NoFault)
+            if (fault == SystemFaultStatusType.No)
             {
                 SafeControlUpdateManager.SetControlPropertyThreadSafe(SiteIdTxt, "BackColor", green);
                 SafeControlUpdateManager.SetControlPropertyThreadSafe(systemFaultStatTxt, "BackColor", green);

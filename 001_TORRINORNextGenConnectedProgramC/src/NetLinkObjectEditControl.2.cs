@@ -145,7 +145,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 
                 // New records start with default HTTP credentials, "admin" for both user name and
                 // password.
-                if (_dataObject.State == ObjectState.Created)
+                if (_dataObject.State == ObjectState.New)
                 {
                     _dataObject.HttpUserName = "admin";
                     _dataObject.HttpPassword = "admin";
@@ -223,7 +223,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             {
                 ClientComponentFormBehavior behavior = new ClientComponentFormBehavior();
                 behavior.EnabledCheckBoxEnabled = true;
-                if (_dataObject.State != ObjectState.Created)
+                if (_dataObject.State != ObjectState.New)
                 {
                     behavior.ShowSave = true;
                 }
@@ -276,7 +276,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
                 // Only created, modified or expired records are validated, persisted and pushed.
                 // Any other state falls straight through to the return without persisting.
-                if (stateInitial == ObjectState.Created || stateInitial == ObjectState.Modified || stateInitial == ObjectState.Expired)
+                if (stateInitial == ObjectState.New || stateInitial == ObjectState.Modified || stateInitial == ObjectState.Expired)
                 {
                     // Cancelling the save keeps the dialog open with the user's edits. The local
                     // IP is checked only when its text box is non-empty, so an empty local address
@@ -295,7 +295,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     // Asks the server to close the module's web-service session before the record
                     // is persisted. The session is reopened at the end of the background thread. A
                     // fault or exception here is only logged and doesn't stop the save.
-                    spObjectsAction.CommandEventArguments objArgs = new spObjectsAction.CommandEventArguments(spObjectsAction.CommandAction.CloseWSSession, (this._dataObject as IObject).ObjectID);
+                    spObjectsAction.CommandEventArguments objArgs = new spObjectsAction.CommandEventArguments(spObjectsAction.CommandAction.Saving, (this._dataObject as IObject).ObjectID);
                     ServerResult result = ClientServerConnection.Instance.ServiceRequest(typeof(IClientInterfaceEngine).FullName, "Notify", _dataObject, objArgs, true);
                     if (result.Fault != null)
                     {
@@ -320,7 +320,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     {
                         // Attached objects are created only on the first save of a new record,
                         // never on later edits.
-                        if (stateInitial == ObjectState.Created)
+                        if (stateInitial == ObjectState.New)
                         {
                             // A power supply is created only when its entry exists, its Version
                             // isn't 0.0, and its Model isn't the literal "NULL". The same rule
@@ -773,7 +773,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                                 // Reopens the web-service session that was closed before
                                 // persisting. It runs whether or not the settings chain succeeded,
                                 // and only the result of the request is logged.
-                                objArgs = new spObjectsAction.CommandEventArguments(spObjectsAction.CommandAction.OpenWSSession, (this._dataObject as IObject).ObjectID);
+                                objArgs = new spObjectsAction.CommandEventArguments(spObjectsAction.CommandAction.Completed, (this._dataObject as IObject).ObjectID);
                                 result = ClientServerConnection.Instance.ServiceRequest(typeof(IClientInterfaceEngine).FullName, "Notify", _dataObject, objArgs, true);
                                 if (result.Fault != null)
                                 {

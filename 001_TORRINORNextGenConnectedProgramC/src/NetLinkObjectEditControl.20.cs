@@ -20,7 +20,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 {
     public partial class NetLinkObjectEditControl : UserControl, IClientComponentControlBuilder, IClientComponentControlEvents, ISupportedCommonTabs
     {
-        private void ColorHall2(PropertyChangedEventArgs property)
+        private void ColorHall2(SoftwareHouse.CrossFire.Common.Core.PropertyChangedEventArgs property)
         {
             // Takes the incoming value when the change names this flag, otherwise keeps the stored
             // one, so a null argument just repaints from the current state.
@@ -44,7 +44,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 SafeControlUpdateManager.SetControlPropertyThreadSafe(HallSensor2Txt, "BackColor", green);
             }
         }
-        private void ColorHall1(PropertyChangedEventArgs property)
+        private void ColorHall1(SoftwareHouse.CrossFire.Common.Core.PropertyChangedEventArgs property)
         {
             // Same pattern as ColorHall2, applied to sensor 1.
             _dataObject.Hall_Sensor1_Current_Under_Low_Limit = property != null && property.Property.Equals("Hall_Sensor1_Current_Under_Low_Limit")

@@ -25,7 +25,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             bool flag = true;
             // NetLink devices show four current-sense inputs on the nlx-prefixed controls. Any
             // other device type is checked on the plain-named controls with only two sense inputs.
-            if (_dataObject.NetLinkType == NetLinkTypeEnum.NetLink)
+            if (_dataObject.NetLinkType == NetLinkTypeEnum.NLX)
             {
                 // Each pair is range-checked lower first, then upper, then ordered. That way the
                 // ordering error only appears once both values are inside their range.

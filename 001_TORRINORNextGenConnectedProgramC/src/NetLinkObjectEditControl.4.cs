@@ -124,7 +124,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 			// Only V2 devices get the extra current sensors, M84 to M824 and SD164 to SD1624. For
 			// any other type these properties are never assigned here, so the payload holds only
 			// the first-generation alerts, M81 to M83 and SD161 to SD163.
-			if (_dataObject.NetLinkType == NetLinkTypeEnum.V2)
+			if (_dataObject.NetLinkType == NetLinkTypeEnum.NLX)
 			{
 				// Current sensors 3 and 4 are sent only in the V2 branch. Sensors 1 and 2 are
 				// always sent.

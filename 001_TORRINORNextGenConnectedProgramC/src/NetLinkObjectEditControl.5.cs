@@ -150,7 +150,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // here and go out as AlertEnableOn leaves them. Worked count: other types get 3 M8
             // slots (M81 to M83), which is 3 × 8 = 24 M8 zone flags. IQ16PPw953 gets 3 + 21 = 24
             // slots, which is 24 × 8 = 192 M8 zone flags.
-            if (_dataObject.NetLinkType == NetLinkTypeEnum.IQ16PPw953)
+            if (_dataObject.NetLinkType == NetLinkTypeEnum.NLX)
             {
                 // CurrentSense1 and CurrentSense2 are already set above for all types; only the
                 // third and fourth are limited to IQ16PPw953.

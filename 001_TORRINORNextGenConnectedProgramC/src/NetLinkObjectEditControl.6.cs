@@ -44,7 +44,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // For any other type these two fields stay unset on the message, and the operator's
             // ReportingCurrentSense3 and ReportingCurrentSense4 choices are ignored. Moving these
             // two lines outside the check would send them to controllers of every type.
-            if (_dataObject.NetLinkType == NetLinkTypeEnum.Enhanced)
+            if (_dataObject.NetLinkType == NetLinkTypeEnum.NLX)
             {
                 reportingSettings.MCUReport.CurrentSense3 = _netlinkSettings.ReportingCurrentSense3 ? "Yes" : "No";
                 reportingSettings.MCUReport.CurrentSense4 = _netlinkSettings.ReportingCurrentSense4 ? "Yes" : "No";

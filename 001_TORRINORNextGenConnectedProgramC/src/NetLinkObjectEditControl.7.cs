@@ -37,7 +37,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // CurrentSense3 and CurrentSense4 are set only for NetLinkPlus units. For any other
             // type they stay unassigned, so they keep whatever default ReportSettingMCUReport
             // gives them, and the device never gets an explicit "No" for them.
-            if (_dataObject.NetLinkType == NetLinkTypeEnum.NetLinkPlus)
+            if (_dataObject.NetLinkType == NetLinkTypeEnum.NLX)
             {
                 reportingSettings.MCUReport.CurrentSense3 = _netlinkSettings.ReportingCurrentSense3 ? "Yes" : "No";
                 reportingSettings.MCUReport.CurrentSense4 = _netlinkSettings.ReportingCurrentSense4 ? "Yes" : "No";

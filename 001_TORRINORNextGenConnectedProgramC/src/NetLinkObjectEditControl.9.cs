@@ -173,12 +173,12 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     ColorExternalTemp(null);
                     // The ADC2 low-limit colouring runs only when ADC1's low limit is enabled. The
                     // same rule applies to the upper limit below.
-                    if (ColorADC1LowLimit(null) == YesNoType.YES)
+                    if (ColorADC1LowLimit(null) == YesNoType.Yes)
                     {
                         ColorADC2LowLimit(null);
                     }
 
-                    if (ColorADC1UpLimit(null) == YesNoType.YES)
+                    if (ColorADC1UpLimit(null) == YesNoType.Yes)
                     {
                         ColorADC2UpLimit(null);
                     }
@@ -210,12 +210,12 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     ColorHall3(null);
                     ColorHall4(null);
                     ColorExternalTemp(null);
-                    if (ColorADC1LowLimit(null) == YesNoType.YES)
+                    if (ColorADC1LowLimit(null) == YesNoType.Yes)
                     {
                         ColorADC2LowLimit(null);
                     }
 
-                    if (ColorADC1UpLimit(null) == YesNoType.YES)
+                    if (ColorADC1UpLimit(null) == YesNoType.Yes)
                     {
                         ColorADC2UpLimit(null);
                     }
@@ -352,7 +352,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
             // A new object stays locked until Connect succeeds. An existing one is treated as
             // already connected, so the caption shows "Disconnect".
-            if (_dataObject != null && _dataObject.State == ObjectState.Create)
+            if (_dataObject != null && _dataObject.State == ObjectState.New)
                 DisableButtons();
             else
             {
@@ -362,18 +362,18 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 connectBtn.Text = "Disconnect";
             }
 
-            if (_dataObject.State != ObjectState.Create)
+            if (_dataObject.State != ObjectState.New)
             {
                 ColorSystemFault(null);
                 ColorHall1(null);
                 ColorHall2(null);
                 ColorExternalTemp(null);
-                if (ColorADC1LowLimit(null) == YesNoType.YES)
+                if (ColorADC1LowLimit(null) == YesNoType.Yes)
                 {
                     ColorADC2LowLimit(null);
                 }
 
-                if (ColorADC1UpLimit(null) == YesNoType.YES)
+                if (ColorADC1UpLimit(null) == YesNoType.Yes)
                 {
                     ColorADC2UpLimit(null);
                 }
@@ -538,7 +538,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         {
             // A new object gets a fresh external ID on every mapping, so reconnecting before the
             // first save replaces the ID.
-            if (_dataObject.State == ObjectState.Create)
+            if (_dataObject.State == ObjectState.New)
                 _dataObject.ExternalObjectID = Guid.NewGuid().ToString();
 
             _dataObject.Site_ID = nl.Site_ID?.Trim();
