@@ -59,7 +59,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     // This reading is parsed with the same "yes" rule as the other controller
                     // fields.
                     netlinkSettings.ReportingADC1Reading = (reportSetting.MCUReport.ADC1Reading == null) ? false : reportSetting.MCUReport.ADC1Reading.ToLower().Equals("yes");
-                    RepoBattery1Discharged.Checked = netlinkSettings.ReportingADC1Reading;
+                    RepoADC1Reading.Checked = netlinkSettings.ReportingADC1Reading;
                 
                     // Same rule: only a value that lower-cases to "yes" turns this option on.
                     netlinkSettings.ReportingADC2Reading = (reportSetting.MCUReport.ADC2Reading == null) ? false : reportSetting.MCUReport.ADC2Reading.ToLower().Equals("yes");

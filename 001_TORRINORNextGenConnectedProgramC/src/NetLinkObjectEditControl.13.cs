@@ -290,7 +290,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 // The date part before "T" must parse, or DateTime.Parse throws and the rest of
                 // the time settings are not mapped.
                 netlinkSettings.Date = DateTime.Parse(time.localTime.Split('T')?.FirstOrDefault());
-                netlinkSettings.Time.Add(timeConvert);
+                netlinkSettings.Time = netlinkSettings.Date.Add(timeConvert);
                 netlinkSettings.NTPSettingsTimeZone = time.timeZone;
                 // No matching zone gives a null display name. More than one zone with the same
                 // Value makes SingleOrDefault throw.
@@ -364,7 +364,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 netlinkSettings.IPSettingsDHCPEnabled = (ipAddress.addressingType != null ? (bool)ipAddress.addressingType.ToLower().Equals("dynamic") : false);
                 TcpDhcpEnabled.Checked = netlinkSettings.IPSettingsDHCPEnabled;
                 // Disable HTTP
-                netlinkSettings.IPSettingsDisableHTTP = ipAddress.DisableHTTP != null ? (bool)ipAddress.DisableHTTP.Equals("Disable HTTP") : false;
+                netlinkSettings.IPSettingsDisableHTTP = ipAddress.DisableHTTP != null ? (bool)ipAddress.DisableHTTP.Equals("Yes") : false;
                 TcpHttpDisabled.Checked = netlinkSettings.IPSettingsDisableHTTP;
             }
         }

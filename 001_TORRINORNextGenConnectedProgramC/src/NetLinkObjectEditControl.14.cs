@@ -118,21 +118,20 @@ public partial class NetLinkObjectEditControl : UserControl, IClientComponentCon
                     .FirstOrDefault();
                     if (programmingSetupDto != null)
                     {
-                        CreateOrUpdateSDSettings(persisted, null, programmingSetupDto, SDType.Type16, args);
+                        CreateOrUpdateSDSettings(persisted, null, programmingSetupDto, SDType.SD16, args);
                     }
                 }
                 if (persisted != null)
                 {
-                    // Output properties must start with the board's ExternalObjectID and end in a
-                    // digit that does not follow a 'v'. Names whose last digit comes right after a
-                    // 'v' are left out, and null values are dropped. Each remaining (property
-                    // name, SchemaSD) pair becomes one output record under this board.
+                    // Output properties are the elements named "SD16-<board>-<zone>" of this
+                    // board, and null values are dropped. Each remaining (property name,
+                    // SchemaSD) pair becomes one output record under this board.
                     var torrinorSDObjects = schema.GetType()
                         .GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty)
-                        .Where(x => Regex.Match(x.Name, "^" + persisted.ExternalObjectID + ".*(?<!v)\\d$").Success && x.GetValue(schema) != null)
+                        .Where(x => Regex.Match(x.GetCustomAttribute<System.Xml.Serialization.XmlElementAttribute>()?.ElementName ?? x.Name, $"^{sd16Start}-{externalId}-\\d+$").Success && x.GetValue(schema) != null)
                         .Select(x => (x.Name, (SchemaSD)x.GetValue(schema)))
                         .ToList();
-                    CreateSDLSPObjects(parent, persisted, SDType.Type16, torrinorSDObjects, args);
+                    CreateSDLSPObjects(parent, persisted, SDType.SD16, torrinorSDObjects, args);
                 }
 
             }
@@ -182,21 +181,20 @@ public partial class NetLinkObjectEditControl : UserControl, IClientComponentCon
                     .FirstOrDefault();
                     if (sdProgrammingSettings != null)
                     {
-                        CreateOrUpdateSDSettings(persisted, null, sdProgrammingSettings, SDType.Type4, args);
+                        CreateOrUpdateSDSettings(persisted, null, sdProgrammingSettings, SDType.SD4, args);
                     }
                 }
                 if (persisted != null)
                 {
-                    // Output properties must start with sd4Start plus externalId and end in a
-                    // digit not preceded by 'v', and null values are dropped. The property name is
-                    // kept because it becomes the output record's ExternalObjectID and name
-                    // suffix.
+                    // Output properties are the elements named "SD4-<board>-<zone>" of this
+                    // board, and null values are dropped. The property name is kept because it
+                    // becomes the output record's ExternalObjectID and name suffix.
                     var torrinorSDObjects = schema.GetType()
                         .GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty)
-                        .Where(x => Regex.Match(x.Name, $"^{sd4Start}{externalId}.*(?<!v)\\d$").Success && x.GetValue(schema) != null)
+                        .Where(x => Regex.Match(x.GetCustomAttribute<System.Xml.Serialization.XmlElementAttribute>()?.ElementName ?? x.Name, $"^{sd4Start}-{externalId}-\\d+$").Success && x.GetValue(schema) != null)
                         .Select(x => (x.Name, (SchemaSD)x.GetValue(schema)))
                         .ToList();
-                    CreateSDLSPObjects(parent, persisted, SDType.Type4, torrinorSDObjects, args);
+                    CreateSDLSPObjects(parent, persisted, SDType.SD4, torrinorSDObjects, args);
                 }
 
             }
@@ -267,7 +265,7 @@ public partial class NetLinkObjectEditControl : UserControl, IClientComponentCon
         sdSettings.CycleCountLimitZone4 = settings.CycleCountLimit.Zone4;
 
         // Only SD16 boards carry zones 5 to 16.
-        if (type == SDType.Type16)
+        if (type == SDType.SD16)
         {
             sdSettings.CurrentLowerLimitZone5 = settings.CurrentLowerLimit.Zone5;
             sdSettings.CurrentLowerLimitZone6 = settings.CurrentLowerLimit.Zone6;

@@ -154,13 +154,12 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             propertyInfos = TorrinorObjects.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty);
             if (propertyInfos != null)
             {
-                // Every public instance property is visited; only the explicit skips and the
-                // four-character name check below decide which ones become child records.
+                // Every public instance property is visited; only the outputs of this panel
+                // ("M8" + m8Id + zone 1..8, e.g. M811..M818 or M8101..M8108) become child records.
                 foreach (PropertyInfo prop in propertyInfos.Where(p => true).ToList())
                 {
                     // With m8Id "1" the property named "M810" is not persisted, and with m8Id "2"
-                    // the one named "M820" is not; every other four-character property name is
-                    // persisted.
+                    // the one named "M820" is not.
                     if (m8Id == "1" && prop.Name== "M810")
                     {
                         continue;
@@ -170,7 +169,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                         continue;
                     }
                         
-                    else if (prop.Name.Length == 4)
+                    else if (System.Text.RegularExpressions.Regex.IsMatch(prop.Name, "^M8" + m8Id + "[1-8]$"))
                     {
                         PersistTORRINORObject(nlObject, parentObject,TorrinorObjects, prop, args);
                     }                  

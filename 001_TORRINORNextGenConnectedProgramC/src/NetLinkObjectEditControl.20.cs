@@ -113,7 +113,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         }
         private void dateTxt_TextChanged(object sender, EventArgs e)
         {
-            timeTxt.Text = _dataObject.Date;
+            dateTxt.Text = _dataObject.Date;
         }
         private void button4_Click_1(object sender, EventArgs e)
         {
