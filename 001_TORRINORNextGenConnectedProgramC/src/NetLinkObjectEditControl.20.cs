@@ -449,10 +449,9 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                         });
                     }
                 }
-                // Runs even when both lookups above return null, so torrinorObjectCollection must
-                // already exist or this line throws; the grid is bound only when at least one zone
-                // was found.
-                if (torrinorObjectCollection.Count > 0)
+                // Runs even when both lookups above return null; the grid is bound only when at
+                // least one zone was found.
+                if (torrinorObjectCollection?.Count > 0)
                 {
                     dataGridView3.AutoGenerateColumns = false;
                     // Binds a sorted snapshot rather than the BindingList itself, so later Adds to
@@ -505,9 +504,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
                 }
 
-                // Same rule as the M8 grid: torrinorSDObjectCollection must be non-null here even
-                // if no SD objects were found, and an empty list leaves the grid unbound.
-                if (torrinorSDObjectCollection.Count > 0)
+                // Same rule as the M8 grid: an empty or missing list leaves the grid unbound.
+                if (torrinorSDObjectCollection?.Count > 0)
                 {
                     dataGridView2.AutoGenerateColumns = false;
                     torrinorSDObjectBindingSource.DataSource = torrinorSDObjectCollection.OrderBy(d => d.ZoneStatus);

@@ -24,6 +24,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 			// The same true-to-"Yes", false-to-"No" mapping is used for every field below. If you
 			// change one spelling, change them all, because the device sees each field as its own
 			// string.
+			alertEnableOnSettings.InputACVoltage = _netlinkSettings.InputACVoltage ? "Yes" : "No";
 			alertEnableOnSettings.SystemFault = _netlinkSettings.AlertSystemFault ? "Yes" : "No";
 			alertEnableOnSettings.ServiceReminder = _netlinkSettings.AlertServiceReminder ? "Yes" : "No";
 			alertEnableOnSettings.ACFault = _netlinkSettings.AlertACFault ? "Yes" : "No";

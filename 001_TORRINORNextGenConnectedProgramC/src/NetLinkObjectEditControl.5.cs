@@ -116,6 +116,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             alertEnableOnSettings.SD162Trigger.Zone5 = netlinkSettings.AlertSD162Zone5 ? "Yes" : "No";
             alertEnableOnSettings.SD162Trigger.Zone6 = netlinkSettings.AlertSD162Zone6 ? "Yes" : "No";
             alertEnableOnSettings.SD162Trigger.Zone7 = netlinkSettings.AlertSD162Zone7 ? "Yes" : "No";
+            alertEnableOnSettings.SD162Trigger.Zone8 = netlinkSettings.AlertSD162Zone8 ? "Yes" : "No";
             alertEnableOnSettings.SD162Trigger.Zone9 = netlinkSettings.AlertSD162Zone9 ? "Yes" : "No";
             alertEnableOnSettings.SD162Trigger.Zone10 = netlinkSettings.AlertSD162Zone10 ? "Yes" : "No";
             alertEnableOnSettings.SD162Trigger.Zone11 = netlinkSettings.AlertSD162Zone11 ? "Yes" : "No";

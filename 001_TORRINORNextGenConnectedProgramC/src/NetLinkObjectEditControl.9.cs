@@ -57,7 +57,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             try
             {
                 // The clone is taken before connecting because Connect writes device data into
-                // _dataObject. On success, _dataObject is replaced with this pre-connect clone.
+                // _dataObject; it keeps the pre-connect values.
                 _dataObjectClone = (INetLinkObject)_dataObject.Clone();
 
                 // A relative or malformed HttpUrl throws a UriFormatException here, which reaches
@@ -152,8 +152,6 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 {
                     schemaNL4 nl4 = TorrinorObjects.NL4;
 
-                    // NetLinkType is set on _dataObject, which is overwritten by the clone later
-                    // in this method, so the type written here does not survive on that object.
                     _dataObject.NetLinkType = NetLinkTypeEnum.NL4;
 
                     m8programmingSetting = service.GetM8ProgrammingSetting();
@@ -164,9 +162,6 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     MapTORRINORNetLinkSettingsOnCCURE(service);
                     MapNetLinkSettings(service);
                     EnableButtons();
-                    // This restores the pre-connect clone after the mapping calls have filled
-                    // _dataObject, so the Color methods below read the clone's values.
-                    _dataObject = (INetLinkObject)_dataObjectClone.Clone();
                     ColorSystemFault(null);
                     ColorHall1(null);
                     ColorHall2(null);
@@ -203,7 +198,6 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     // Only the NLX branch adds the extra triggers. InitializeTriggerTab has
                     // already returned early if the trigger control exists.
                     AddNLXTriggers();
-                    _dataObject = (INetLinkObject)_dataObjectClone.Clone();
                     ColorSystemFault(null);
                     ColorHall1(null);
                     ColorHall2(null);
