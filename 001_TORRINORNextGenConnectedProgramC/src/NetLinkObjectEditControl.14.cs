@@ -2,6 +2,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client;
 
 using TORLEVO.Enterprise.Common.Services;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Web;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.Enums;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.Helpers;
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Properties;
@@ -46,6 +48,37 @@ public partial class NetLinkObjectEditControl : UserControl, IClientComponentCon
             MapLSPM8SettingsOnCCURE(m8programmingSetting, _dataObject, persisted, args, m8Object.ExternalObjectID);
         }
         return persisted;
+    }
+
+    /// <summary>
+    /// Copies the board's programming settings of this M8 panel (property "M8" + id of
+    /// M8ProgrammingSetting) into a new M8Settings record under the persisted M8 object, as
+    /// CreateOrUpdateSDSettings does for an SD board. A panel the board does not report is skipped.
+    /// </summary>
+    private void MapLSPM8SettingsOnCCURE(M8ProgrammingSetting m8ProgrammingSetting, INetLinkObject parentObject, M8Object persisted, SaveObjectEventArgs args, string m8ExternalId)
+    {
+        dynamic panel = m8ProgrammingSetting.GetType().GetProperty("M8" + m8ExternalId)?.GetValue(m8ProgrammingSetting);
+        if (panel == null || persisted == null)
+        {
+            return;
+        }
+        var m8Settings = TORRINORClientServerConnectionManager.CreateObject<M8Settings>(applicationServer);
+        m8Settings.Name = persisted.Name + "_Settings";
+        m8Settings.ParentObjectID = persisted.ObjectID;
+        m8Settings.ParentObjectType = persisted.GetType();
+        m8Settings.ExternalObjectID = persisted.ExternalObjectID;
+        // Each group holds Zone1..Zone8; a group the board leaves out keeps the record's defaults.
+        foreach (var group in new[] { "ControlInputType", "OutputLoadType", "UnlockonFAIActivation", "UnlockonACLoss", "EmailAlertonFault",
+                     "VoltageLowerLimit", "VoltageUpperLimit", "CurrentLowerLimit", "CurrentUpperLimit" })
+        {
+            object zones = ((object)panel).GetType().GetProperty(group)?.GetValue(panel);
+            for (int zone = 1; zone <= 8 && zones != null; zone++)
+            {
+                object value = zones.GetType().GetProperty("Zone" + zone)?.GetValue(zones);
+                typeof(M8Settings).GetProperty(group + "Zone" + zone)?.SetValue(m8Settings, value?.ToString());
+            }
+        }
+        PersistObject(m8Settings, args);
     }
 
     #endregion M8

@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Linq;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.Helpers;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 using System.IO.Ports;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
 using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects;

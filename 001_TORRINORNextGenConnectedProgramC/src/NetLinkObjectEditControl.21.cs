@@ -26,7 +26,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             if (_dataObject != null && _dataObject.State != ObjectState.Deleted)
             {
                 // Power supplies are direct children of this object, matched by ParentID.
-                var poweSupplyobjectCollection = TORRINORClientServerConnectionManager.FindCollection<PowerSupplyObject>(applicationServer, "ParentID=?", _dataObject.ObjectID);
+                var poweSupplyobjectCollection = TORRINORClientServerConnectionManager.FindCollection<PowerSupplyObject>(applicationServer, "ParentID=?", new object[] { _dataObject.ObjectID });
 
                 if (poweSupplyobjectCollection != null)
                 {
@@ -52,7 +52,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
                 // Zones sit two levels down: M8 objects are children of this object, and zone
                 // objects are children of each M8. This makes one extra server query per M8.
-                var M8Objectcollection = TORRINORClientServerConnectionManager.FindCollection<M8Object>(applicationServer, "ParentID=?", _dataObject.ObjectID);
+                var M8Objectcollection = TORRINORClientServerConnectionManager.FindCollection<M8Object>(applicationServer, "ParentID=?", new object[] { _dataObject.ObjectID });
                 if (M8Objectcollection != null)
                 {
                     List<M8Object> m8list = M8Objectcollection?.Cast<M8Object>().ToList();
@@ -62,7 +62,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                         {
                             m8list.ToList().ForEach(m8 =>
                             {
-                                var lspobjectcollection = TORRINORClientServerConnectionManager.FindCollection<TORRINORObject>(applicationServer, "ParentID=?", m8.ObjectID);
+                                var lspobjectcollection = TORRINORClientServerConnectionManager.FindCollection<TORRINORObject>(applicationServer, "ParentID=?", new object[] { m8.ObjectID });
 
                                 if (lspobjectcollection != null)
                                 {
@@ -87,7 +87,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
                 // Standby zones follow the same two-level pattern, with SD children and then LSPSD
                 // children, and feed the separate standby list.
-                var StandByObjectCollection = TORRINORClientServerConnectionManager.FindCollection<SDObject>(applicationServer, "ParentID=?", _dataObject.ObjectID);
+                var StandByObjectCollection = TORRINORClientServerConnectionManager.FindCollection<SDObject>(applicationServer, "ParentID=?", new object[] { _dataObject.ObjectID });
                 if (StandByObjectCollection != null)
                 {
                     List<SDObject> sdobjectlist = StandByObjectCollection?.Cast<SDObject>().ToList();
@@ -97,7 +97,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                         {
                             sdobjectlist.ToList().ForEach(sd =>
                             {
-                                var lspsdobjectcollection = TORRINORClientServerConnectionManager.FindCollection<LSPSDObject>(applicationServer, "ParentID=?", sd.ObjectID);
+                                var lspsdobjectcollection = TORRINORClientServerConnectionManager.FindCollection<LSPSDObject>(applicationServer, "ParentID=?", new object[] { sd.ObjectID });
 
                                 if (lspsdobjectcollection != null)
                                 {

@@ -1,5 +1,6 @@
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Extensions;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
 using SoftwareHouse.CrossFire.Client.Core;

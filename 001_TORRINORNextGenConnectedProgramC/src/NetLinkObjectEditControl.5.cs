@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Extensions;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using SoftwareHouse.CrossFire.Client.Core;
 using SoftwareHouse.CrossFire.Common.Actions;

@@ -5,6 +5,7 @@ using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary;
 using SoftwareHouse.CrossFire.Client.Core;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Extensions;
 using SoftwareHouse.CrossFire.Client.Actions;

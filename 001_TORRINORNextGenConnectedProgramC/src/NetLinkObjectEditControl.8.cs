@@ -3,6 +3,7 @@ using System.Windows.Forms;
 
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects;
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Extensions;
 
