@@ -2,7 +2,6 @@ using TORRINOR.NextGenConnectedProgram.Common.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.MonitorStates;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
 using SoftwareHouse.CrossFire.Client.Core;
-using SoftwareHouse.CrossFire.Client.Core.EditExecutor;
 using SoftwareHouse.CrossFire.Common.Core;
 using System.Drawing;
 using System.Windows.Forms;
@@ -48,13 +47,13 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 // default case.
                 switch ((TorrinorObjectMonitorState)stateEnumValue)
                 {
-                    case TorrinorObjectMonitorState.On:
+                    case TorrinorObjectMonitorState.Normal:
                         return global::TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Properties.Resources.M8_good;
-                    case TorrinorObjectMonitorState.Trouble:
+                    case TorrinorObjectMonitorState.Fault:
                         return global::TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Properties.Resources.M8_trouble;
                     case TorrinorObjectMonitorState.Offline:
                         return global::TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Properties.Resources.M8_offline;
-                    case TorrinorObjectMonitorState.Uninitialized:
+                    case TorrinorObjectMonitorState.Unknown:
                         return global::TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Properties.Resources.M8_unknown;
                     default:
                         break;

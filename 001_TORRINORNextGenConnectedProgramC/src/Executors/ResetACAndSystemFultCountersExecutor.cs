@@ -5,18 +5,14 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
-using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects.Misc;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
 using SoftwareHouse.CrossFire.Client.Core;
-using SoftwareHouse.CrossFire.Client.Core.Menus;
 using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer;
 using SoftwareHouse.CrossFire.Common.Core;
-using SoftwareHouse.CrossFire.Common.Core.StandardDialogs;
 using SoftwareHouse.CrossFire.Common.DataServiceLayer;
 using SoftwareHouse.CrossFire.Common.Objects;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
 using SoftwareHouse.CrossFire.Common.Shared.Utilities;
-using SoftwareHouse.CrossFire.Common.Interfaces.ClientServerConnection;
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
 {
@@ -113,20 +109,20 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                             {
                                 // The body carries the supply's external id and its current
                                 // battery settings alongside the counter reset request.
-                                string resetCounterBody = string.Format(@"< Settings version=“1.0”>
+                                string resetCounterBody = string.Format(@"<Settings version=""1.0"">
 <id>{0}</id>
 <ResetCounter>
-  <ACandSystemFaultCounter >Yes</ACandSystemFaultCounter > 
+  <ACandSystemFaultCounter>Yes</ACandSystemFaultCounter> 
 </ResetCounter>
 <BatterySettings> 
   <RequiredBatteryRuntimeHours>{1}</RequiredBatteryRuntimeHours>
-  <RatedBatteryLifeYears>{2}</Rated BatteryLifeYears> 
+  <RatedBatteryLifeYears>{2}</RatedBatteryLifeYears> 
   <RatedCapacityA-Hr>{3}</RatedCapacityA-Hr> 
 </BatterySettings>
 <CurrentSensorCalibration>
 <SensorCurrent></SensorCurrent>
 </CurrentSensorCalibration>
-</ Settings >",
+</Settings>",
                                     dataObject.ExternalObjectID,
                                     dataObject.Required_Battery_Runtime,
                                     dataObject.Battery_RatedBatteryLife,
@@ -137,7 +133,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                                 // name.
                                 NotificationManager.SendNotificationMessageAsync(linkObject.HttpUrl, linkObject.HttpUserName, linkObject.HttpPassword, linkObject.DiagnosticModeEnabled,
                                     s => s.ResetFPSystemFaultCounter(dataObject.ExternalObjectID, resetCounterBody),
-                                    response => ExecutorConsts.SendActionResponse(response, dataObject as ILSPObject, DisplayName));
+                                    response => ExecutorConsts.SendActionResponse(response, dataObject, DisplayName));
 
                                 // The journal entry is written right after dispatch, so it records
                                 // that the command started, not whether it succeeded.
