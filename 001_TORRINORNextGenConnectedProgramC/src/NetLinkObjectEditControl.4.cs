@@ -1,21 +1,10 @@
-using JCI.Unified.Common.UnifiedObjects;
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Extensions;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
 using SoftwareHouse.CrossFire.Client.Core;
-using SoftwareHouse.CrossFire.Client.Core.Controls.Constants;
-using SoftwareHouse.CrossFire.Client.Core.Controls.Controls.EditControls;
-using SoftwareHouse.CrossFire.Client.Core.Controls.EventArgs;
-using SoftwareHouse.CrossFire.Client.Core.Global.Constants;
-using SoftwareHouse.CrossFire.Client.Core.Global.Enums;
-using SoftwareHouse.CrossFire.Client.Core.ServiceControllers.EventMessages;
-using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer.Constants;
-using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer.ObjectDefinitions;
-using SoftwareHouse.CrossFire.Common.Core.Constants;
-using SoftwareHouse.CrossFire.Common.DataServiceLayer.Events;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
-using SoftwareHouse.CrossFire.Common.ObjectDefinitions.Events;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
@@ -36,6 +25,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 			// The same true-to-"Yes", false-to-"No" mapping is used for every field below. If you
 			// change one spelling, change them all, because the device sees each field as its own
 			// string.
+			alertEnableOnSettings.InputACVoltage = _netlinkSettings.InputACVoltage ? "Yes" : "No";
 			alertEnableOnSettings.SystemFault = _netlinkSettings.AlertSystemFault ? "Yes" : "No";
 			alertEnableOnSettings.ServiceReminder = _netlinkSettings.AlertServiceReminder ? "Yes" : "No";
 			alertEnableOnSettings.ACFault = _netlinkSettings.AlertACFault ? "Yes" : "No";
@@ -136,7 +126,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 			// Only V2 devices get the extra current sensors, M84 to M824 and SD164 to SD1624. For
 			// any other type these properties are never assigned here, so the payload holds only
 			// the first-generation alerts, M81 to M83 and SD161 to SD163.
-			if (_dataObject.NetLinkType == NetLinkTypeEnum.V2)
+			if (_dataObject.NetLinkType == NetLinkTypeEnum.NLX)
 			{
 				// Current sensors 3 and 4 are sent only in the V2 branch. Sensors 1 and 2 are
 				// always sent.
