@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using SoftwareHouse.CrossFire.Client.Core;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary;
 using SoftwareHouse.CrossFire.Common.Actions;
-using SoftwareHouse.CrossFire.Common.Shared;
+using SoftwareHouse.CrossFire.Common.Core;
 using SoftwareHouse.CrossFire.Common.DataServiceLayer;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
 using ClientComponentsFramework = SoftwareHouse.CrossFire.Client.ClientComponentsFramework;

@@ -17,6 +17,7 @@ using TORRINOR.NextGenConnectedProgram.Common.Objects.Helpers;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary;
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Extensions;
 using System.Xml.Serialization;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using System.Reflection;
 
