@@ -582,6 +582,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 if (sd4Setting == null)
                 {
                     sd4Setting = TORRINORClientServerConnectionManager.CreateObject<SDSettings>(applicationServer);
+                    sd4Setting.ParentObjectID = _dataObject.ObjectID;
+                    sd4Setting.ParentObjectType = _dataObject.GetType();
                 }
 
                 //bind the sdSetting stettings to UI!
