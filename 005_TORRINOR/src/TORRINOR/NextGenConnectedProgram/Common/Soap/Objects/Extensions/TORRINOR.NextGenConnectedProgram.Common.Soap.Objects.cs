@@ -159,7 +159,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Extensions
 
             System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
 
-            xmlDocument.LoadXml(xmlData);
+            // A ToXml text starts with U+FEFF (the byte order mark its UTF-8 writer puts first); LoadXml reads it only without.
+            xmlDocument.LoadXml(xmlData.TrimStart('\uFEFF'));
 
             using (MemoryStream fs = new MemoryStream(UTF8Encoding.UTF8.GetBytes(xmlData)))
             {

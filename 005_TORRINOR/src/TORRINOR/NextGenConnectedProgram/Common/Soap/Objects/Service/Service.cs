@@ -291,14 +291,14 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service
         private T Get<T>(string path) where T : class, new()
         {
             this.Log(false, "GET " + path);
-            WebClientRequest request = new WebClientRequest(this.webService, PostMethodType.PUT, Encoding.UTF8);
+            WebClientRequest request = new WebClientRequest(this.webService, PostMethodType.PUT);
             return this.Parse<T>(Encoding.UTF8.GetString(request.GetRequest(path, WebContentType.Default)));
         }
 
         private ResponseStatus Put(string path, string body)
         {
             this.Log(false, "PUT " + path + " " + body);
-            WebClientRequest request = new WebClientRequest(this.webService, PostMethodType.PUT, Encoding.UTF8);
+            WebClientRequest request = new WebClientRequest(this.webService, PostMethodType.PUT);
             return this.Parse<ResponseStatus>(Encoding.UTF8.GetString(request.PostRequest(path, Encoding.UTF8.GetBytes(body), WebContentType.Default)));
         }
 
