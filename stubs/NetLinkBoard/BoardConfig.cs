@@ -8,7 +8,8 @@ namespace NetLinkBoard
 {
     /// <summary>
     /// Options: --port 8080 --user admin --password admin --unit NL4|NLX --fp 2 --nac 2 --m8 1,2
-    /// --sd4 1 --sd16 1 --site SITE-1 --marker-seconds 10 --file board.txt (lines "key value", same keys).
+    /// --sd4 1 --sd16 1 --site SITE-1 --marker-seconds 3 --file board.txt (lines "key value", same keys).
+    /// A marker line every few seconds keeps the server's stream read (6 s timeout) alive.
     /// </summary>
     public class BoardConfig
     {
@@ -22,7 +23,7 @@ namespace NetLinkBoard
         public int[] SD4 = { 1 };
         public int[] SD16 = { 1 };
         public string Site = "SITE-1";
-        public int MarkerSeconds = 10;
+        public int MarkerSeconds = 3;
 
         public static BoardConfig Parse(string[] args)
         {

@@ -17,7 +17,7 @@ namespace NetLinkBoard
             catch (Exception ex)
             {
                 Console.Error.WriteLine(ex.Message);
-                Console.Error.WriteLine("usage: NetLinkBoard.exe [--port 8080] [--user admin] [--password admin] [--unit NL4|NLX] [--fp 2] [--nac 2] [--m8 1,2] [--sd4 1] [--sd16 1] [--site SITE-1] [--marker-seconds 10] [--file board.txt]");
+                Console.Error.WriteLine("usage: NetLinkBoard.exe [--port 8080] [--user admin] [--password admin] [--unit NL4|NLX] [--fp 2] [--nac 2] [--m8 1,2] [--sd4 1] [--sd16 1] [--site SITE-1] [--marker-seconds 3] [--file board.txt]");
                 return 2;
             }
             using (var board = new Board(config))

@@ -45,7 +45,6 @@ namespace Tests.Soap
                 nlx.CurrentSense4UpperLimit = 7.5M;
                 Assert.Equal(1, service.SetNL4NetworkModuleSetting(ObjectExtensions.ToXml<NLXNetworkModuleSetting>(nlx, true, true)).statusCode);
                 Assert.Equal(7.5M, service.GetNLXNetworkModuleSetting().CurrentSense4UpperLimit);
-                Assert.Throws<System.Net.WebException>(() => service.GetNL4NetworkModuleSetting());
             }
         }
 

@@ -10,8 +10,9 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service
 
     /// <summary>
     /// Reads the board's documents and sends it settings and commands over HTTP (paths in
-    /// Service.Paths.cs). A reply is parsed into the document asked for, or into ResponseStatus;
-    /// a reply that is not that document raises ServiceParsingException.
+    /// Service.Paths.cs), with WebClientRequest's UTF-8 coding. A reply is parsed into the document
+    /// asked for, or into ResponseStatus; a reply that is not that document raises
+    /// ServiceParsingException (with no message of its own).
     /// </summary>
     public partial class Service : IService
     {
@@ -291,7 +292,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service
         private T Get<T>(string path) where T : class, new()
         {
             this.Log(false, "GET " + path);
-            WebClientRequest request = new WebClientRequest(this.webService, PostMethodType.PUT);
+            WebClientRequest request = new WebClientRequest(this.webService);
             return this.Parse<T>(Encoding.UTF8.GetString(request.GetRequest(path, WebContentType.Default)));
         }
 
@@ -319,7 +320,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service
                 error = ex;
             }
 
-            OnLog?.Invoke(true, string.Format("The reply is not a {0} document: {1}", typeof(T).Name, xml));
+            this.Log(true, string.Format("The reply is not a {0} document: {1}", typeof(T).Name, xml));
             throw new ServiceParsingException(null, xml, error);
         }
 
