@@ -19,16 +19,21 @@ namespace Tests.Server
     public class ServerCollection { }
 
     /// <summary>
-    /// One ObjectProcessor registered with the host store for the run. Behind the licence check a test
+    /// One server component connected to the host store for the run. Behind the licence check a test
     /// swaps a fresh EventProcessor (never Start()ed) in as its engine, hooked to its handlers.
     /// </summary>
     internal static class ServerHarness
     {
-        private static readonly Lazy<ObjectProcessor> processor = new Lazy<ObjectProcessor>(() => { var p = new ObjectProcessor(); p.Initialize(); return p; });
+        private static readonly Lazy<ObjectProcessor> processor = new Lazy<ObjectProcessor>(() =>
+        {
+            var server = new TORRINOR.NextGenConnectedProgram.ServerComponent.Server.ServerComponent();
+            server.Connect();
+            return (ObjectProcessor)server.GetType().GetField("_objectProcessor", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server);
+        });
         private static readonly FieldInfo engineField = typeof(ObjectProcessor).GetField("journal", BindingFlags.NonPublic | BindingFlags.Instance);
         internal static ClientServerConnection Store => ClientServerConnection.Instance;
 
-        /// <summary>The registered processor (its own engine refused the unlicensed start).</summary>
+        /// <summary>The connected server's processor (its own engine refused the unlicensed start).</summary>
         internal static ObjectProcessor Processor => processor.Value;
 
         internal static IEventProcessor EngineOf(ObjectProcessor p) => (IEventProcessor)engineField.GetValue(p);
