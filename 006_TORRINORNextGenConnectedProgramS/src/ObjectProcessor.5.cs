@@ -21,7 +21,7 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
     {
         /// <summary>
         /// Returns true only when the event's active-status cause list holds an item whose source
-        /// has the same class as ccureObject and whose action item targets causerPropertyName.
+        /// is ccureObject and whose action item targets causerPropertyName.
         /// </summary>
         private bool HasCauserActiveEvent(IObject ccureObject, XFEvent ev,string causerPropertyName)
         {
@@ -31,10 +31,10 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
             ICollection<CauseListItem> collectionCauserItem = this.GetCauseList(ev.ObjectKey, "ActiveStatus");
             if (collectionCauserItem != null)
             {
-                // Matches on the runtime type of ccureObject, so a subclass instance will not
-                // match items keyed to its base class.
+                // Matches on the runtime type and the key of ccureObject, so a subclass instance
+                // will not match items keyed to its base class, nor another object's event.
                 var objectCausers = collectionCauserItem
-                                           .Where(o => o.SourceKey.ClassType == ccureObject.GetType());
+                                           .Where(o => o.SourceKey.ClassType == ccureObject.GetType() && o.SourceKey.Equals(ccureObject.ObjectKey));
                 if (objectCausers != null && objectCausers.Count() > 0)
                 {
                     objectCausers.ToList().ForEach(t =>

@@ -91,7 +91,7 @@ namespace Tests.Server
 
         internal static T Find<T>(DataServiceObject o) where T : class => Store.FindObject(o.ObjectKey) as T;
 
-        /// <summary>A NetLink (board at httpPort, stream to tcpPort) with FP1, M8 board 1 with output 1, and SD4 board 1 with output 1.</summary>
+        /// <summary>A NetLink (board at httpPort, stream to tcpPort) with FP1, M8 board 1 with output 1, and SD4 board 2 with output 1.</summary>
         internal static NetLinkObject NewNetLink(string name, int httpPort, int tcpPort, NetLinkTypeEnum type = NetLinkTypeEnum.NL4)
         {
             var n = new NetLinkObject { Name = name, ExternalObjectID = Guid.NewGuid().ToString(), Enabled = true, NetLinkType = type,
@@ -100,8 +100,8 @@ namespace Tests.Server
             Persist(new PowerSupplyObject { Name = name + " FP1", ExternalObjectID = "1", ParentID = n.ObjectID });
             var m8 = Persist(new M8Object { Name = name + " M8", ExternalObjectID = "1", ParentID = n.ObjectID });
             Persist(new TORRINORObject { Name = name + " M8 out1", ExternalObjectID = "1", ParentID = m8.ObjectID });
-            var sd = Persist(new SDObject { Name = name + " SD4", ExternalObjectID = "SD41", ParentID = n.ObjectID });
-            Persist(new LSPSDObject { Name = name + " SD4 out1", ExternalObjectID = "SD411", ParentID = sd.ObjectID });
+            var sd = Persist(new SDObject { Name = name + " SD4", ExternalObjectID = "SD42", ParentID = n.ObjectID });
+            Persist(new LSPSDObject { Name = name + " SD4 out1", ExternalObjectID = "SD421", ParentID = sd.ObjectID });
             Store.WaitForNotifications(TimeSpan.FromSeconds(10));
             return n;
         }
