@@ -304,8 +304,8 @@ namespace Host
         {
             Console.WriteLine("journal:");
             lock (Journaling.Journal) Journaling.Journal.ForEach(j => Console.WriteLine("  " + j));
-            Console.WriteLine("log:");
-            if (File.Exists(ErrorLogger.LogPath)) foreach (string l in File.ReadAllLines(ErrorLogger.LogPath)) Console.WriteLine("  " + l);
+            Console.WriteLine("log (first line of each entry; all of it in " + ErrorLogger.LogPath + "):");
+            if (File.Exists(ErrorLogger.LogPath)) foreach (string l in File.ReadAllLines(ErrorLogger.LogPath).Where(l => l.Length > 0 && char.IsDigit(l[0]))) Console.WriteLine("  " + l);
         }
 
         // ---- the open window ----
