@@ -314,8 +314,8 @@ namespace SoftwareHouse.CrossFire.Client.Core
         }
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            if (editing && !done) { done = true; (content as IClientComponentControlEvents)?.Canceled(this, EventArgs.Empty); }
             base.OnFormClosing(e);
+            if (editing && !done && !e.Cancel) { done = true; (content as IClientComponentControlEvents)?.Canceled(this, EventArgs.Empty); }
         }
         private static void AddButton(Control panel, string name, string text, Action click)
         {
