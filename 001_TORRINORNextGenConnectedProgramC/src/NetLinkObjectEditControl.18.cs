@@ -195,7 +195,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         /// the key points to and rethrows; the caller never gets a partial result.
         /// </summary>
         private TObject PersistObject<TObject>(TObject dataObject, SaveObjectEventArgs args)
-            where TObject : class, IExtendedObject
+            where TObject : class, SoftwareHouse.CrossFire.Common.DataServiceLayer.IDataServiceObject
         {
             ObjectKey objectKey = null;
             TObject result = default(TObject);
@@ -208,13 +208,13 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 // fault and no key. A missing key with no fault falls through to the lookup below.
                 if (serverResult.Fault != null && objectKey == null)
                     throw new System.ApplicationException(
-                        string.Format("Save object operation failed. Object name: {0} Fault: {1}", dataObject.Name,
+                        string.Format("Save object operation failed. Object name: {0} Fault: {1}", (dataObject as IExtendedObject)?.Name,
                             serverResult.Fault));
 
                 result = TORRINORClientServerConnectionManager.FindObject<TObject>(applicationServer, objectKey);
                 if (result == null)
                     throw new System.ApplicationException(string.Format(
-                        "Save object operation failed. Object name: {0}", dataObject.Name));
+                        "Save object operation failed. Object name: {0}", (dataObject as IExtendedObject)?.Name));
             }
             catch
             {
