@@ -5,18 +5,9 @@ using SoftwareHouse.CrossFire.Common.Core;
 using SoftwareHouse.NextGen.Common.SecurityObjects;
 using SoftwareHouse.CrossFire.Client.Core;
 using SoftwareHouse.CrossFire.Common.Actions;
-using SoftwareHouse.NextGen.Common.OnlineActions;
-using SoftwareHouse.NextGen.Client.OnlineActions;
-using SoftwareHouse.NextGen.Client.ClientComponentsFramework;
-using SoftwareHouse.CrossFire.Client.ClientInterfaceLayer;
-using SoftwareHouse.NextGen.Client.ClientComponentsFramework;
-using TORLEVO.Enterprise.Client.ClientComponentsFramework;
 
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
-using TORLEVO.Enterprise.Client.ClientComponentsFramework.Common;
-using TORLEVO.Enterprise.Client.ClientComponentsFramework.Controls;
-using TORLEVO.Enterprise.Common.Queries;
 
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client

@@ -1,16 +1,10 @@
-using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Controls;
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Properties;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
 using SoftwareHouse.CrossFire.Client.Core;
-using SoftwareHouse.CrossFire.Client.Core.Core;
 using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer;
-using SoftwareHouse.CrossFire.Common.Core.ObjectRelation;
 using SoftwareHouse.CrossFire.Common.DataServiceLayer;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
-using SoftwareHouse.CrossFire.Common.Shared.Core;
-using SoftwareHouse.CrossFire.Common.Shared.Enumerations;
-using SoftwareHouse.CrossFire.Common.Shared.GlobalConfig;
 using System.ComponentModel;
 using System.Windows.Forms;
 

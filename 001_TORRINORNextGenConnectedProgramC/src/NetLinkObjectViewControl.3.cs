@@ -2,13 +2,9 @@ using System;
 using System.Windows.Forms;
 using SoftwareHouse.CrossFire.Client.Core;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
-using SoftwareHouse.CrossFire.Common.Core.Communication.Messages;
-using SoftwareHouse.CrossFire.Common.Core.Communication.Requests;
 using TORLEVO.Enterprise.Common.Services;
 using SoftwareHouse.CrossFire.Common.Objects;
-using SoftwareHouse.CrossFire.Client.Core.Helpers;
 using System.Resources;
-using SoftwareHouse.CrossFire.Device.Util;
 
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client

@@ -742,7 +742,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // 
             // Column7
             // 
-            this.Column7.DataPropertyName = "M8ControllerName";
+            this.Column7.DataPropertyName = "ControllerName";
             resources.ApplyResources(this.Column7, "Column7");
             this.Column7.Name = "Column7";
             this.Column7.ReadOnly = true;
@@ -804,6 +804,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // 
             // textBox41
             // 
+            this.textBox41.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "ConnectionStatus", true));
             this.textBox41.LiveData = true;
             resources.ApplyResources(this.textBox41, "textBox41");
             this.textBox41.Name = "textBox41";
@@ -811,6 +812,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // 
             // systemFaultStatTxt
             // 
+            this.systemFaultStatTxt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "System_Fault_Status", true));
             this.systemFaultStatTxt.LiveData = true;
             resources.ApplyResources(this.systemFaultStatTxt, "systemFaultStatTxt");
             this.systemFaultStatTxt.Name = "systemFaultStatTxt";

@@ -581,5 +581,1537 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             this.InitializeComponentPart9();
             this.InitializeComponentPart10();
         }
+
+        /// <summary>
+        /// Creates the controls that Parts 3-10 configure, suspends the layout that Part10 resumes,
+        /// and sets up the tab control, the general, time and TCP/IP pages. Each "&lt;name&gt;.ShowHelp"
+        /// resource must exist, since unboxing a missing one throws.
+        /// </summary>
+        private void InitializeComponentPart2()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(NetLinkObjectViewControl));
+            this.checkBox3 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.checkBox4 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.checkBox5 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.checkBox6 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.checkBox7 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP5ACFault = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP5SystemFaultStatus = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP5Model = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.tabPageFP6 = new global::System.Windows.Forms.TabPage();
+            this.groupBoxFP6 = new global::System.Windows.Forms.GroupBox();
+            this.checkBox8 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP6BatRuntimeTestFailedTotal = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP6BatteryRuntimeTestTotal = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP6ACVoltage = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP6ActualStandby = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP6RequiredStandby = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP6FAILatch = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP6BatterStateOf = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP6SystemFaultTotal = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP6ACFaultTotal = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP6BatteryRuntime = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP6Runtime = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP6ChargeCurrent = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP6OutputVol = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP6BatteryVol = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP6FAIStatus = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP6ACFault = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP6SystemFaultStatus = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP6Model = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.tabPageFP7 = new global::System.Windows.Forms.TabPage();
+            this.groupBoxFP7 = new global::System.Windows.Forms.GroupBox();
+            this.checkBox9 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP7BatRuntimeTestFailedTotal = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP7BatteryRuntimeTestTotal = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP7ACVoltage = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP7ActualStandby = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP7RequiredStandby = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP7FAILatch = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP7BatterStateOf = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP7SystemFaultTotal = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP7ACFaultTotal = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP7BatteryRuntime = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP7Runtime = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP7ChargeCurrent = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP7OutputVol = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP7BatteryVol = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP7FAIStatus = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP7ACFault = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP7SystemFaultStatus = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP7Model = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.tabPageFP8 = new global::System.Windows.Forms.TabPage();
+            this.groupBoxFP8 = new global::System.Windows.Forms.GroupBox();
+            this.checkBox10 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP8BatRuntimeTestFailedTotal = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP8BatteryRuntimeTestTotal = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP8ACVoltage = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP8ActualStandby = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP8RequiredStandby = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP8FAILatch = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP8BatterStateOf = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP8SystemFaultTotal = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP8ACFaultTotal = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP8BatteryRuntime = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP8Runtime = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP8ChargeCurrent = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP8OutputVol = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP8BatteryVol = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP8FAIStatus = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP8ACFault = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP8SystemFaultStatus = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoFP8Model = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.groupBox17 = new global::System.Windows.Forms.GroupBox();
+            this.checkBox2 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.checkBox1 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoBattery4Discharged = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoBattery3Discharged = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoADC2Reading = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoExtTemp = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoEnclosureTemp = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoEvent1 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoADC1Reading = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoBattery2Discharged = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.RepoBattery1Discharged = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox();
+            this.StatusTab = new global::System.Windows.Forms.TabPage();
+            this.groupBox23 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox();
+            this.groupBox26 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox();
+            this.dataGridView3 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.DataGridView();
+            this.Column7 = new global::System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column3 = new global::System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column4 = new global::System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.groupBox24 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox();
+            this.dataGridView1 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.DataGridView();
+            this.Column1 = new global::System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column2 = new global::System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.textBox41 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.systemFaultStatTxt = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label10 = new global::System.Windows.Forms.Label();
+            this.label11 = new global::System.Windows.Forms.Label();
+            this.label7 = new global::System.Windows.Forms.Label();
+            this.label6 = new global::System.Windows.Forms.Label();
+            this.label30 = new global::System.Windows.Forms.Label();
+            this.Tcp6Dns0 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label31 = new global::System.Windows.Forms.Label();
+            this.Tcp6Gateway = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label32 = new global::System.Windows.Forms.Label();
+            this.Tcp6BitMask = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label34 = new global::System.Windows.Forms.Label();
+            this.Tcp6IpAddress = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label35 = new global::System.Windows.Forms.Label();
+            this.label27 = new global::System.Windows.Forms.Label();
+            this.Tcp4Dns0 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label26 = new global::System.Windows.Forms.Label();
+            this.Tcp4IGetaway = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label25 = new global::System.Windows.Forms.Label();
+            this.Tcp4NetMask = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label23 = new global::System.Windows.Forms.Label();
+            this.Tcp4IpAddress = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label22 = new global::System.Windows.Forms.Label();
+            this.ServiceDue = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.DateTimePicker();
+            this.ReminderMessage = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label75 = new global::System.Windows.Forms.Label();
+            this.ADC2UpperLimit = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label21 = new global::System.Windows.Forms.Label();
+            this.ADC2LowerLimit = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label24 = new global::System.Windows.Forms.Label();
+            this.ADC2Reading = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label28 = new global::System.Windows.Forms.Label();
+            this.label69 = new global::System.Windows.Forms.Label();
+            this.TempUpperLimit = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label68 = new global::System.Windows.Forms.Label();
+            this.TempLowerLimit = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label67 = new global::System.Windows.Forms.Label();
+            this.ExTemperature = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label66 = new global::System.Windows.Forms.Label();
+            this.ADC1UpperLimit = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label65 = new global::System.Windows.Forms.Label();
+            this.ADC1LowerLimit = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label64 = new global::System.Windows.Forms.Label();
+            this.ADC1Reading = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label63 = new global::System.Windows.Forms.Label();
+            this.Control2 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label61 = new global::System.Windows.Forms.Label();
+            this.Control1 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label62 = new global::System.Windows.Forms.Label();
+            this.Sense2UpperLimit = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label58 = new global::System.Windows.Forms.Label();
+            this.Sense2LowerLimit = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label59 = new global::System.Windows.Forms.Label();
+            this.Sense2 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label60 = new global::System.Windows.Forms.Label();
+            this.Sense1UpperLimit = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label57 = new global::System.Windows.Forms.Label();
+            this.Sense1LowerLimit = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label56 = new global::System.Windows.Forms.Label();
+            this.Sense1 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label55 = new global::System.Windows.Forms.Label();
+            this.ExternalEvent = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label54 = new global::System.Windows.Forms.Label();
+            this.label52 = new global::System.Windows.Forms.Label();
+            this.SiteID = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label51 = new global::System.Windows.Forms.Label();
+            this.label3 = new global::System.Windows.Forms.Label();
+            this.textBox40 = new global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox();
+            this.label8 = new global::System.Windows.Forms.Label();
+            this.NetLinkObjectComponentToolTip = new global::System.Windows.Forms.ToolTip(this.components);
+            this.NetLinkObjectComponentErrorProvider = new global::System.Windows.Forms.ErrorProvider(this.components);
+            this.tabControl1.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.NetLinkObjectComponentDataConnector)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NetLinkSettingsComponentDataConnector)).BeginInit();
+            this.tabPage2.SuspendLayout();
+            this.groupBox8.SuspendLayout();
+            this.groupBox7.SuspendLayout();
+            this.tabPage3.SuspendLayout();
+            this.groupBox6.SuspendLayout();
+            this.groupBox5.SuspendLayout();
+            this.tabPage4.SuspendLayout();
+            this.groupBox20.SuspendLayout();
+            this.tabPage5.SuspendLayout();
+            this.groupBox10.SuspendLayout();
+            this.groupBox9.SuspendLayout();
+            this.tabPage6.SuspendLayout();
+            this.groupBox21.SuspendLayout();
+            this.tabNLX.SuspendLayout();
+            this.groupBoxNLX.SuspendLayout();
+            this.tabPage7.SuspendLayout();
+            this.groupBox12.SuspendLayout();
+            this.tabPage8.SuspendLayout();
+            this.groupBox13.SuspendLayout();
+            this.tabControlM8.SuspendLayout();
+            this.tabPageM813.SuspendLayout();
+            this.groupBox14.SuspendLayout();
+            this.groupBox15.SuspendLayout();
+            this.groupBox16.SuspendLayout();
+            this.tabPageM826.SuspendLayout();
+            this.groupBoxM84Triggers.SuspendLayout();
+            this.groupBoxM85Triggers.SuspendLayout();
+            this.groupBoxM86Triggers.SuspendLayout();
+            this.tabPageM879.SuspendLayout();
+            this.groupBoxM87Triggers.SuspendLayout();
+            this.groupBoxM88Triggers.SuspendLayout();
+            this.groupBoxM89Triggers.SuspendLayout();
+            this.tabPageM81012.SuspendLayout();
+            this.groupBoxM810Triggers.SuspendLayout();
+            this.groupBoxM811Triggers.SuspendLayout();
+            this.groupBoxM812Triggers.SuspendLayout();
+            this.tabPageM81315.SuspendLayout();
+            this.groupBoxM813Triggers.SuspendLayout();
+            this.groupBoxM814Triggers.SuspendLayout();
+            this.groupBoxM815Triggers.SuspendLayout();
+            this.tabPageM81618.SuspendLayout();
+            this.groupBoxM816Triggers.SuspendLayout();
+            this.groupBoxM817Triggers.SuspendLayout();
+            this.groupBoxM818Triggers.SuspendLayout();
+            this.tabPageM81921.SuspendLayout();
+            this.groupBoxM819Triggers.SuspendLayout();
+            this.groupBoxM820Triggers.SuspendLayout();
+            this.groupBoxM821Triggers.SuspendLayout();
+            this.tabPageM82224.SuspendLayout();
+            this.groupBoxM822Triggers.SuspendLayout();
+            this.groupBoxM823Triggers.SuspendLayout();
+            this.groupBoxM824Triggers.SuspendLayout();
+            this.tabPage9.SuspendLayout();
+            this.tabControlFP.SuspendLayout();
+            this.tabPageFP1.SuspendLayout();
+            this.groupBox18.SuspendLayout();
+            this.tabPageFP2.SuspendLayout();
+            this.groupBox19.SuspendLayout();
+            this.tabPageFP3.SuspendLayout();
+            this.groupBoxFP3.SuspendLayout();
+            this.tabPageFP4.SuspendLayout();
+            this.groupBoxFP4.SuspendLayout();
+            this.tabPageFP5.SuspendLayout();
+            this.groupBoxFP5.SuspendLayout();
+            this.tabPageFP6.SuspendLayout();
+            this.groupBoxFP6.SuspendLayout();
+            this.tabPageFP7.SuspendLayout();
+            this.groupBoxFP7.SuspendLayout();
+            this.tabPageFP8.SuspendLayout();
+            this.groupBoxFP8.SuspendLayout();
+            this.groupBox17.SuspendLayout();
+            this.StatusTab.SuspendLayout();
+            this.groupBox23.SuspendLayout();
+            this.groupBox26.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView3)).BeginInit();
+            this.groupBox24.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NetLinkObjectComponentErrorProvider)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Controls.Add(this.tabPage3);
+            this.tabControl1.Controls.Add(this.tabPage4);
+            this.tabControl1.Controls.Add(this.tabPage5);
+            this.tabControl1.Controls.Add(this.tabPage6);
+            this.tabControl1.Controls.Add(this.tabNLX);
+            this.tabControl1.Controls.Add(this.tabPage7);
+            this.tabControl1.Controls.Add(this.tabPage8);
+            this.tabControl1.Controls.Add(this.tabPage9);
+            this.tabControl1.Controls.Add(this.StatusTab);
+            resources.ApplyResources(this.tabControl1, "tabControl1");
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.tabControl1, ((bool)(resources.GetObject("tabControl1.ShowHelp"))));
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.Controls.Add(this.groupBox1);
+            resources.ApplyResources(this.tabPage1, "tabPage1");
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.UseVisualStyleBackColor = true;
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.label1);
+            this.groupBox1.Controls.Add(this.SiteIdTxt);
+            this.groupBox1.Controls.Add(this.label4);
+            this.groupBox1.Controls.Add(this.FirmwareVerTxt);
+            this.groupBox1.Controls.Add(this.label2);
+            this.groupBox1.Controls.Add(this.InternalTempTxt);
+            this.groupBox1.Controls.Add(this.textBox38);
+            this.groupBox1.Controls.Add(this.ExternalTempTxt);
+            this.groupBox1.Controls.Add(this.textBox36);
+            this.groupBox1.Controls.Add(this.HallSensor1Txt);
+            this.groupBox1.Controls.Add(this.textBox35);
+            this.groupBox1.Controls.Add(this.HallSensor2Txt);
+            this.groupBox1.Controls.Add(this.textBoxNLXCurrentSense3);
+            this.groupBox1.Controls.Add(this.nlxHallSensor3Txt);
+            this.groupBox1.Controls.Add(this.textBoxNLXCurrentSense4);
+            this.groupBox1.Controls.Add(this.nlxHallSensor4Txt);
+            this.groupBox1.Controls.Add(this.textBox32);
+            this.groupBox1.Controls.Add(this.ADC1ReadingTxt);
+            this.groupBox1.Controls.Add(this.textBox39);
+            this.groupBox1.Controls.Add(this.ADC2ReadingTxt);
+            this.groupBox1.Controls.Add(this.textBox37);
+            this.groupBox1.Controls.Add(this.Event1Txt);
+            this.groupBox1.Controls.Add(this.textBox34);
+            this.groupBox1.Controls.Add(this.control1Txt);
+            this.groupBox1.Controls.Add(this.textBox33);
+            this.groupBox1.Controls.Add(this.control2Txt);
+            this.groupBox1.Controls.Add(this.label9);
+            this.groupBox1.Controls.Add(this.dateTxt);
+            this.groupBox1.Controls.Add(this.label19);
+            this.groupBox1.Controls.Add(this.timeTxt);
+            this.groupBox1.Controls.Add(this.label5);
+            this.groupBox1.Controls.Add(this.serviceDueTxt);
+            this.groupBox1.Controls.Add(this.systemFaultStatusTxt);
+            this.groupBox1.ExtValue = ((long)(0));
+            resources.ApplyResources(this.groupBox1, "groupBox1");
+            this.groupBox1.Name = "groupBox1";
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.groupBox1, ((bool)(resources.GetObject("groupBox1.ShowHelp"))));
+            this.groupBox1.TabStop = false;
+            // 
+            // label1
+            // 
+            resources.ApplyResources(this.label1, "label1");
+            this.label1.Name = "label1";
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.label1, ((bool)(resources.GetObject("label1.ShowHelp"))));
+            // 
+            // SiteIdTxt
+            // 
+            this.SiteIdTxt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "Site_ID", true));
+            this.SiteIdTxt.LiveData = true;
+            resources.ApplyResources(this.SiteIdTxt, "SiteIdTxt");
+            this.SiteIdTxt.Name = "SiteIdTxt";
+            this.SiteIdTxt.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.SiteIdTxt, ((bool)(resources.GetObject("SiteIdTxt.ShowHelp"))));
+            // 
+            // label4
+            // 
+            resources.ApplyResources(this.label4, "label4");
+            this.label4.Name = "label4";
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.label4, ((bool)(resources.GetObject("label4.ShowHelp"))));
+            // 
+            // FirmwareVerTxt
+            // 
+            this.FirmwareVerTxt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "N4_ver", true));
+            this.FirmwareVerTxt.LiveData = true;
+            resources.ApplyResources(this.FirmwareVerTxt, "FirmwareVerTxt");
+            this.FirmwareVerTxt.Name = "FirmwareVerTxt";
+            this.FirmwareVerTxt.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.FirmwareVerTxt, ((bool)(resources.GetObject("FirmwareVerTxt.ShowHelp"))));
+            // 
+            // label2
+            // 
+            resources.ApplyResources(this.label2, "label2");
+            this.label2.Name = "label2";
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.label2, ((bool)(resources.GetObject("label2.ShowHelp"))));
+            // 
+            // InternalTempTxt
+            // 
+            this.InternalTempTxt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "Internal_Temperature", true));
+            this.InternalTempTxt.LiveData = true;
+            resources.ApplyResources(this.InternalTempTxt, "InternalTempTxt");
+            this.InternalTempTxt.Name = "InternalTempTxt";
+            this.InternalTempTxt.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.InternalTempTxt, ((bool)(resources.GetObject("InternalTempTxt.ShowHelp"))));
+            // 
+            // textBox38
+            // 
+            this.textBox38.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox38.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox38.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsExternalTemperature", true));
+            this.textBox38.LiveData = true;
+            resources.ApplyResources(this.textBox38, "textBox38");
+            this.textBox38.Name = "textBox38";
+            this.textBox38.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.textBox38, ((bool)(resources.GetObject("textBox38.ShowHelp"))));
+            // 
+            // ExternalTempTxt
+            // 
+            this.ExternalTempTxt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "External_Temperature", true));
+            this.ExternalTempTxt.LiveData = true;
+            resources.ApplyResources(this.ExternalTempTxt, "ExternalTempTxt");
+            this.ExternalTempTxt.Name = "ExternalTempTxt";
+            this.ExternalTempTxt.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.ExternalTempTxt, ((bool)(resources.GetObject("ExternalTempTxt.ShowHelp"))));
+            // 
+            // textBox36
+            // 
+            this.textBox36.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox36.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox36.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsCurrentSense1", true));
+            this.textBox36.LiveData = true;
+            resources.ApplyResources(this.textBox36, "textBox36");
+            this.textBox36.Name = "textBox36";
+            this.textBox36.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.textBox36, ((bool)(resources.GetObject("textBox36.ShowHelp"))));
+            // 
+            // HallSensor1Txt
+            // 
+            this.HallSensor1Txt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "HallSensor_1", true));
+            this.HallSensor1Txt.LiveData = true;
+            resources.ApplyResources(this.HallSensor1Txt, "HallSensor1Txt");
+            this.HallSensor1Txt.Name = "HallSensor1Txt";
+            this.HallSensor1Txt.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.HallSensor1Txt, ((bool)(resources.GetObject("HallSensor1Txt.ShowHelp"))));
+            // 
+            // textBox35
+            // 
+            this.textBox35.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox35.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox35.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsCurrentSense2", true));
+            this.textBox35.LiveData = true;
+            resources.ApplyResources(this.textBox35, "textBox35");
+            this.textBox35.Name = "textBox35";
+            this.textBox35.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.textBox35, ((bool)(resources.GetObject("textBox35.ShowHelp"))));
+            // 
+            // HallSensor2Txt
+            // 
+            this.HallSensor2Txt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "HallSensor_2", true));
+            this.HallSensor2Txt.LiveData = true;
+            resources.ApplyResources(this.HallSensor2Txt, "HallSensor2Txt");
+            this.HallSensor2Txt.Name = "HallSensor2Txt";
+            this.HallSensor2Txt.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.HallSensor2Txt, ((bool)(resources.GetObject("HallSensor2Txt.ShowHelp"))));
+            // 
+            // textBoxNLXCurrentSense3
+            // 
+            this.textBoxNLXCurrentSense3.BackColor = System.Drawing.SystemColors.Window;
+            this.textBoxNLXCurrentSense3.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBoxNLXCurrentSense3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "NlxSettingsCurrentSense3", true));
+            this.textBoxNLXCurrentSense3.LiveData = true;
+            resources.ApplyResources(this.textBoxNLXCurrentSense3, "textBoxNLXCurrentSense3");
+            this.textBoxNLXCurrentSense3.Name = "textBoxNLXCurrentSense3";
+            this.textBoxNLXCurrentSense3.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.textBoxNLXCurrentSense3, ((bool)(resources.GetObject("textBoxNLXCurrentSense3.ShowHelp"))));
+            // 
+            // nlxHallSensor3Txt
+            // 
+            this.nlxHallSensor3Txt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "HallSensor_3", true));
+            this.nlxHallSensor3Txt.LiveData = true;
+            resources.ApplyResources(this.nlxHallSensor3Txt, "nlxHallSensor3Txt");
+            this.nlxHallSensor3Txt.Name = "nlxHallSensor3Txt";
+            this.nlxHallSensor3Txt.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.nlxHallSensor3Txt, ((bool)(resources.GetObject("nlxHallSensor3Txt.ShowHelp"))));
+            // 
+            // textBoxNLXCurrentSense4
+            // 
+            this.textBoxNLXCurrentSense4.BackColor = System.Drawing.SystemColors.Window;
+            this.textBoxNLXCurrentSense4.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBoxNLXCurrentSense4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "NlxSettingsCurrentSense4", true));
+            this.textBoxNLXCurrentSense4.LiveData = true;
+            resources.ApplyResources(this.textBoxNLXCurrentSense4, "textBoxNLXCurrentSense4");
+            this.textBoxNLXCurrentSense4.Name = "textBoxNLXCurrentSense4";
+            this.textBoxNLXCurrentSense4.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.textBoxNLXCurrentSense4, ((bool)(resources.GetObject("textBoxNLXCurrentSense4.ShowHelp"))));
+            // 
+            // nlxHallSensor4Txt
+            // 
+            this.nlxHallSensor4Txt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "HallSensor_4", true));
+            this.nlxHallSensor4Txt.LiveData = true;
+            resources.ApplyResources(this.nlxHallSensor4Txt, "nlxHallSensor4Txt");
+            this.nlxHallSensor4Txt.Name = "nlxHallSensor4Txt";
+            this.nlxHallSensor4Txt.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.nlxHallSensor4Txt, ((bool)(resources.GetObject("nlxHallSensor4Txt.ShowHelp"))));
+            // 
+            // textBox32
+            // 
+            this.textBox32.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox32.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox32.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsADC1Reading", true));
+            this.textBox32.LiveData = true;
+            resources.ApplyResources(this.textBox32, "textBox32");
+            this.textBox32.Name = "textBox32";
+            this.textBox32.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.textBox32, ((bool)(resources.GetObject("textBox32.ShowHelp"))));
+            // 
+            // ADC1ReadingTxt
+            // 
+            this.ADC1ReadingTxt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "ADC1_reading", true));
+            this.ADC1ReadingTxt.LiveData = true;
+            resources.ApplyResources(this.ADC1ReadingTxt, "ADC1ReadingTxt");
+            this.ADC1ReadingTxt.Name = "ADC1ReadingTxt";
+            this.ADC1ReadingTxt.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.ADC1ReadingTxt, ((bool)(resources.GetObject("ADC1ReadingTxt.ShowHelp"))));
+            // 
+            // textBox39
+            // 
+            this.textBox39.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox39.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox39.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsADC2Reading", true));
+            this.textBox39.LiveData = true;
+            resources.ApplyResources(this.textBox39, "textBox39");
+            this.textBox39.Name = "textBox39";
+            this.textBox39.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.textBox39, ((bool)(resources.GetObject("textBox39.ShowHelp"))));
+            // 
+            // ADC2ReadingTxt
+            // 
+            this.ADC2ReadingTxt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "ADC2_reading", true));
+            this.ADC2ReadingTxt.LiveData = true;
+            resources.ApplyResources(this.ADC2ReadingTxt, "ADC2ReadingTxt");
+            this.ADC2ReadingTxt.Name = "ADC2ReadingTxt";
+            this.ADC2ReadingTxt.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.ADC2ReadingTxt, ((bool)(resources.GetObject("ADC2ReadingTxt.ShowHelp"))));
+            // 
+            // textBox37
+            // 
+            this.textBox37.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox37.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox37.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsExternalEvent", true));
+            this.textBox37.LiveData = true;
+            resources.ApplyResources(this.textBox37, "textBox37");
+            this.textBox37.Name = "textBox37";
+            this.textBox37.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.textBox37, ((bool)(resources.GetObject("textBox37.ShowHelp"))));
+            // 
+            // Event1Txt
+            // 
+            this.Event1Txt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "Event1", true));
+            this.Event1Txt.LiveData = true;
+            resources.ApplyResources(this.Event1Txt, "Event1Txt");
+            this.Event1Txt.Name = "Event1Txt";
+            this.Event1Txt.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.Event1Txt, ((bool)(resources.GetObject("Event1Txt.ShowHelp"))));
+            // 
+            // textBox34
+            // 
+            this.textBox34.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox34.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox34.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsControl1", true));
+            this.textBox34.LiveData = true;
+            resources.ApplyResources(this.textBox34, "textBox34");
+            this.textBox34.Name = "textBox34";
+            this.textBox34.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.textBox34, ((bool)(resources.GetObject("textBox34.ShowHelp"))));
+            // 
+            // control1Txt
+            // 
+            this.control1Txt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "Control_1", true));
+            this.control1Txt.LiveData = true;
+            resources.ApplyResources(this.control1Txt, "control1Txt");
+            this.control1Txt.Name = "control1Txt";
+            this.control1Txt.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.control1Txt, ((bool)(resources.GetObject("control1Txt.ShowHelp"))));
+            // 
+            // textBox33
+            // 
+            this.textBox33.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox33.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox33.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsControl2", true));
+            this.textBox33.LiveData = true;
+            resources.ApplyResources(this.textBox33, "textBox33");
+            this.textBox33.Name = "textBox33";
+            this.textBox33.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.textBox33, ((bool)(resources.GetObject("textBox33.ShowHelp"))));
+            // 
+            // control2Txt
+            // 
+            this.control2Txt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "Control_2", true));
+            this.control2Txt.LiveData = true;
+            resources.ApplyResources(this.control2Txt, "control2Txt");
+            this.control2Txt.Name = "control2Txt";
+            this.control2Txt.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.control2Txt, ((bool)(resources.GetObject("control2Txt.ShowHelp"))));
+            // 
+            // label9
+            // 
+            resources.ApplyResources(this.label9, "label9");
+            this.label9.Name = "label9";
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.label9, ((bool)(resources.GetObject("label9.ShowHelp"))));
+            // 
+            // dateTxt
+            // 
+            this.dateTxt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "Date", true));
+            this.dateTxt.LiveData = true;
+            resources.ApplyResources(this.dateTxt, "dateTxt");
+            this.dateTxt.Name = "dateTxt";
+            this.dateTxt.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.dateTxt, ((bool)(resources.GetObject("dateTxt.ShowHelp"))));
+            // 
+            // label19
+            // 
+            resources.ApplyResources(this.label19, "label19");
+            this.label19.Name = "label19";
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.label19, ((bool)(resources.GetObject("label19.ShowHelp"))));
+            // 
+            // timeTxt
+            // 
+            this.timeTxt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "Time", true));
+            this.timeTxt.LiveData = true;
+            resources.ApplyResources(this.timeTxt, "timeTxt");
+            this.timeTxt.Name = "timeTxt";
+            this.timeTxt.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.timeTxt, ((bool)(resources.GetObject("timeTxt.ShowHelp"))));
+            // 
+            // label5
+            // 
+            resources.ApplyResources(this.label5, "label5");
+            this.label5.Name = "label5";
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.label5, ((bool)(resources.GetObject("label5.ShowHelp"))));
+            // 
+            // serviceDueTxt
+            // 
+            this.serviceDueTxt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "Service_Due", true));
+            this.serviceDueTxt.LiveData = true;
+            resources.ApplyResources(this.serviceDueTxt, "serviceDueTxt");
+            this.serviceDueTxt.Name = "serviceDueTxt";
+            this.serviceDueTxt.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.serviceDueTxt, ((bool)(resources.GetObject("serviceDueTxt.ShowHelp"))));
+            // 
+            // systemFaultStatusTxt
+            // 
+            this.systemFaultStatusTxt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkObjectComponentDataConnector, "System_Fault_Status", true));
+            this.systemFaultStatusTxt.LiveData = true;
+            resources.ApplyResources(this.systemFaultStatusTxt, "systemFaultStatusTxt");
+            this.systemFaultStatusTxt.Name = "systemFaultStatusTxt";
+            this.systemFaultStatusTxt.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.systemFaultStatusTxt, ((bool)(resources.GetObject("systemFaultStatusTxt.ShowHelp"))));
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.Controls.Add(this.groupBox8);
+            this.tabPage2.Controls.Add(this.groupBox7);
+            resources.ApplyResources(this.tabPage2, "tabPage2");
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.UseVisualStyleBackColor = true;
+            // 
+            // groupBox8
+            // 
+            this.groupBox8.Controls.Add(this.label53);
+            this.groupBox8.Controls.Add(this.ntpServer2);
+            this.groupBox8.Controls.Add(this.ntpServer1);
+            this.groupBox8.Controls.Add(this.label40);
+            resources.ApplyResources(this.groupBox8, "groupBox8");
+            this.groupBox8.Name = "groupBox8";
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.groupBox8, ((bool)(resources.GetObject("groupBox8.ShowHelp"))));
+            this.groupBox8.TabStop = false;
+            // 
+            // label53
+            // 
+            resources.ApplyResources(this.label53, "label53");
+            this.label53.Name = "label53";
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.label53, ((bool)(resources.GetObject("label53.ShowHelp"))));
+            // 
+            // ntpServer2
+            // 
+            this.ntpServer2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "NTPSettingsNtp2IpAddress", true));
+            this.ntpServer2.LiveData = true;
+            resources.ApplyResources(this.ntpServer2, "ntpServer2");
+            this.ntpServer2.Name = "ntpServer2";
+            this.ntpServer2.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.ntpServer2, ((bool)(resources.GetObject("ntpServer2.ShowHelp"))));
+            // 
+            // ntpServer1
+            // 
+            this.ntpServer1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "NTPSettingsNtp1IpAddress", true));
+            this.ntpServer1.LiveData = true;
+            resources.ApplyResources(this.ntpServer1, "ntpServer1");
+            this.ntpServer1.Name = "ntpServer1";
+            this.ntpServer1.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.ntpServer1, ((bool)(resources.GetObject("ntpServer1.ShowHelp"))));
+            // 
+            // label40
+            // 
+            resources.ApplyResources(this.label40, "label40");
+            this.label40.Name = "label40";
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.label40, ((bool)(resources.GetObject("label40.ShowHelp"))));
+            // 
+            // groupBox7
+            // 
+            this.groupBox7.Controls.Add(this.TimeTime);
+            this.groupBox7.Controls.Add(this.TimeDate);
+            this.groupBox7.Controls.Add(this.TimeZone);
+            this.groupBox7.Controls.Add(this.label79);
+            this.groupBox7.Controls.Add(this.label39);
+            this.groupBox7.Controls.Add(this.label29);
+            resources.ApplyResources(this.groupBox7, "groupBox7");
+            this.groupBox7.Name = "groupBox7";
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.groupBox7, ((bool)(resources.GetObject("groupBox7.ShowHelp"))));
+            this.groupBox7.TabStop = false;
+            // 
+            // TimeTime
+            // 
+            this.TimeTime.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "Time", true));
+            this.TimeTime.LiveData = true;
+            resources.ApplyResources(this.TimeTime, "TimeTime");
+            this.TimeTime.Name = "TimeTime";
+            this.TimeTime.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.TimeTime, ((bool)(resources.GetObject("TimeTime.ShowHelp"))));
+            // 
+            // TimeDate
+            // 
+            this.TimeDate.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "Date", true));
+            this.TimeDate.LiveData = true;
+            resources.ApplyResources(this.TimeDate, "TimeDate");
+            this.TimeDate.Name = "TimeDate";
+            this.TimeDate.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.TimeDate, ((bool)(resources.GetObject("TimeDate.ShowHelp"))));
+            // 
+            // TimeZone
+            // 
+            this.TimeZone.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "NTPSettingsTimeZone", true));
+            this.TimeZone.LiveData = true;
+            resources.ApplyResources(this.TimeZone, "TimeZone");
+            this.TimeZone.Name = "TimeZone";
+            this.TimeZone.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.TimeZone, ((bool)(resources.GetObject("TimeZone.ShowHelp"))));
+            // 
+            // label79
+            // 
+            resources.ApplyResources(this.label79, "label79");
+            this.label79.Name = "label79";
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.label79, ((bool)(resources.GetObject("label79.ShowHelp"))));
+            // 
+            // label39
+            // 
+            resources.ApplyResources(this.label39, "label39");
+            this.label39.Name = "label39";
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.label39, ((bool)(resources.GetObject("label39.ShowHelp"))));
+            // 
+            // label29
+            // 
+            resources.ApplyResources(this.label29, "label29");
+            this.label29.Name = "label29";
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.label29, ((bool)(resources.GetObject("label29.ShowHelp"))));
+            // 
+            // tabPage3
+            // 
+            this.tabPage3.Controls.Add(this.TcpDhcpEnabled);
+            this.tabPage3.Controls.Add(this.TcpHttpDisabled);
+            this.tabPage3.Controls.Add(this.groupBox6);
+            this.tabPage3.Controls.Add(this.groupBox5);
+            resources.ApplyResources(this.tabPage3, "tabPage3");
+            this.tabPage3.Name = "tabPage3";
+            this.tabPage3.UseVisualStyleBackColor = true;
+            // 
+            // TcpDhcpEnabled
+            // 
+            resources.ApplyResources(this.TcpDhcpEnabled, "TcpDhcpEnabled");
+            this.TcpDhcpEnabled.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.NetLinkSettingsComponentDataConnector, "IPSettingsDHCPEnabled", true));
+            this.TcpDhcpEnabled.LiveData = true;
+            this.TcpDhcpEnabled.Name = "TcpDhcpEnabled";
+            this.TcpDhcpEnabled.ReadOnlyProperty = false;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.TcpDhcpEnabled, ((bool)(resources.GetObject("TcpDhcpEnabled.ShowHelp"))));
+            this.TcpDhcpEnabled.UseVisualStyleBackColor = true;
+            // 
+            // TcpHttpDisabled
+            // 
+            resources.ApplyResources(this.TcpHttpDisabled, "TcpHttpDisabled");
+            this.TcpHttpDisabled.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.NetLinkSettingsComponentDataConnector, "IPSettingsDisableHTTP", true));
+            this.TcpHttpDisabled.LiveData = true;
+            this.TcpHttpDisabled.Name = "TcpHttpDisabled";
+            this.TcpHttpDisabled.ReadOnlyProperty = false;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.TcpHttpDisabled, ((bool)(resources.GetObject("TcpHttpDisabled.ShowHelp"))));
+            this.TcpHttpDisabled.UseVisualStyleBackColor = true;
+            // 
+            // groupBox6
+            // 
+            this.groupBox6.Controls.Add(this.Tcp6Dns1);
+            this.groupBox6.Controls.Add(this.label86);
+            this.groupBox6.Controls.Add(this.textBox24);
+            this.groupBox6.Controls.Add(this.label87);
+            this.groupBox6.Controls.Add(this.textBox25);
+            this.groupBox6.Controls.Add(this.label88);
+            this.groupBox6.Controls.Add(this.textBox26);
+            this.groupBox6.Controls.Add(this.label89);
+            this.groupBox6.Controls.Add(this.textBox27);
+            this.groupBox6.Controls.Add(this.label90);
+            resources.ApplyResources(this.groupBox6, "groupBox6");
+            this.groupBox6.Name = "groupBox6";
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.groupBox6, ((bool)(resources.GetObject("groupBox6.ShowHelp"))));
+            this.groupBox6.TabStop = false;
+            // 
+            // Tcp6Dns1
+            // 
+            this.Tcp6Dns1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "IPSettingsSecondaryDNSv6IpAddress", true));
+            this.Tcp6Dns1.LiveData = true;
+            resources.ApplyResources(this.Tcp6Dns1, "Tcp6Dns1");
+            this.Tcp6Dns1.Name = "Tcp6Dns1";
+            this.Tcp6Dns1.ReadOnly = true;
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.Tcp6Dns1, ((bool)(resources.GetObject("Tcp6Dns1.ShowHelp"))));
+            // 
+            // label86
+            // 
+            resources.ApplyResources(this.label86, "label86");
+            this.label86.Name = "label86";
+            this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.label86, ((bool)(resources.GetObject("label86.ShowHelp"))));
+            // 
+            // textBox24
+            // 
+            this.textBox24.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "IPSettingsPrimaryDNSv6IpAddress", true));
+            this.textBox24.LiveData = true;
+        }
+
+        private System.ComponentModel.IContainer components;
+        private global::System.Windows.Forms.HelpProvider NetLinkObjectComponentHelpProvider;
+        private global::System.Windows.Forms.TabControl tabControl1;
+        private global::System.Windows.Forms.TabPage tabPage1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBox1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxHallSensor4Txt;
+        private global::System.Windows.Forms.BindingSource NetLinkObjectComponentDataConnector;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxHallSensor3Txt;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBoxNLXCurrentSense4;
+        private global::System.Windows.Forms.BindingSource NetLinkSettingsComponentDataConnector;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBoxNLXCurrentSense3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox35;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox36;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox37;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox38;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox39;
+        private global::System.Windows.Forms.Label label2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox32;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox33;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox34;
+        private global::System.Windows.Forms.Label label5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox systemFaultStatusTxt;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox control1Txt;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox control2Txt;
+        private global::System.Windows.Forms.Label label19;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox timeTxt;
+        private global::System.Windows.Forms.Label label9;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox dateTxt;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox ExternalTempTxt;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox serviceDueTxt;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox ADC2ReadingTxt;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox ADC1ReadingTxt;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Event1Txt;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox HallSensor2Txt;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox HallSensor1Txt;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox InternalTempTxt;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox FirmwareVerTxt;
+        private global::System.Windows.Forms.Label label4;
+        private global::System.Windows.Forms.Label label1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox SiteIdTxt;
+        private global::System.Windows.Forms.TabPage tabPage2;
+        private global::System.Windows.Forms.GroupBox groupBox8;
+        private global::System.Windows.Forms.Label label53;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox ntpServer2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox ntpServer1;
+        private global::System.Windows.Forms.Label label40;
+        private global::System.Windows.Forms.GroupBox groupBox7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox TimeTime;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox TimeDate;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox TimeZone;
+        private global::System.Windows.Forms.Label label79;
+        private global::System.Windows.Forms.Label label39;
+        private global::System.Windows.Forms.Label label29;
+        private global::System.Windows.Forms.TabPage tabPage3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox TcpDhcpEnabled;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox TcpHttpDisabled;
+        private global::System.Windows.Forms.GroupBox groupBox6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Tcp6Dns1;
+        private global::System.Windows.Forms.Label label86;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox24;
+        private global::System.Windows.Forms.Label label87;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox25;
+        private global::System.Windows.Forms.Label label88;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox26;
+        private global::System.Windows.Forms.Label label89;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox27;
+        private global::System.Windows.Forms.Label label90;
+        private global::System.Windows.Forms.GroupBox groupBox5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Tcp4Dns1;
+        private global::System.Windows.Forms.Label label91;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox28;
+        private global::System.Windows.Forms.Label label92;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox29;
+        private global::System.Windows.Forms.Label label93;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox30;
+        private global::System.Windows.Forms.Label label94;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox31;
+        private global::System.Windows.Forms.Label label95;
+        private global::System.Windows.Forms.TabPage tabPage4;
+        private global::System.Windows.Forms.GroupBox groupBox20;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.RadioButton Celsius;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.RadioButton Fahrenheit;
+        private global::System.Windows.Forms.TabPage tabPage5;
+        private global::System.Windows.Forms.GroupBox groupBox10;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox22;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox21;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox TlsChkBox;
+        private global::System.Windows.Forms.Label label50;
+        private global::System.Windows.Forms.Label label49;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox SmtpPort;
+        private global::System.Windows.Forms.Label label48;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox SenderPassword;
+        private global::System.Windows.Forms.Label label47;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Email;
+        private global::System.Windows.Forms.Label label46;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox SMTP;
+        private global::System.Windows.Forms.Label label45;
+        private global::System.Windows.Forms.GroupBox groupBox9;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Address4;
+        private global::System.Windows.Forms.Label label44;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Address3;
+        private global::System.Windows.Forms.Label label43;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Address2;
+        private global::System.Windows.Forms.Label label42;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Address1;
+        private global::System.Windows.Forms.Label label41;
+        private global::System.Windows.Forms.TabPage tabPage6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBox21;
+        private global::System.Windows.Forms.Label label100;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox45;
+        private global::System.Windows.Forms.Label label99;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox44;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox NLServiceDueTxt;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox23;
+        private global::System.Windows.Forms.Label label13;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox1;
+        private global::System.Windows.Forms.Label label14;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox2;
+        private global::System.Windows.Forms.Label label15;
+        private global::System.Windows.Forms.Label label16;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox4;
+        private global::System.Windows.Forms.Label label18;
+        private global::System.Windows.Forms.Label label20;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox6;
+        private global::System.Windows.Forms.Label label33;
+        private global::System.Windows.Forms.Label label36;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox8;
+        private global::System.Windows.Forms.Label label37;
+        private global::System.Windows.Forms.Label label38;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox9;
+        private global::System.Windows.Forms.Label label70;
+        private global::System.Windows.Forms.Label label71;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox10;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox11;
+        private global::System.Windows.Forms.Label label72;
+        private global::System.Windows.Forms.Label label73;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox12;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox13;
+        private global::System.Windows.Forms.Label label74;
+        private global::System.Windows.Forms.Label label76;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox14;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox15;
+        private global::System.Windows.Forms.Label label77;
+        private global::System.Windows.Forms.Label label78;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox16;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox17;
+        private global::System.Windows.Forms.Label label80;
+        private global::System.Windows.Forms.Label label81;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox18;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox19;
+        private global::System.Windows.Forms.Label label82;
+        private global::System.Windows.Forms.Label label83;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox20;
+        private global::System.Windows.Forms.TabPage tabNLX;
+        private global::System.Windows.Forms.GroupBox groupBoxNLX;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox43;
+        private global::System.Windows.Forms.Label label98;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox42;
+        private global::System.Windows.Forms.Label label97;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox NLXServiceDueTxt;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxBufferInterval;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxControl2;
+        private global::System.Windows.Forms.Label labelNLXControl2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxControl1;
+        private global::System.Windows.Forms.Label labelNLXControl1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxReminderMessage;
+        private global::System.Windows.Forms.Label labelNLXReminderMessage;
+        private global::System.Windows.Forms.Label labelNLXNextServiceDue;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxTempUpperLimit;
+        private global::System.Windows.Forms.Label labelNLXUpper;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxTempLowerLimit;
+        private global::System.Windows.Forms.Label labelNLXTempLowerLimit;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxExTemperature;
+        private global::System.Windows.Forms.Label labelNLXExternalTemp;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxADC2UpperLimit;
+        private global::System.Windows.Forms.Label labelNLXADC2Upper;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxADC2LowerLimit;
+        private global::System.Windows.Forms.Label labelNLXADC2Lower;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxADC2Reading;
+        private global::System.Windows.Forms.Label labelNLXADC2Reading;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxADC1UpperLimit;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxADC1LowerLimit;
+        private global::System.Windows.Forms.Label labelNLXADC1Upper;
+        private global::System.Windows.Forms.Label labelNLXADC1Lower;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxADC1Reading;
+        private global::System.Windows.Forms.Label labelNLXADC1Reading;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxSense4UpperLimit;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxSense4LowerLimit;
+        private global::System.Windows.Forms.Label labelSense4Upper;
+        private global::System.Windows.Forms.Label labelSense4Lower;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxSense4;
+        private global::System.Windows.Forms.Label labelSense4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxSense3UpperLimit;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxSense3LowerLimit;
+        private global::System.Windows.Forms.Label labelNLXSense3Upper;
+        private global::System.Windows.Forms.Label labelNLXSense3Lower;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxSense3;
+        private global::System.Windows.Forms.Label labelNLXSense3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxSense2UpperLimit;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxSense2LowerLimit;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxSense2;
+        private global::System.Windows.Forms.Label label12;
+        private global::System.Windows.Forms.Label label17;
+        private global::System.Windows.Forms.Label label96;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxSense1UpperLimit;
+        private global::System.Windows.Forms.Label labelNLXSense1Upper;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxSense1LowerLimit;
+        private global::System.Windows.Forms.Label labelNLXSense1Lower;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxSense1;
+        private global::System.Windows.Forms.Label labelNLXCurrentSense1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxExternalEvent;
+        private global::System.Windows.Forms.Label labelNLXExternalEvent;
+        private global::System.Windows.Forms.Label labelNLXDataBuffer;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox nlxSiteID;
+        private global::System.Windows.Forms.Label labelNLXSiteID;
+        private global::System.Windows.Forms.TabPage tabPage7;
+        private global::System.Windows.Forms.GroupBox groupBox12;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.RichTextBox CipherSuite;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox SSLProtocol;
+        private global::System.Windows.Forms.Label label84;
+        private global::System.Windows.Forms.Label label85;
+        private global::System.Windows.Forms.TabPage tabPage8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBox13;
+        private global::System.Windows.Forms.TabControl tabControlM8;
+        private global::System.Windows.Forms.TabPage tabPageM813;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBox14;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM81Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM81Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM81Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM81Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM81Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM81Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM81Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM81Z1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBox15;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM82Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM82Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM82Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM82Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM82Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM82Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM82Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM82Z1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBox16;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM83Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM83Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM83Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM83Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM83Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM83Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM83Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM83Z1;
+        private global::System.Windows.Forms.TabPage tabPageM826;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM84Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM84Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM84Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM84Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM84Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM84Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM84Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM84Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM84Z1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM85Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM85Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM85Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM85Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM85Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM85Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM85Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM85Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM85Z1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM86Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM86Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM86Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM86Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM86Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM86Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM86Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM86Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM86Z1;
+        private global::System.Windows.Forms.TabPage tabPageM879;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM87Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM87Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM87Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM87Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM87Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM87Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM87Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM87Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM87Z1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM88Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM88Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM88Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM88Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM88Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM88Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM88Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM88Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM88Z1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM89Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM89Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM89Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM89Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM89Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM89Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM89Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM89Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM89Z1;
+        private global::System.Windows.Forms.TabPage tabPageM81012;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM810Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM810Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM810Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM810Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM810Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM810Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM810Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM810Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM810Z1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM811Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM811Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM811Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM811Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM811Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM811Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM811Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM811Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM811Z1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM812Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM812Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM812Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM812Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM812Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM812Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM812Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM812Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM812Z1;
+        private global::System.Windows.Forms.TabPage tabPageM81315;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM813Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM813Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM813Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM813Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM813Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM813Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM813Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM813Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM813Z1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM814Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM814Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM814Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM814Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM814Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM814Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM814Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM814Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM814Z1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM815Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM815Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM815Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM815Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM815Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM815Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM815Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM815Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM815Z1;
+        private global::System.Windows.Forms.TabPage tabPageM81618;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM816Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM816Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM816Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM816Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM816Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM816Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM816Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM816Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM816Z1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM817Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM817Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM817Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM817Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM817Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM817Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM817Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM817Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM817Z1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM818Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM818Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM818Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM818Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM818Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM818Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM818Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM818Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM818Z1;
+        private global::System.Windows.Forms.TabPage tabPageM81921;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM819Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM819Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM819Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM819Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM819Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM819Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM819Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM819Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM819Z1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM820Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM820Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM820Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM820Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM820Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM820Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM820Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM820Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM820Z1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM821Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM821Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM821Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM821Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM821Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM821Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM821Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM821Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM821Z1;
+        private global::System.Windows.Forms.TabPage tabPageM82224;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM822Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM822Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM822Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM822Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM822Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM822Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM822Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM822Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM822Z1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM823Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM823Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM823Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM823Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM823Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM823Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM823Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM823Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM823Z1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBoxM824Triggers;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM824Z8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM824Z4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM824Z7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM824Z6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM824Z3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM824Z5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM824Z2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertM824Z1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertBattery4Discharged;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertBattery3Discharged;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertBatteryBackupTime;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertADC2Reading;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertExTemperature;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertDeviceDetect;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertServiceReminder;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertADC1Reading;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertBatteryCondition;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertBatteryEndOf;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertBattery2Discharged;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertFAIActive;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertEvent1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertBattery1Discharged;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertACFault;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox AlertSystemFault;
+        private global::System.Windows.Forms.TabPage tabPage9;
+        private global::System.Windows.Forms.TabControl tabControlFP;
+        private global::System.Windows.Forms.TabPage tabPageFP1;
+        private global::System.Windows.Forms.GroupBox groupBox18;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP1BatRuntimeTestFailedTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP1BatteryRuntimeTestTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP1ACVoltage;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP1ActualStandby;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP1FAILatch;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP1RequiredStandby;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP1BatterStateOf;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP1SystemFaultTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP1ACFaultTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP1BatteryRuntime;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP1Runtime;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP1ChargeCurrent;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP1OutputVol;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP1BatteryVol;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP1FAIStatus;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP1ACFault;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP1SystemFaultStatus;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP1Model;
+        private global::System.Windows.Forms.TabPage tabPageFP2;
+        private global::System.Windows.Forms.GroupBox groupBox19;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP2BatRuntimeTestFailedTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP2BatteryRuntimeTestTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP2ACVoltage;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP2ActualStandby;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP2FAILatch;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP2RequiredStandby;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP2BatterStateOf;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP2SystemFaultTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP2ACFaultTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP2BatteryRuntime;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP2Runtime;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP2ChargeCurrent;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP2OutputVol;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP2BatteryVol;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP2FAIStatus;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP2ACFault;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP2SystemFaultStatus;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP2Model;
+        private global::System.Windows.Forms.TabPage tabPageFP3;
+        private global::System.Windows.Forms.GroupBox groupBoxFP3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP3BatRuntimeTestFailedTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP3BatteryRuntimeTestTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP3ACVoltage;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP3ActualStandby;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP3RequiredStandby;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP3FAILatch;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP3BatterStateOf;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP3SystemFaultTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP3ACFaultTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP3BatteryRuntime;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP3Runtime;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP3ChargeCurrent;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP3OutputVol;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP3BatteryVol;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP3FAIStatus;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP3ACFault;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP3SystemFaultStatus;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP3Model;
+        private global::System.Windows.Forms.TabPage tabPageFP4;
+        private global::System.Windows.Forms.GroupBox groupBoxFP4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP4BatRuntimeTestFailedTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP4BatteryRuntimeTestTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP4ACVoltage;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP4ActualStandby;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP4RequiredStandby;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP4FAILatch;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP4BatterStateOf;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP4SystemFaultTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP4ACFaultTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP4BatteryRuntime;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP4Runtime;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP4ChargeCurrent;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP4OutputVol;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP4BatteryVol;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP4FAIStatus;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP4ACFault;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP4SystemFaultStatus;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP4Model;
+        private global::System.Windows.Forms.TabPage tabPageFP5;
+        private global::System.Windows.Forms.GroupBox groupBoxFP5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP5BatRuntimeTestFailedTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP5BatteryRuntimeTestTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP5ACVoltage;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP5ActualStandby;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP5RequiredStandby;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP5FAILatch;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP5BatterStateOf;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP5SystemFaultTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP5ACFaultTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP5BatteryRuntime;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP5Runtime;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP5ChargeCurrent;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP5OutputVol;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP5BatteryVol;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP5FAIStatus;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox checkBox3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox checkBox4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox checkBox5;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox checkBox6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox checkBox7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP5ACFault;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP5SystemFaultStatus;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP5Model;
+        private global::System.Windows.Forms.TabPage tabPageFP6;
+        private global::System.Windows.Forms.GroupBox groupBoxFP6;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox checkBox8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP6BatRuntimeTestFailedTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP6BatteryRuntimeTestTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP6ACVoltage;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP6ActualStandby;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP6RequiredStandby;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP6FAILatch;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP6BatterStateOf;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP6SystemFaultTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP6ACFaultTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP6BatteryRuntime;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP6Runtime;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP6ChargeCurrent;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP6OutputVol;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP6BatteryVol;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP6FAIStatus;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP6ACFault;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP6SystemFaultStatus;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP6Model;
+        private global::System.Windows.Forms.TabPage tabPageFP7;
+        private global::System.Windows.Forms.GroupBox groupBoxFP7;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox checkBox9;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP7BatRuntimeTestFailedTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP7BatteryRuntimeTestTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP7ACVoltage;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP7ActualStandby;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP7RequiredStandby;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP7FAILatch;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP7BatterStateOf;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP7SystemFaultTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP7ACFaultTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP7BatteryRuntime;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP7Runtime;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP7ChargeCurrent;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP7OutputVol;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP7BatteryVol;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP7FAIStatus;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP7ACFault;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP7SystemFaultStatus;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP7Model;
+        private global::System.Windows.Forms.TabPage tabPageFP8;
+        private global::System.Windows.Forms.GroupBox groupBoxFP8;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox checkBox10;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP8BatRuntimeTestFailedTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP8BatteryRuntimeTestTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP8ACVoltage;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP8ActualStandby;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP8RequiredStandby;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP8FAILatch;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP8BatterStateOf;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP8SystemFaultTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP8ACFaultTotal;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP8BatteryRuntime;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP8Runtime;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP8ChargeCurrent;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP8OutputVol;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP8BatteryVol;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP8FAIStatus;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP8ACFault;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP8SystemFaultStatus;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoFP8Model;
+        private global::System.Windows.Forms.GroupBox groupBox17;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox checkBox2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox checkBox1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoBattery4Discharged;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoBattery3Discharged;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoADC2Reading;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoExtTemp;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoEnclosureTemp;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoEvent1;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoADC1Reading;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoBattery2Discharged;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox RepoBattery1Discharged;
+        private global::System.Windows.Forms.TabPage StatusTab;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBox23;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBox26;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.DataGridView dataGridView3;
+        private global::System.Windows.Forms.DataGridViewTextBoxColumn Column7;
+        private global::System.Windows.Forms.DataGridViewTextBoxColumn Column3;
+        private global::System.Windows.Forms.DataGridViewTextBoxColumn Column4;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox groupBox24;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.DataGridView dataGridView1;
+        private global::System.Windows.Forms.DataGridViewTextBoxColumn Column1;
+        private global::System.Windows.Forms.DataGridViewTextBoxColumn Column2;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox41;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox systemFaultStatTxt;
+        private global::System.Windows.Forms.Label label10;
+        private global::System.Windows.Forms.Label label11;
+        private global::System.Windows.Forms.Label label7;
+        private global::System.Windows.Forms.Label label6;
+        private global::System.Windows.Forms.Label label30;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Tcp6Dns0;
+        private global::System.Windows.Forms.Label label31;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Tcp6Gateway;
+        private global::System.Windows.Forms.Label label32;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Tcp6BitMask;
+        private global::System.Windows.Forms.Label label34;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Tcp6IpAddress;
+        private global::System.Windows.Forms.Label label35;
+        private global::System.Windows.Forms.Label label27;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Tcp4Dns0;
+        private global::System.Windows.Forms.Label label26;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Tcp4IGetaway;
+        private global::System.Windows.Forms.Label label25;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Tcp4NetMask;
+        private global::System.Windows.Forms.Label label23;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Tcp4IpAddress;
+        private global::System.Windows.Forms.Label label22;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.DateTimePicker ServiceDue;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox ReminderMessage;
+        private global::System.Windows.Forms.Label label75;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox ADC2UpperLimit;
+        private global::System.Windows.Forms.Label label21;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox ADC2LowerLimit;
+        private global::System.Windows.Forms.Label label24;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox ADC2Reading;
+        private global::System.Windows.Forms.Label label28;
+        private global::System.Windows.Forms.Label label69;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox TempUpperLimit;
+        private global::System.Windows.Forms.Label label68;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox TempLowerLimit;
+        private global::System.Windows.Forms.Label label67;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox ExTemperature;
+        private global::System.Windows.Forms.Label label66;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox ADC1UpperLimit;
+        private global::System.Windows.Forms.Label label65;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox ADC1LowerLimit;
+        private global::System.Windows.Forms.Label label64;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox ADC1Reading;
+        private global::System.Windows.Forms.Label label63;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Control2;
+        private global::System.Windows.Forms.Label label61;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Control1;
+        private global::System.Windows.Forms.Label label62;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Sense2UpperLimit;
+        private global::System.Windows.Forms.Label label58;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Sense2LowerLimit;
+        private global::System.Windows.Forms.Label label59;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Sense2;
+        private global::System.Windows.Forms.Label label60;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Sense1UpperLimit;
+        private global::System.Windows.Forms.Label label57;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Sense1LowerLimit;
+        private global::System.Windows.Forms.Label label56;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox Sense1;
+        private global::System.Windows.Forms.Label label55;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox ExternalEvent;
+        private global::System.Windows.Forms.Label label54;
+        private global::System.Windows.Forms.Label label52;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox SiteID;
+        private global::System.Windows.Forms.Label label51;
+        private global::System.Windows.Forms.Label label3;
+        private global::SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox textBox40;
+        private global::System.Windows.Forms.Label label8;
+        private global::System.Windows.Forms.ToolTip NetLinkObjectComponentToolTip;
+        private global::System.Windows.Forms.ErrorProvider NetLinkObjectComponentErrorProvider;
     }
 }

@@ -3,17 +3,173 @@ using TORRINOR.NextGenConnectedProgram.Common.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.Helpers;
 using System.Windows.Forms;
 using SoftwareHouse.CrossFire.Common.DataServiceLayer;
-using SoftwareHouse.CrossFire.Common.Interfaces.ClientComponents;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
 using SoftwareHouse.CrossFire.Client.Core;
 using System.Linq;
 using System.Collections.Generic;
+using System.ComponentModel;
 using SoftwareHouse.CrossFire.Common.Core;
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 {
     public partial class NetLinkObjectViewControl : UserControl, IClientComponentControlBuilder, ISupportedCommonTabs
     {
+        private INetLinkObject _dataObject = null;
+        private CoreApplicationServer applicationServer;
+        private BindingList<PowerSupplyObjectEx> powerSupplyCollection;
+        private BindingList<TORRINORObjectEx> torrinorObjectCollection;
+        private BindingSource psObjectBindingSource = new BindingSource();
+        private BindingSource torrinorObjectBindingSource = new BindingSource();
+
+        public NetLinkObjectViewControl()
+        {
+            InitializeComponent();
+            // The grids are refreshed from the store each time the view is shown.
+            this.VisibleChanged += new System.EventHandler(this.NetLinkObjectViewControl_VisibleChanged);
+        }
+
+        #region IClientComponentControlBuilder Members
+
+        public ICommonTab[] CommonTabs
+        {
+            get
+            {
+                return new ICommonTab[1]{
+                    new StateImagesPage()};
+            }
+        }
+
+        public TabControl CrossfireControlTabControl
+        {
+            get
+            {
+                return tabControl1;
+            }
+        }
+
+        public string HelpNameSpace
+        {
+            get
+            {
+                return "";
+            }
+        }
+
+        public string HelpKeyWord
+        {
+            get
+            {
+                return "";
+            }
+        }
+
+        /// <summary>
+        /// Binds the NetLink to the object connector and its saved settings (ParentID = the
+        /// NetLink's ObjectID) to the settings connector, and fills the two status grids.
+        /// </summary>
+        public IDataServiceObject DataObject
+        {
+            get
+            {
+                return _dataObject;
+            }
+            set
+            {
+                _dataObject = value as INetLinkObject;
+                NetLinkObjectComponentDataConnector.DataSource = value;
+                if (_dataObject != null)
+                {
+                    applicationServer = ApplicationServerClient.Instance.FindResponsibleApplicationServer(_dataObject.PartitionID);
+                    NetLinkSettingsComponentDataConnector.DataSource = TORRINORClientServerConnectionManager.FindObject<NetLinkSettings>(applicationServer, "ParentID=?", new object[] { _dataObject.ObjectID });
+                    PopulateStatusData();
+                }
+            }
+        }
+
+        public ErrorProvider ComponentErrorProvider
+        {
+            get
+            {
+                return NetLinkObjectComponentErrorProvider;
+            }
+        }
+
+        public HelpProvider ComponentHelpProvider
+        {
+            get
+            {
+                return NetLinkObjectComponentHelpProvider;
+            }
+        }
+
+        public BindingSource ComponentBindingSource
+        {
+            get
+            {
+                return NetLinkObjectComponentDataConnector;
+            }
+        }
+
+        public ToolTip ComponentToolTip
+        {
+            get
+            {
+                return NetLinkObjectComponentToolTip;
+            }
+        }
+
+        public ClientComponentFormBehavior Behavior
+        {
+            get
+            {
+                return new ClientComponentFormBehavior();
+            }
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Fills the power supply grid and the zone grid from the objects whose ParentID is this
+        /// NetLink's ObjectID (zones through their M8 boards, with the board's name).
+        /// </summary>
+        private void PopulateStatusData()
+        {
+            powerSupplyCollection = new BindingList<PowerSupplyObjectEx>();
+            DataServiceCollection dataCollection = TORRINORClientServerConnectionManager.FindCollection<PowerSupplyObject>(applicationServer, "ParentID=?", new object[] { _dataObject.ObjectID });
+            if (dataCollection != null)
+            {
+                dataCollection.Cast<PowerSupplyObject>().ToList().ForEach(p => powerSupplyCollection.Add(new PowerSupplyObjectEx() { ObjectID = p.ObjectID, Name = p.Name, System_Fault_Status = p.System_Fault_Status }));
+            }
+            dataGridView1.AutoGenerateColumns = false;
+            psObjectBindingSource.DataSource = powerSupplyCollection;
+            dataGridView1.DataSource = psObjectBindingSource;
+
+            torrinorObjectCollection = new BindingList<TORRINORObjectEx>();
+            dataCollection = TORRINORClientServerConnectionManager.FindCollection<M8Object>(applicationServer, "ParentID=?", new object[] { _dataObject.ObjectID });
+            if (dataCollection != null)
+            {
+                dataCollection.Cast<M8Object>().ToList().ForEach(m8 =>
+                {
+                    var torrinorChildren = TORRINORClientServerConnectionManager.FindCollection<TORRINORObject>(applicationServer, "ParentID=?", new object[] { m8.ObjectID });
+                    if (torrinorChildren != null)
+                    {
+                        torrinorChildren.Cast<TORRINORObject>().ToList().ForEach(t => torrinorObjectCollection.Add(new TORRINORObjectEx() { ObjectID = t.ObjectID, Name = t.Name, ZoneStatus = t.ZoneStatus, ControllerName = m8.Name }));
+                    }
+                });
+            }
+            dataGridView3.AutoGenerateColumns = false;
+            torrinorObjectBindingSource.DataSource = torrinorObjectCollection;
+            dataGridView3.DataSource = torrinorObjectBindingSource;
+        }
+
+        private void NetLinkObjectViewControl_VisibleChanged(object sender, System.EventArgs e)
+        {
+            if (Visible)
+            {
+                UpdatePopulatedStatusData();
+            }
+        }
+
         private void UpdatePopulatedStatusData()
         {
             // Nothing is refreshed for a missing or deleted device.

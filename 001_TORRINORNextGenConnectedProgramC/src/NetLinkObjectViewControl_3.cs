@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using LanneDex.CrossFire.Client.Core;
+using SoftwareHouse.CrossFire.Client.Core;
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client;
 
