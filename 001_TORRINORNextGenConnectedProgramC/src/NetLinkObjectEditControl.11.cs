@@ -5,25 +5,12 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
     using System.IO.Ports;
     using System.Net.Sockets;
     using System.Windows.Forms;
-    using TORLEVO.Enterprise.Common.Services.Logging;
-    using TORLEVO.Enterprise.Common.Services.ServiceBase;
     using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects;
     using TORRINOR.NextGenConnectedProgram.Common.Objects;
     using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
-    using TORRINOR.NextGenConnectedProgram.Common.Soap.Models;
     using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
-    using TORRINOR.NextGenConnectedProgram.Common.Soap.Utilities;
-    using TORRINOR.NextGenConnectedProgram.Resources;
     using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
-    using SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ListViewSort;
     using SoftwareHouse.CrossFire.Client.Core;
-    using SoftwareHouse.CrossFire.Common.Core.NetFramework.Utility;
-    using SoftwareHouse.CrossFire.Common.Journaling.Objects.Journaling;
-    using SoftwareHouse.CrossFire.Common.Objects.AdapterMessages;
-    using SoftwareHouse.CrossFire.Common.Shared.Journaling;
-    using SoftwareHouse.CrossFire.Common.Shared.ObjectDefinitions;
-    using Resources;
-    using models = TORRINOR.NextGenConnectedProgram.Common.Soap.Models;
 
     /// <summary>
     /// The edit control for the NetLink object. 
@@ -88,7 +75,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 // AlertCurrentSense4 keep their earlier values. _dataObject is dereferenced here,
                 // so it must be set before this method runs whenever the record has an alert
                 // section.
-                if (this._dataObject.NetLinkType == NetLinkTypeEnum.NLE8000)
+                if (this._dataObject.NetLinkType == NetLinkTypeEnum.NLX)
                 {
                     // This method only ever makes these two boxes visible and never hides them.
                     // For other device types, their visibility is whatever the designer or other
@@ -321,7 +308,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 // record carries them, and their settings and checkboxes keep earlier values. This
                 // type check repeats the one above, so both must change together if the set of
                 // larger models changes.
-                if (this._dataObject.NetLinkType == NetLinkTypeEnum.NLE8000)
+                if (this._dataObject.NetLinkType == NetLinkTypeEnum.NLX)
                 {
                     // First of the NLE8000-only eight-zone modules. When M84Trigger is null, only
                     // these eight flags are skipped.

@@ -1,41 +1,15 @@
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client;
 
-using TORLEVO.Enterprise.Common.Diagnostics;
 using TORLEVO.Enterprise.Common.Services;
-using TORRINOR.NextGenConnectedProgram.Common.Constants;
-using TORRINOR.NextGenConnectedProgram.Common.Constants.Events.Messages;
-using TORRINOR.NextGenConnectedProgram.Common.Constants.Messages;
-using TORRINOR.NextGenConnectedProgram.Common.Diagnostics.Logging;
-using TORRINOR.NextGenConnectedProgram.Common.Diagnostics.Tracing;
-using TORRINOR.NextGenConnectedProgram.Common.Enums;
-using TORRINOR.NextGenConnectedProgram.Common.Errors;
-using TORRINOR.NextGenConnectedProgram.Common.Extensions;
-using TORRINOR.NextGenConnectedProgram.Common.Helpers;
-using TORRINOR.NextGenConnectedProgram.Common.Helpers.CheckInHelpers;
-using TORRINOR.NextGenConnectedProgram.Common.Helpers.ConfigurationHelpers;
-using TORRINOR.NextGenConnectedProgram.Common.Helpers.LinqHelpers;
-using TORRINOR.NextGenConnectedProgram.Common.Helpers.Network;
-using TORRINOR.NextGenConnectedProgram.Common.Helpers.NetworkMapHelpers;
-using TORRINOR.NextGenConnectedProgram.Common.Helpers.ObjectHelpers;
-using TORRINOR.NextGenConnectedProgram.Common.Helpers.PersistObjectHelpers;
-using TORRINOR.NextGenConnectedProgram.Common.Helpers.ReferenceCheckHelpers;
-using TORRINOR.NextGenConnectedProgram.Common.Helpers.SdkClickEventHelpers;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Web;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.Enums;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.Helpers;
-using TORRINOR.NextGenConnectedProgram.Common.SDK.API.V2.NetlinkConfiguration;
-using TORRINOR.NextGenConnectedProgram.Common.SDK.Builders;
-using TORRINOR.NextGenConnectedProgram.Common.SDK.Extensions;
-using TORRINOR.NextGenConnectedProgram.Common.SDK.Helpers;
-using TORRINOR.NextGenConnectedProgram.Common.SDK.Helpers.NetLinkObjectClientHelpers;
-using TORRINOR.NextGenConnectedProgram.Common.SDK.Helpers.NetlinkRouterConfigurationHelpers;
-using TORRINOR.NextGenConnectedProgram.Common.SDK.Helpers.NetlinkRouterConfigurationMCHelpers;
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Properties;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
 using SoftwareHouse.CrossFire.Client.Core;
-using Element = TORRINOR.NextGenConnectedProgram.Common.Helpers.NetworkMapHelpers.Element;
 using SoftwareHouse.CrossFire.Common.DataServiceLayer;
-using SoftwareHouse.CrossFire.Common.Interfaces.DatabaseEvents;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
 using System;
 using System.ComponentModel;
@@ -74,6 +48,37 @@ public partial class NetLinkObjectEditControl : UserControl, IClientComponentCon
             MapLSPM8SettingsOnCCURE(m8programmingSetting, _dataObject, persisted, args, m8Object.ExternalObjectID);
         }
         return persisted;
+    }
+
+    /// <summary>
+    /// Copies the board's programming settings of this M8 panel (property "M8" + id of
+    /// M8ProgrammingSetting) into a new M8Settings record under the persisted M8 object, as
+    /// CreateOrUpdateSDSettings does for an SD board. A panel the board does not report is skipped.
+    /// </summary>
+    private void MapLSPM8SettingsOnCCURE(M8ProgrammingSetting m8ProgrammingSetting, INetLinkObject parentObject, M8Object persisted, SaveObjectEventArgs args, string m8ExternalId)
+    {
+        dynamic panel = m8ProgrammingSetting.GetType().GetProperty("M8" + m8ExternalId)?.GetValue(m8ProgrammingSetting);
+        if (panel == null || persisted == null)
+        {
+            return;
+        }
+        var m8Settings = TORRINORClientServerConnectionManager.CreateObject<M8Settings>(applicationServer);
+        m8Settings.Name = persisted.Name + "_Settings";
+        m8Settings.ParentObjectID = persisted.ObjectID;
+        m8Settings.ParentObjectType = persisted.GetType();
+        m8Settings.ExternalObjectID = persisted.ExternalObjectID;
+        // Each group holds Zone1..Zone8; a group the board leaves out keeps the record's defaults.
+        foreach (var group in new[] { "ControlInputType", "OutputLoadType", "UnlockonFAIActivation", "UnlockonACLoss", "EmailAlertonFault",
+                     "VoltageLowerLimit", "VoltageUpperLimit", "CurrentLowerLimit", "CurrentUpperLimit" })
+        {
+            object zones = ((object)panel).GetType().GetProperty(group)?.GetValue(panel);
+            for (int zone = 1; zone <= 8 && zones != null; zone++)
+            {
+                object value = zones.GetType().GetProperty("Zone" + zone)?.GetValue(zones);
+                typeof(M8Settings).GetProperty(group + "Zone" + zone)?.SetValue(m8Settings, value?.ToString());
+            }
+        }
+        PersistObject(m8Settings, args);
     }
 
     #endregion M8
@@ -146,21 +151,20 @@ public partial class NetLinkObjectEditControl : UserControl, IClientComponentCon
                     .FirstOrDefault();
                     if (programmingSetupDto != null)
                     {
-                        CreateOrUpdateSDSettings(persisted, null, programmingSetupDto, SDType.Type16, args);
+                        CreateOrUpdateSDSettings(persisted, null, programmingSetupDto, SDType.SD16, args);
                     }
                 }
                 if (persisted != null)
                 {
-                    // Output properties must start with the board's ExternalObjectID and end in a
-                    // digit that does not follow a 'v'. Names whose last digit comes right after a
-                    // 'v' are left out, and null values are dropped. Each remaining (property
-                    // name, SchemaSD) pair becomes one output record under this board.
+                    // Output properties are the elements named "SD16-<board>-<zone>" of this
+                    // board, and null values are dropped. Each remaining (property name,
+                    // SchemaSD) pair becomes one output record under this board.
                     var torrinorSDObjects = schema.GetType()
                         .GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty)
-                        .Where(x => Regex.Match(x.Name, "^" + persisted.ExternalObjectID + ".*(?<!v)\\d$").Success && x.GetValue(schema) != null)
+                        .Where(x => Regex.Match(x.GetCustomAttribute<System.Xml.Serialization.XmlElementAttribute>()?.ElementName ?? x.Name, $"^{sd16Start}-{externalId}-\\d+$").Success && x.GetValue(schema) != null)
                         .Select(x => (x.Name, (SchemaSD)x.GetValue(schema)))
                         .ToList();
-                    CreateSDLSPObjects(parent, persisted, SDType.Type16, torrinorSDObjects, args);
+                    CreateSDLSPObjects(parent, persisted, SDType.SD16, torrinorSDObjects, args);
                 }
 
             }
@@ -210,21 +214,20 @@ public partial class NetLinkObjectEditControl : UserControl, IClientComponentCon
                     .FirstOrDefault();
                     if (sdProgrammingSettings != null)
                     {
-                        CreateOrUpdateSDSettings(persisted, null, sdProgrammingSettings, SDType.Type4, args);
+                        CreateOrUpdateSDSettings(persisted, null, sdProgrammingSettings, SDType.SD4, args);
                     }
                 }
                 if (persisted != null)
                 {
-                    // Output properties must start with sd4Start plus externalId and end in a
-                    // digit not preceded by 'v', and null values are dropped. The property name is
-                    // kept because it becomes the output record's ExternalObjectID and name
-                    // suffix.
+                    // Output properties are the elements named "SD4-<board>-<zone>" of this
+                    // board, and null values are dropped. The property name is kept because it
+                    // becomes the output record's ExternalObjectID and name suffix.
                     var torrinorSDObjects = schema.GetType()
                         .GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty)
-                        .Where(x => Regex.Match(x.Name, $"^{sd4Start}{externalId}.*(?<!v)\\d$").Success && x.GetValue(schema) != null)
+                        .Where(x => Regex.Match(x.GetCustomAttribute<System.Xml.Serialization.XmlElementAttribute>()?.ElementName ?? x.Name, $"^{sd4Start}-{externalId}-\\d+$").Success && x.GetValue(schema) != null)
                         .Select(x => (x.Name, (SchemaSD)x.GetValue(schema)))
                         .ToList();
-                    CreateSDLSPObjects(parent, persisted, SDType.Type4, torrinorSDObjects, args);
+                    CreateSDLSPObjects(parent, persisted, SDType.SD4, torrinorSDObjects, args);
                 }
 
             }
@@ -295,7 +298,7 @@ public partial class NetLinkObjectEditControl : UserControl, IClientComponentCon
         sdSettings.CycleCountLimitZone4 = settings.CycleCountLimit.Zone4;
 
         // Only SD16 boards carry zones 5 to 16.
-        if (type == SDType.Type16)
+        if (type == SDType.SD16)
         {
             sdSettings.CurrentLowerLimitZone5 = settings.CurrentLowerLimit.Zone5;
             sdSettings.CurrentLowerLimitZone6 = settings.CurrentLowerLimit.Zone6;

@@ -3,14 +3,11 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SoftwareHouse.CrossFire.Client.Core;
-using SoftwareHouse.CrossFire.Client.Core.Controls;
-using SoftwareHouse.CrossFire.Common.Services.ClientServerCommunication.ClientData;
-using SoftwareHouse.CrossFire.Common.UserGroups;
-using SoftwareHouse.CrossFire.ClientResources;
 using System.Reflection;
 using System.Linq;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.Helpers;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 using System.IO.Ports;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
 using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects;
@@ -158,13 +155,12 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             propertyInfos = TorrinorObjects.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty);
             if (propertyInfos != null)
             {
-                // Every public instance property is visited; only the explicit skips and the
-                // four-character name check below decide which ones become child records.
+                // Every public instance property is visited; only the outputs of this panel
+                // ("M8" + m8Id + zone 1..8, e.g. M811..M818 or M8101..M8108) become child records.
                 foreach (PropertyInfo prop in propertyInfos.Where(p => true).ToList())
                 {
                     // With m8Id "1" the property named "M810" is not persisted, and with m8Id "2"
-                    // the one named "M820" is not; every other four-character property name is
-                    // persisted.
+                    // the one named "M820" is not.
                     if (m8Id == "1" && prop.Name== "M810")
                     {
                         continue;
@@ -174,7 +170,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                         continue;
                     }
                         
-                    else if (prop.Name.Length == 4)
+                    else if (System.Text.RegularExpressions.Regex.IsMatch(prop.Name, "^M8" + m8Id + "[1-8]$"))
                     {
                         PersistTORRINORObject(nlObject, parentObject,TorrinorObjects, prop, args);
                     }                  

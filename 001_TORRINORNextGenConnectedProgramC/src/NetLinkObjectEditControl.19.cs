@@ -5,17 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
-using Panel = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.Panel;
-using GroupBox = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.GroupBox;
-using ComboBox = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.ComboBox;
-using TabControl = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TabControl;
-using TabPage = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TabPage;
-using RadioButton = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.RadioButton;
-using DateTimePicker = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.DateTimePicker;
-using Button = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.Button;
-using CheckBox = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.CheckBox;
 using System.Linq;
-using TextBox = SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox;
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 {
@@ -239,13 +229,13 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             var fault = property != null ? (SystemFaultStatusType)property.NewValue : _dataObject.System_Fault_Status;
             // Any SystemFaultStatusType value other than Fault or NoFault leaves both colours as
             // they were.
-            if (fault == SystemFaultStatusType.Fault)
+            if (fault == SystemFaultStatusType.Yes)
             {
                 SafeControlUpdateManager.SetControlPropertyThreadSafe(SiteIdTxt, "BackColor", Color.Yellow);
                 SafeControlUpdateManager.SetControlPropertyThreadSafe(systemFaultStatTxt, "BackColor", Color.Yellow);
             }
 
-            if (fault == SystemFaultStatusType.NoFault)
+            if (fault == SystemFaultStatusType.No)
             {
                 SafeControlUpdateManager.SetControlPropertyThreadSafe(SiteIdTxt, "BackColor", green);
                 SafeControlUpdateManager.SetControlPropertyThreadSafe(systemFaultStatTxt, "BackColor", green);

@@ -1,5 +1,4 @@
 using TORLEVO.Enterprise.Common.Services;
-using JCI.Unified.Common.UnifiedObjects;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.Helpers;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
@@ -21,7 +20,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 {
     public partial class NetLinkObjectEditControl : UserControl, IClientComponentControlBuilder, IClientComponentControlEvents, ISupportedCommonTabs
     {
-        private void ColorHall2(PropertyChangedEventArgs property)
+        private void ColorHall2(SoftwareHouse.CrossFire.Common.Core.PropertyChangedEventArgs property)
         {
             // Takes the incoming value when the change names this flag, otherwise keeps the stored
             // one, so a null argument just repaints from the current state.
@@ -45,7 +44,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 SafeControlUpdateManager.SetControlPropertyThreadSafe(HallSensor2Txt, "BackColor", green);
             }
         }
-        private void ColorHall1(PropertyChangedEventArgs property)
+        private void ColorHall1(SoftwareHouse.CrossFire.Common.Core.PropertyChangedEventArgs property)
         {
             // Same pattern as ColorHall2, applied to sensor 1.
             _dataObject.Hall_Sensor1_Current_Under_Low_Limit = property != null && property.Property.Equals("Hall_Sensor1_Current_Under_Low_Limit")
@@ -114,7 +113,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         }
         private void dateTxt_TextChanged(object sender, EventArgs e)
         {
-            timeTxt.Text = _dataObject.Date;
+            dateTxt.Text = _dataObject.Date;
         }
         private void button4_Click_1(object sender, EventArgs e)
         {
@@ -450,10 +449,9 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                         });
                     }
                 }
-                // Runs even when both lookups above return null, so torrinorObjectCollection must
-                // already exist or this line throws; the grid is bound only when at least one zone
-                // was found.
-                if (torrinorObjectCollection.Count > 0)
+                // Runs even when both lookups above return null; the grid is bound only when at
+                // least one zone was found.
+                if (torrinorObjectCollection?.Count > 0)
                 {
                     dataGridView3.AutoGenerateColumns = false;
                     // Binds a sorted snapshot rather than the BindingList itself, so later Adds to
@@ -506,9 +504,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
                 }
 
-                // Same rule as the M8 grid: torrinorSDObjectCollection must be non-null here even
-                // if no SD objects were found, and an empty list leaves the grid unbound.
-                if (torrinorSDObjectCollection.Count > 0)
+                // Same rule as the M8 grid: an empty or missing list leaves the grid unbound.
+                if (torrinorSDObjectCollection?.Count > 0)
                 {
                     dataGridView2.AutoGenerateColumns = false;
                     torrinorSDObjectBindingSource.DataSource = torrinorSDObjectCollection.OrderBy(d => d.ZoneStatus);

@@ -1,9 +1,4 @@
-using TORRINOR.NextGenConnectedProgram.Common.Exceptions;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
-using TORRINOR.NextGenConnectedProgram.Common.Services.CommonServices;
-using TORRINOR.NextGenConnectedProgram.Common.Utils;
-using TORRINOR.NextGenConnectedProgram.Common.Utils.Firmware;
-using TORRINOR.NextGenConnectedProgram.ICClients;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary;
 using SoftwareHouse.CrossFire.Client.Core;
@@ -11,10 +6,6 @@ using SoftwareHouse.CrossFire.Common.Core;
 using SoftwareHouse.CrossFire.Common.Interfaces;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
 using SoftwareHouse.CrossFire.Common.Shared;
-using SoftwareHouse.CrossFire.Common.Shared.DataEvents;
-using SoftwareHouse.CrossFire.Common.Shared.RemoteCalls;
-using SoftwareHouse.CrossFire.Common.Shared.Resources;
-using SoftwareHouse.CrossFire.Common.Utils;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -34,7 +25,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             bool flag = true;
             // NetLink devices show four current-sense inputs on the nlx-prefixed controls. Any
             // other device type is checked on the plain-named controls with only two sense inputs.
-            if (_dataObject.NetLinkType == NetLinkTypeEnum.NetLink)
+            if (_dataObject.NetLinkType == NetLinkTypeEnum.NLX)
             {
                 // Each pair is range-checked lower first, then upper, then ordered. That way the
                 // ordering error only appears once both values are inside their range.

@@ -1,10 +1,9 @@
 using System.Windows.Forms;
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Extensions;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
-using SoftwareHouse.CrossFire.Client.ClientComponentsFramework.Menu;
 using SoftwareHouse.CrossFire.Client.Core;
-using SoftwareHouse.CrossFire.Client.Core.ClientComponentFramework.EditViewControlFramework;
 using SoftwareHouse.CrossFire.Common.Actions;
 using SoftwareHouse.CrossFire.Common.Core;
 using Service = TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.Service;
@@ -118,6 +117,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             alertEnableOnSettings.SD162Trigger.Zone5 = netlinkSettings.AlertSD162Zone5 ? "Yes" : "No";
             alertEnableOnSettings.SD162Trigger.Zone6 = netlinkSettings.AlertSD162Zone6 ? "Yes" : "No";
             alertEnableOnSettings.SD162Trigger.Zone7 = netlinkSettings.AlertSD162Zone7 ? "Yes" : "No";
+            alertEnableOnSettings.SD162Trigger.Zone8 = netlinkSettings.AlertSD162Zone8 ? "Yes" : "No";
             alertEnableOnSettings.SD162Trigger.Zone9 = netlinkSettings.AlertSD162Zone9 ? "Yes" : "No";
             alertEnableOnSettings.SD162Trigger.Zone10 = netlinkSettings.AlertSD162Zone10 ? "Yes" : "No";
             alertEnableOnSettings.SD162Trigger.Zone11 = netlinkSettings.AlertSD162Zone11 ? "Yes" : "No";
@@ -152,7 +152,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // here and go out as AlertEnableOn leaves them. Worked count: other types get 3 M8
             // slots (M81 to M83), which is 3 × 8 = 24 M8 zone flags. IQ16PPw953 gets 3 + 21 = 24
             // slots, which is 24 × 8 = 192 M8 zone flags.
-            if (_dataObject.NetLinkType == NetLinkTypeEnum.IQ16PPw953)
+            if (_dataObject.NetLinkType == NetLinkTypeEnum.NLX)
             {
                 // CurrentSense1 and CurrentSense2 are already set above for all types; only the
                 // third and fourth are limited to IQ16PPw953.

@@ -5,15 +5,10 @@ using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary;
 using SoftwareHouse.CrossFire.Client.Core;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Extensions;
-using TORRINOR.NextGenConnectedProgram.Common.Objects.NetLinkCredential;
-using TORRINOR.NextGenConnectedProgram.Common.Objects.NetLinkOsdpLink;
-using TORRINOR.NextGenConnectedProgram.Common.Objects.DeviceManagement;
-using SoftwareHouse.CrossFire.Common.Shared.Action;
 using SoftwareHouse.CrossFire.Client.Actions;
-using TORRINOR.NextGenConnectedProgram.Common.Objects.DualAlternatePath;
-using TORRINOR.NextGenConnectedProgram.Common.Objects.Journaling;
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 {
@@ -50,7 +45,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // For any other type these two fields stay unset on the message, and the operator's
             // ReportingCurrentSense3 and ReportingCurrentSense4 choices are ignored. Moving these
             // two lines outside the check would send them to controllers of every type.
-            if (_dataObject.NetLinkType == NetLinkTypeEnum.Enhanced)
+            if (_dataObject.NetLinkType == NetLinkTypeEnum.NLX)
             {
                 reportingSettings.MCUReport.CurrentSense3 = _netlinkSettings.ReportingCurrentSense3 ? "Yes" : "No";
                 reportingSettings.MCUReport.CurrentSense4 = _netlinkSettings.ReportingCurrentSense4 ? "Yes" : "No";

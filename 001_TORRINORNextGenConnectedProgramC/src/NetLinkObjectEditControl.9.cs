@@ -10,14 +10,11 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using System.Xml.Serialization;
-using JCI.Unified.Common.UnifiedObjects;
 using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Exceptions;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
-using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.Helpers;
-using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.WsDataRecorderPolling;
-using Microsoft.Win32;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary;
 using SoftwareHouse.CrossFire.Client.Core;
@@ -27,7 +24,6 @@ using SoftwareHouse.CrossFire.Common.DataServiceLayer;
 using SoftwareHouse.CrossFire.Common.Interfaces;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
 using SoftwareHouse.CrossFire.Common.Shared;
-using SoftwareHouse.CrossFire.Common.Shared.Services;
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 {
@@ -62,7 +58,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             try
             {
                 // The clone is taken before connecting because Connect writes device data into
-                // _dataObject. On success, _dataObject is replaced with this pre-connect clone.
+                // _dataObject; it keeps the pre-connect values.
                 _dataObjectClone = (INetLinkObject)_dataObject.Clone();
 
                 // A relative or malformed HttpUrl throws a UriFormatException here, which reaches
@@ -157,8 +153,6 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 {
                     schemaNL4 nl4 = TorrinorObjects.NL4;
 
-                    // NetLinkType is set on _dataObject, which is overwritten by the clone later
-                    // in this method, so the type written here does not survive on that object.
                     _dataObject.NetLinkType = NetLinkTypeEnum.NL4;
 
                     m8programmingSetting = service.GetM8ProgrammingSetting();
@@ -169,21 +163,18 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     MapTORRINORNetLinkSettingsOnCCURE(service);
                     MapNetLinkSettings(service);
                     EnableButtons();
-                    // This restores the pre-connect clone after the mapping calls have filled
-                    // _dataObject, so the Color methods below read the clone's values.
-                    _dataObject = (INetLinkObject)_dataObjectClone.Clone();
                     ColorSystemFault(null);
                     ColorHall1(null);
                     ColorHall2(null);
                     ColorExternalTemp(null);
                     // The ADC2 low-limit colouring runs only when ADC1's low limit is enabled. The
                     // same rule applies to the upper limit below.
-                    if (ColorADC1LowLimit(null) == YesNoType.YES)
+                    if (ColorADC1LowLimit(null) == YesNoType.Yes)
                     {
                         ColorADC2LowLimit(null);
                     }
 
-                    if (ColorADC1UpLimit(null) == YesNoType.YES)
+                    if (ColorADC1UpLimit(null) == YesNoType.Yes)
                     {
                         ColorADC2UpLimit(null);
                     }
@@ -208,19 +199,18 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     // Only the NLX branch adds the extra triggers. InitializeTriggerTab has
                     // already returned early if the trigger control exists.
                     AddNLXTriggers();
-                    _dataObject = (INetLinkObject)_dataObjectClone.Clone();
                     ColorSystemFault(null);
                     ColorHall1(null);
                     ColorHall2(null);
                     ColorHall3(null);
                     ColorHall4(null);
                     ColorExternalTemp(null);
-                    if (ColorADC1LowLimit(null) == YesNoType.YES)
+                    if (ColorADC1LowLimit(null) == YesNoType.Yes)
                     {
                         ColorADC2LowLimit(null);
                     }
 
-                    if (ColorADC1UpLimit(null) == YesNoType.YES)
+                    if (ColorADC1UpLimit(null) == YesNoType.Yes)
                     {
                         ColorADC2UpLimit(null);
                     }
@@ -357,7 +347,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
             // A new object stays locked until Connect succeeds. An existing one is treated as
             // already connected, so the caption shows "Disconnect".
-            if (_dataObject != null && _dataObject.State == ObjectState.Create)
+            if (_dataObject != null && _dataObject.State == ObjectState.New)
                 DisableButtons();
             else
             {
@@ -367,18 +357,18 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 connectBtn.Text = "Disconnect";
             }
 
-            if (_dataObject.State != ObjectState.Create)
+            if (_dataObject.State != ObjectState.New)
             {
                 ColorSystemFault(null);
                 ColorHall1(null);
                 ColorHall2(null);
                 ColorExternalTemp(null);
-                if (ColorADC1LowLimit(null) == YesNoType.YES)
+                if (ColorADC1LowLimit(null) == YesNoType.Yes)
                 {
                     ColorADC2LowLimit(null);
                 }
 
-                if (ColorADC1UpLimit(null) == YesNoType.YES)
+                if (ColorADC1UpLimit(null) == YesNoType.Yes)
                 {
                     ColorADC2UpLimit(null);
                 }
@@ -543,7 +533,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         {
             // A new object gets a fresh external ID on every mapping, so reconnecting before the
             // first save replaces the ID.
-            if (_dataObject.State == ObjectState.Create)
+            if (_dataObject.State == ObjectState.New)
                 _dataObject.ExternalObjectID = Guid.NewGuid().ToString();
 
             _dataObject.Site_ID = nl.Site_ID?.Trim();

@@ -10,15 +10,14 @@ using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer;
 using SoftwareHouse.CrossFire.Common.DataServiceLayer;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
 using SoftwareHouse.CrossFire.Common.Shared;
-using SoftwareHouse.CrossFire.Common.Shared.Types;
 using SoftwareHouse.CrossFire.Common.Core;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
 using System.Linq;
-using TORRINOR.NextGenConnectedProgram.Common.Objects.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Objects.Helpers;
 using SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary;
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Extensions;
 using System.Xml.Serialization;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using System.Reflection;
 
@@ -583,6 +582,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 if (sd4Setting == null)
                 {
                     sd4Setting = TORRINORClientServerConnectionManager.CreateObject<SDSettings>(applicationServer);
+                    sd4Setting.ParentObjectID = _dataObject.ObjectID;
+                    sd4Setting.ParentObjectType = _dataObject.GetType();
                 }
 
                 //bind the sdSetting stettings to UI!

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Diagnostics;
-using ACS.Enterprise.Common.Base;
-using TORLEVO.Enterprise.Common.Client;
 using TORLEVO.Enterprise.Common.Services;
 using SoftwareHouse.CrossFire.Common.Core;
 using SoftwareHouse.CrossFire.Common.Objects;
@@ -16,8 +14,6 @@ using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects;
 using TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects.Helpers;
-using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.TORRINORObjectV6;
-using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.M8Object;
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Properties;
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
@@ -178,12 +174,12 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                                 // This is a single gateway-wide call, with no per-M8 numbering.
                                 // The response arrives asynchronously through the callback.
                                 NotificationManager.SendNotificationMessageAsync(obj.HttpUrl, obj.HttpUserName, obj.HttpPassword, obj.DiagnosticModeEnabled,
-                                    s => s.SetAllM8OutputMaskState(InputState.EnabledEndOfLine),
+                                    s => s.SetAllM8OutputMaskState(InputState.on),
                                     (response) =>
                                     {
                                         // The response is reported against the NetLink cast to
                                         // ILSPObject.
-                                        ExecutorConsts.SendActionResponse(response, obj as ILSPObject, DisplayName);
+                                        ExecutorConsts.SendActionResponse(response, obj, DisplayName);
                                     });
 
                                 // Journaled when the request is queued, before any device
