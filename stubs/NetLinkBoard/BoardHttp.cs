@@ -48,7 +48,7 @@ namespace NetLinkBoard
         /// <summary>Serves on http://127.0.0.1:port/ (and localhost) with HTTP basic authentication.</summary>
         public void Start()
         {
-            listener = new HttpListener { AuthenticationSchemes = AuthenticationSchemes.Basic, Realm = "NetLink" };
+            listener = new HttpListener { AuthenticationSchemes = AuthenticationSchemes.Anonymous, Realm = "NetLink" };
             listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", config.Port));
             listener.Prefixes.Add(string.Format("http://localhost:{0}/", config.Port));
             listener.Start();
@@ -82,8 +82,10 @@ namespace NetLinkBoard
         {
             try
             {
-                var identity = context.User?.Identity as HttpListenerBasicIdentity;
-                if (identity == null || identity.Name != UserName || identity.Password != Password)
+                // Basic authentication checked here: Mono's own challenge hangs the listener under parallel requests.
+                string authorization = context.Request.Headers["Authorization"] ?? string.Empty;
+                string[] identity = authorization.StartsWith("Basic ") ? Encoding.UTF8.GetString(Convert.FromBase64String(authorization.Substring(6))).Split(new[] { ':' }, 2) : new string[0];
+                if (identity.Length != 2 || identity[0] != UserName || identity[1] != Password)
                 {
                     Print("{0} {1}: refused (credentials)", context.Request.HttpMethod, context.Request.Url.AbsolutePath);
                     context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"NetLink\"");
@@ -124,6 +126,7 @@ namespace NetLinkBoard
         {
             byte[] bytes = new UTF8Encoding(false).GetBytes(text);
             context.Response.StatusCode = status;
+            context.Response.KeepAlive = false;
             context.Response.ContentType = "application/xml; charset=utf-8";
             context.Response.ContentLength64 = bytes.Length;
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);

@@ -50,6 +50,9 @@ namespace Tests.Client
             return Find<NetLinkObject>(n);
         }
 
+        /// <summary>The board stand-in's base URL, as the NetLink object keeps it.</summary>
+        internal static string Url(Tests.Soap.BoardHarness board) => $"http://127.0.0.1:{board.Board.Port}/getxml.cgi";
+
         internal static T Child<T>(DataServiceObject parent, string externalId) where T : class =>
             Store.FindObject(typeof(T), "ParentID = ? AND ExternalObjectID = ?", parent.ObjectKey.Values[0], externalId) as T;
 
@@ -88,15 +91,32 @@ namespace Tests.Client
             while (!condition())
             {
                 if (DateTime.UtcNow > end) return false;
-                Application.DoEvents();
                 Thread.Sleep(50);
             }
             return true;
         }
 
+        /// <summary>Lets the open window (on this thread) handle its messages for a while.</summary>
+        internal static void Pump(int milliseconds = 300)
+        {
+            DateTime end = DateTime.UtcNow.AddMilliseconds(milliseconds);
+            while (DateTime.UtcNow < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
         internal static bool Journaled(string text) => WaitFor(() => Journal().Any(l => l.Contains(text)));
 
-        internal static bool Shown(string text) => WaitFor(() => { lock (Messages) return Messages.Any(m => m.Contains(text)); });
+        /// <summary>Waits until a message box with the text was shown and closed (no message box is open any more).</summary>
+        internal static bool Shown(string text) => WaitFor(() => { lock (Messages) return Messages.Any(m => m.Contains(text)); }) && WaitFor(() => !OpenMessageBoxes().Any());
+
+        private static Form[] OpenMessageBoxes()
+        {
+            try { return Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray(); }
+            catch (InvalidOperationException) { return new[] { new Form() }; }
+        }
 
         /// <summary>Closes every message box (Mono's MessageBoxForm, on whatever thread shows it) and records its text.</summary>
         private static Thread StartCloser()
@@ -106,9 +126,7 @@ namespace Tests.Client
                 while (true)
                 {
                     Thread.Sleep(100);
-                    Form[] open;
-                    try { open = Application.OpenForms.Cast<Form>().ToArray(); } catch (InvalidOperationException) { continue; }
-                    foreach (Form f in open.Where(f => f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated && f.Visible))
+                    foreach (Form f in OpenMessageBoxes().Where(f => f.IsHandleCreated && f.Visible))
                     {
                         string text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string;
                         try { f.BeginInvoke((Action)(() => f.Close())); } catch (Exception) { continue; }
