@@ -60,9 +60,9 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
                         for (int i = 1; i <= 8; i++)
                         {
                             // Boards take consecutive blocks of eight IDs: board 2, output 3 gives
-                            // (2-1)*8+3 = 11. A non-numeric ExternalObjectID throws before
-                            // anything is sent.
-                            int set_id = ((int.Parse(sd4.ExternalObjectID) - 1) * 8) + i;
+                            // (2-1)*8+3 = 11. The board number follows the "SD4" of ExternalObjectID (SD42);
+                            // anything else throws before anything is sent.
+                            int set_id = ((int.Parse(sd4.ExternalObjectID.Substring(3)) - 1) * 8) + i;
 
                             NotificationManager.SendNotificationMessage(netlink.HttpUrl, netlink.HttpUserName, netlink.HttpPassword, netlink.DiagnosticModeEnabled, (s) => 
                                 ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.off));

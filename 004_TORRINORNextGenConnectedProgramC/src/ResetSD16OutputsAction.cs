@@ -59,9 +59,9 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 
                         for (int i = 1; i <= 8; i++)
                         {
-                            // Board 2, output 3 gives (2-1)*8+3 = 11; both loops compute the same
+                            // Board 2 (ExternalObjectID SD162), output 3 gives (2-1)*8+3 = 11; both loops compute the same
                             // eight IDs.
-                            int set_id = ((int.Parse(sd16.ExternalObjectID) - 1) * 8) + i;
+                            int set_id = ((int.Parse(sd16.ExternalObjectID.Substring(4)) - 1) * 8) + i;
 
                             NotificationManager.SendNotificationMessage(netlink.HttpUrl, netlink.HttpUserName, netlink.HttpPassword, netlink.DiagnosticModeEnabled, (s) => 
                                 ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.off));
@@ -75,7 +75,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
                         // partway, the outputs not yet reached stay off.
                         for (int i = 1; i <= 8; i++)
                         {
-                            int set_id = ((int.Parse(sd16.ExternalObjectID) - 1) * 8) + i;
+                            int set_id = ((int.Parse(sd16.ExternalObjectID.Substring(4)) - 1) * 8) + i;
 
                             NotificationManager.SendNotificationMessage(netlink.HttpUrl, netlink.HttpUserName, netlink.HttpPassword, netlink.DiagnosticModeEnabled, (s) => 
                                 ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.on));
