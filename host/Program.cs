@@ -323,8 +323,8 @@ namespace Host
                 case "show": Show(top); return;
                 case "close": top.Close(); return;
                 case "save": case "cancel":
-                    IButtonControl button = template != null ? (IButtonControl)All(top).FirstOrDefault(c => c.Name == (command == "save" ? "okButton" : "cancelButton"))
-                        : command == "save" ? top.AcceptButton : top.CancelButton;
+                    if (template != null) { Window(top, "click", command == "save" ? "saveAsCloseToolStripButton" : "cancelToolStripButton", ""); return; }
+                    IButtonControl button = command == "save" ? top.AcceptButton : top.CancelButton;
                     if (button != null) button.PerformClick(); else top.Close();
                     return;
                 case "tab":
@@ -336,6 +336,7 @@ namespace Host
             ToolStripItem item = All(top).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).FirstOrDefault(i => i.Name == name);
             if (control == null && item == null) throw new ArgumentException("no control " + name);
             if (control != null && (!control.Visible || !control.Enabled)) Console.WriteLine($"host: {name} is {(control.Visible ? "disabled" : "not visible")}");
+            if (control == null && (!item.Available || !item.Enabled)) { Console.WriteLine($"host: {name} is not available"); return; }
             switch (command)
             {
                 case "fill":
@@ -404,7 +405,7 @@ namespace Host
                 Console.WriteLine($"  {caption} [{c.Name}]{(c.Enabled ? "" : " (disabled)")}: {value}");
             }
             Console.WriteLine("  buttons: " + string.Join(" ", visible.OfType<ButtonBase>().Where(b => !(b is System.Windows.Forms.CheckBox) && !(b is System.Windows.Forms.RadioButton)).Select(b => $"{b.Name}({b.Text})"))
-                + " " + string.Join(" ", visible.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Where(i => i.Visible).Select(i => $"{i.Name}({i.Text})")));
+                + " " + string.Join(" ", visible.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Where(i => i.Available).Select(i => $"{i.Name}({i.Text})")));
             string status = All(top).FirstOrDefault(c => c.Name == "statusLabel")?.Text;
             if (!string.IsNullOrEmpty(status)) Console.WriteLine("  status: " + status);
         }

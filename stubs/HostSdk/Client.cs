@@ -242,15 +242,17 @@ namespace SoftwareHouse.CrossFire.Client.Core
     public class ClientComponentFormBehavior { public bool EnabledCheckBoxEnabled { get; set; } public bool ShowSave { get; set; } public bool ShowSaveAndNew { get; set; } }
 
     /// <summary>
-    /// The host's window around a client component's control. Editing: "Save and Close" (okButton), "Save" (saveButton, when
-    /// Behavior.ShowSave) and "Cancel" (cancelButton) drive IClientComponentControlEvents: Saving (may cancel), then the data
-    /// object is persisted unless SaveObjectOnClose was turned off, then Saved; Cancel or closing the window: Canceled.
-    /// Viewing: a "Close" button (closeButton). Faults show in statusLabel.
+    /// The host's window around a client component's control, with its toolbar (editorToolBar). Editing: "Save and Close"
+    /// (saveAsCloseToolStripButton), "Save" (saveToolStripButton, when Behavior.ShowSave) and "Cancel" (cancelToolStripButton)
+    /// drive IClientComponentControlEvents: Saving (may cancel), then the data object is persisted unless SaveObjectOnClose
+    /// was turned off, then Saved; Cancel or closing the window: Canceled. Viewing: "Close" (closeToolStripButton).
+    /// Faults show in statusLabel.
     /// </summary>
     public class FormTemplate : System.Windows.Forms.Form
     {
         private readonly Control content;
-        private readonly Label status = new Label { Name = "statusLabel", AutoSize = true, ForeColor = Color.DarkRed };
+        private readonly Label status = new Label { Name = "statusLabel", Dock = DockStyle.Bottom, ForeColor = Color.DarkRed };
+        private readonly ToolStrip toolBar = new ToolStrip { Name = "editorToolBar", Dock = DockStyle.Top };
         private readonly bool editing;
         private bool done;
         public FormTemplate(Control content, IDataServiceObject dataObject, bool editing)
@@ -258,24 +260,23 @@ namespace SoftwareHouse.CrossFire.Client.Core
             this.content = content;
             this.editing = editing;
             Text = (editing ? "Edit " : "View ") + dataObject?.GetType().Name + (dataObject?.ObjectKey == null ? "" : " " + dataObject.ObjectKey.Values[0]);
-            ClientSize = new Size(Math.Max(content.Width, 400), Math.Max(content.Height, 200) + 40);
-            var buttons = new FlowLayoutPanel { Name = "buttons", Dock = DockStyle.Bottom, Height = 40, FlowDirection = FlowDirection.RightToLeft };
+            ClientSize = new Size(Math.Max(content.Width, 400), Math.Max(content.Height, 200) + 50);
             content.Dock = DockStyle.Fill;
             Controls.Add(content);
-            Controls.Add(buttons);
+            Controls.Add(toolBar);
+            Controls.Add(status);
             content.BringToFront();
             var builder = content as IClientComponentControlBuilder;
             if (builder != null) builder.DataObject = dataObject;
             if (editing)
             {
-                AddButton(buttons, "cancelButton", "Cancel", () => Close());
+                AddButton("saveAsCloseToolStripButton", "Save and Close", () => { if (Save()) { done = true; DialogResult = DialogResult.OK; } });
                 bool showSave = false;
                 try { showSave = builder?.Behavior?.ShowSave == true; } catch (Exception) { }
-                if (showSave) AddButton(buttons, "saveButton", "Save", () => Save());
-                AddButton(buttons, "okButton", "Save and Close", () => { if (Save()) { done = true; DialogResult = DialogResult.OK; } });
+                AddButton("saveToolStripButton", "Save", () => Save()).Visible = showSave;
+                AddButton("cancelToolStripButton", "Cancel", () => Close());
             }
-            else AddButton(buttons, "closeButton", "Close", () => Close());
-            buttons.Controls.Add(status);
+            else AddButton("closeToolStripButton", "Close", () => Close());
         }
         public IClientComponentManager ClientComponentManager { get; } = new ComponentManager();
         public bool SaveObjectOnClose { get; set; } = true;
@@ -317,11 +318,12 @@ namespace SoftwareHouse.CrossFire.Client.Core
             base.OnFormClosing(e);
             if (editing && !done && !e.Cancel) { done = true; (content as IClientComponentControlEvents)?.Canceled(this, EventArgs.Empty); }
         }
-        private static void AddButton(Control panel, string name, string text, Action click)
+        private ToolStripButton AddButton(string name, string text, Action click)
         {
-            var b = new System.Windows.Forms.Button { Name = name, Text = text, AutoSize = true };
+            var b = new ToolStripButton(text) { Name = name };
             b.Click += (s, e) => click();
-            panel.Controls.Add(b);
+            toolBar.Items.Add(b);
+            return b;
         }
         private class ComponentManager : IClientComponentManager
         {
