@@ -954,7 +954,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // 
             // textBox38
             // 
-            this.textBox38.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox38.BackColor = System.Drawing.SystemColors.Control;
             this.textBox38.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.textBox38.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsExternalTemperature", true));
             this.textBox38.LiveData = true;
@@ -974,7 +974,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // 
             // textBox36
             // 
-            this.textBox36.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox36.BackColor = System.Drawing.SystemColors.Control;
             this.textBox36.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.textBox36.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsCurrentSense1", true));
             this.textBox36.LiveData = true;
@@ -994,7 +994,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // 
             // textBox35
             // 
-            this.textBox35.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox35.BackColor = System.Drawing.SystemColors.Control;
             this.textBox35.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.textBox35.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsCurrentSense2", true));
             this.textBox35.LiveData = true;
@@ -1014,7 +1014,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // 
             // textBoxNLXCurrentSense3
             // 
-            this.textBoxNLXCurrentSense3.BackColor = System.Drawing.SystemColors.Window;
+            this.textBoxNLXCurrentSense3.BackColor = System.Drawing.SystemColors.Control;
             this.textBoxNLXCurrentSense3.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.textBoxNLXCurrentSense3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "NlxSettingsCurrentSense3", true));
             this.textBoxNLXCurrentSense3.LiveData = true;
@@ -1034,7 +1034,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // 
             // textBoxNLXCurrentSense4
             // 
-            this.textBoxNLXCurrentSense4.BackColor = System.Drawing.SystemColors.Window;
+            this.textBoxNLXCurrentSense4.BackColor = System.Drawing.SystemColors.Control;
             this.textBoxNLXCurrentSense4.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.textBoxNLXCurrentSense4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "NlxSettingsCurrentSense4", true));
             this.textBoxNLXCurrentSense4.LiveData = true;
@@ -1054,7 +1054,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // 
             // textBox32
             // 
-            this.textBox32.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox32.BackColor = System.Drawing.SystemColors.Control;
             this.textBox32.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.textBox32.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsADC1Reading", true));
             this.textBox32.LiveData = true;
@@ -1074,7 +1074,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // 
             // textBox39
             // 
-            this.textBox39.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox39.BackColor = System.Drawing.SystemColors.Control;
             this.textBox39.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.textBox39.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsADC2Reading", true));
             this.textBox39.LiveData = true;
@@ -1094,7 +1094,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // 
             // textBox37
             // 
-            this.textBox37.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox37.BackColor = System.Drawing.SystemColors.Control;
             this.textBox37.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.textBox37.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsExternalEvent", true));
             this.textBox37.LiveData = true;
@@ -1114,7 +1114,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // 
             // textBox34
             // 
-            this.textBox34.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox34.BackColor = System.Drawing.SystemColors.Control;
             this.textBox34.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.textBox34.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsControl1", true));
             this.textBox34.LiveData = true;
@@ -1134,7 +1134,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // 
             // textBox33
             // 
-            this.textBox33.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox33.BackColor = System.Drawing.SystemColors.Control;
             this.textBox33.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.textBox33.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsControl2", true));
             this.textBox33.LiveData = true;

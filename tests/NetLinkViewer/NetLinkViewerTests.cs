@@ -70,8 +70,8 @@ namespace Tests.NetLinkViewer
 
                 // Read-only: every text field refuses typing and the window offers no save.
                 Assert.All(view.Controls.Find("SiteIdTxt", true).Concat(view.Controls.Find("textBox31", true)), c => Assert.True(((TextBoxBase)c).ReadOnly));
-                Assert.Empty(form.Controls.Find("okButton", true).Concat(form.Controls.Find("saveButton", true)));
-                Assert.NotEmpty(form.Controls.Find("closeButton", true));
+                string[] commands = form.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Where(i => i.Visible).Select(i => i.Text).ToArray();
+                Assert.Equal(new[] { "Close" }, commands);
             }
         }
         [Fact]
