@@ -213,7 +213,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
                     {
                         inviteSent = SendDeviceInvitation(netLinkUrl, netUserName, netUserPassword, _diagOn, socketIPAddress);
                         System.Threading.Thread.Sleep(1000);
-                    } while (!inviteSent);
+                    } while (!inviteSent && IsListening);
                 }
             }
             catch (Exception e)
