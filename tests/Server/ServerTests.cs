@@ -16,13 +16,17 @@ namespace Tests.Server
         private static int Refusals() => Journal().Count(l => l.Contains(Refusal));
 
         [Fact]
-        public void Connect_without_a_licence_journals_the_refusal_and_starts_no_listener()
+        public void Connect_resets_open_events_then_journals_the_licence_refusal_and_starts_no_listener()
         {
+            NetLinkObject open = NewNetLink("open event", FreePort(), FreePort());
+            Store.UpdateObject(open.ObjectKey, new[] { "ADC1_Under_Low_Limit" }, new object[] { YesNoType.Yes });
+            XFEvent.Raise(Find<NetLinkObject>(open), "ADC1_Under_Low_Limit");
             int before = Refusals();
             var server = new TORRINOR.NextGenConnectedProgram.ServerComponent.Server.ServerComponent();
             server.Connect();
             Assert.True(server.Heartbeat());
             Assert.Equal(before + 1, Refusals());
+            Assert.True(WaitFor(() => Find<NetLinkObject>(open).ADC1_Under_Low_Limit == YesNoType.No));
 
             int port = FreePort();
             NewNetLink("unlicensed", FreePort(), port);
