@@ -82,6 +82,12 @@ namespace NetLinkBoard
         {
             try
             {
+                byte[] bytes;
+                using (var buffer = new MemoryStream())
+                {
+                    context.Request.InputStream.CopyTo(buffer);
+                    bytes = buffer.ToArray();
+                }
                 var identity = context.User?.Identity as HttpListenerBasicIdentity;
                 if (identity == null || identity.Name != UserName || identity.Password != Password)
                 {
@@ -89,12 +95,6 @@ namespace NetLinkBoard
                     context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"NetLink\"");
                     Reply(context, 401, string.Empty);
                     return;
-                }
-                byte[] bytes;
-                using (var buffer = new MemoryStream())
-                {
-                    context.Request.InputStream.CopyTo(buffer);
-                    bytes = buffer.ToArray();
                 }
                 string path = context.Request.Url.AbsolutePath.Trim('/');
                 path = path.StartsWith("psia/", StringComparison.OrdinalIgnoreCase) ? path.Substring(5) : path;
@@ -124,6 +124,7 @@ namespace NetLinkBoard
         {
             byte[] bytes = new UTF8Encoding(false).GetBytes(text);
             context.Response.StatusCode = status;
+            context.Response.KeepAlive = false;
             context.Response.ContentType = "application/xml; charset=utf-8";
             context.Response.ContentLength64 = bytes.Length;
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
