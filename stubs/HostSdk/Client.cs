@@ -18,7 +18,16 @@ namespace SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrar
     public class TextBox : System.Windows.Forms.TextBox { public bool LiveData { get; set; } }
     public class CheckBox : System.Windows.Forms.CheckBox { public bool LiveData { get; set; } public bool ReadOnlyProperty { get; set; } }
     public class GroupBox : System.Windows.Forms.GroupBox { public long ExtValue { get; set; } }
-    public class ComboBox : System.Windows.Forms.ComboBox { public bool LiveData { get; set; } public bool AutoSetDropDownWidth { get; set; } public bool DeferLoadofEnumeratedTypes { get; set; } public bool ProgressiveType { get; set; } }
+    /// <summary>Unless DeferLoadofEnumeratedTypes, a combo without items that is bound to an enum property lists the enum's members.</summary>
+    public class ComboBox : System.Windows.Forms.ComboBox
+    {
+        public ComboBox() { DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding b) b.Format += LoadEnumeratedType; }; }
+        private void LoadEnumeratedType(object sender, ConvertEventArgs e)
+        {
+            if (!DeferLoadofEnumeratedTypes && Items.Count == 0 && e.Value is Enum) Items.AddRange(Enum.GetNames(e.Value.GetType()));
+        }
+        public bool LiveData { get; set; } public bool AutoSetDropDownWidth { get; set; } public bool DeferLoadofEnumeratedTypes { get; set; } public bool ProgressiveType { get; set; }
+    }
     public class Button : System.Windows.Forms.Button { }
     public class DataGridView : System.Windows.Forms.DataGridView { public bool ControlChanged { get; set; } }
     public class RichTextBox : System.Windows.Forms.RichTextBox { public bool LiveData { get; set; } }
