@@ -49,6 +49,12 @@ namespace Host
         public static int Main(string[] args)
         {
             File.Delete(ErrorLogger.LogPath);
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+            Application.ThreadException += (s, e) =>
+            {
+                Console.WriteLine("host: unhandled in a window: " + e.Exception.Message);
+                ErrorLogger.WriteToDefaultLog(e.Exception.ToString(), System.Diagnostics.EventLogEntryType.Error);
+            };
             common = Load(Common, "object model (004)");
             Assembly serverPart = Load(Server, "server component (006)");
             if (serverPart != null)

@@ -272,11 +272,12 @@ namespace SoftwareHouse.CrossFire.Client.Core
             ClientSize = new Size(Math.Max(content.Width, 400), Math.Max(content.Height, 200) + 50);
             content.Dock = DockStyle.Fill;
             Controls.Add(content);
+            var builder = content as IClientComponentControlBuilder;
+            if (builder != null) builder.DataObject = dataObject;
+            Controls.Add(CommonFields(dataObject as DataServiceObject, builder));
             Controls.Add(toolBar);
             Controls.Add(status);
             content.BringToFront();
-            var builder = content as IClientComponentControlBuilder;
-            if (builder != null) builder.DataObject = dataObject;
             if (editing)
             {
                 AddButton("saveAsCloseToolStripButton", "Save and Close", () => { if (Save()) { done = true; DialogResult = DialogResult.OK; } });
@@ -326,6 +327,25 @@ namespace SoftwareHouse.CrossFire.Client.Core
         {
             base.OnFormClosing(e);
             if (editing && !done && !e.Cancel) { done = true; (content as IClientComponentControlEvents)?.Canceled(this, EventArgs.Empty); }
+        }
+        /// <summary>The host's own fields of every object: its Name and, when the control allows it, Enabled.</summary>
+        private Control CommonFields(DataServiceObject o, IClientComponentControlBuilder builder)
+        {
+            var panel = new FlowLayoutPanel { Name = "commonFields", Dock = DockStyle.Top, Height = 30 };
+            if (o == null) return panel;
+            panel.Controls.Add(new Label { Text = "Name:", AutoSize = true, Margin = new Padding(3, 6, 3, 0) });
+            var name = new System.Windows.Forms.TextBox { Name = "nameTextBox", Width = 250, Text = o["Name"] as string, ReadOnly = !editing };
+            name.TextChanged += (s, e) => o["Name"] = name.Text;
+            panel.Controls.Add(name);
+            bool enabledBox = false;
+            try { enabledBox = builder?.Behavior?.EnabledCheckBoxEnabled == true; } catch (Exception) { }
+            if (enabledBox && o["Enabled"] is bool enabled)
+            {
+                var box = new System.Windows.Forms.CheckBox { Name = "enabledCheckBox", Text = "Enabled", Checked = enabled, Enabled = editing, AutoSize = true };
+                box.CheckedChanged += (s, e) => o["Enabled"] = box.Checked;
+                panel.Controls.Add(box);
+            }
+            return panel;
         }
         private ToolStripButton AddButton(string name, string text, Action click)
         {
