@@ -271,7 +271,11 @@ namespace Host
                 new BinaryFormatter().Serialize(stream, action);
                 stream.Position = 0;
                 var storedAction = (IActionExecutor)new BinaryFormatter().Deserialize(stream);
-                Task.Run(() => { storedAction.Execute(); Console.WriteLine("host: action server executed " + storedAction.GetType().Name); });
+                Task.Run(() =>
+                {
+                    try { storedAction.Execute(); Console.WriteLine("host: action server executed " + storedAction.GetType().Name); }
+                    catch (Exception ex) { Console.WriteLine($"host: action server: {storedAction.GetType().Name} failed: {ex.Message}"); }
+                });
             }
         }
 
