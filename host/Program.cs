@@ -49,6 +49,14 @@ namespace Host
         public static int Main(string[] args)
         {
             File.Delete(ErrorLogger.LogPath);
+            // Mono's HTTP client can hang on a PUT that waits for "100 Continue" after the board's authentication challenge.
+            System.Net.ServicePointManager.Expect100Continue = false;
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+            Application.ThreadException += (s, e) =>
+            {
+                Console.WriteLine("host: unhandled in a window: " + e.Exception.Message);
+                ErrorLogger.WriteToDefaultLog(e.Exception.ToString(), System.Diagnostics.EventLogEntryType.Error);
+            };
             common = Load(Common, "object model (004)");
             Assembly serverPart = Load(Server, "server component (006)");
             if (serverPart != null)
@@ -265,7 +273,11 @@ namespace Host
                 new BinaryFormatter().Serialize(stream, action);
                 stream.Position = 0;
                 var storedAction = (IActionExecutor)new BinaryFormatter().Deserialize(stream);
-                Task.Run(() => { storedAction.Execute(); Console.WriteLine("host: action server executed " + storedAction.GetType().Name); });
+                Task.Run(() =>
+                {
+                    try { storedAction.Execute(); Console.WriteLine("host: action server executed " + storedAction.GetType().Name); }
+                    catch (Exception ex) { Console.WriteLine($"host: action server: {storedAction.GetType().Name} failed: {ex.Message}"); }
+                });
             }
         }
 
@@ -323,8 +335,8 @@ namespace Host
                 case "show": Show(top); return;
                 case "close": top.Close(); return;
                 case "save": case "cancel":
-                    IButtonControl button = template != null ? (IButtonControl)All(top).FirstOrDefault(c => c.Name == (command == "save" ? "okButton" : "cancelButton"))
-                        : command == "save" ? top.AcceptButton : top.CancelButton;
+                    if (template != null) { Window(top, "click", command == "save" ? "saveAsCloseToolStripButton" : "cancelToolStripButton", ""); return; }
+                    IButtonControl button = command == "save" ? top.AcceptButton : top.CancelButton;
                     if (button != null) button.PerformClick(); else top.Close();
                     return;
                 case "tab":
@@ -336,6 +348,7 @@ namespace Host
             ToolStripItem item = All(top).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).FirstOrDefault(i => i.Name == name);
             if (control == null && item == null) throw new ArgumentException("no control " + name);
             if (control != null && (!control.Visible || !control.Enabled)) Console.WriteLine($"host: {name} is {(control.Visible ? "disabled" : "not visible")}");
+            if (control == null && (!item.Available || !item.Enabled)) { Console.WriteLine($"host: {name} is not available"); return; }
             switch (command)
             {
                 case "fill":
@@ -404,7 +417,7 @@ namespace Host
                 Console.WriteLine($"  {caption} [{c.Name}]{(c.Enabled ? "" : " (disabled)")}: {value}");
             }
             Console.WriteLine("  buttons: " + string.Join(" ", visible.OfType<ButtonBase>().Where(b => !(b is System.Windows.Forms.CheckBox) && !(b is System.Windows.Forms.RadioButton)).Select(b => $"{b.Name}({b.Text})"))
-                + " " + string.Join(" ", visible.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Where(i => i.Visible).Select(i => $"{i.Name}({i.Text})")));
+                + " " + string.Join(" ", visible.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Where(i => i.Available).Select(i => $"{i.Name}({i.Text})")));
             string status = All(top).FirstOrDefault(c => c.Name == "statusLabel")?.Text;
             if (!string.IsNullOrEmpty(status)) Console.WriteLine("  status: " + status);
         }

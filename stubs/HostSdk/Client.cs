@@ -18,7 +18,16 @@ namespace SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrar
     public class TextBox : System.Windows.Forms.TextBox { public bool LiveData { get; set; } }
     public class CheckBox : System.Windows.Forms.CheckBox { public bool LiveData { get; set; } public bool ReadOnlyProperty { get; set; } }
     public class GroupBox : System.Windows.Forms.GroupBox { public long ExtValue { get; set; } }
-    public class ComboBox : System.Windows.Forms.ComboBox { public bool LiveData { get; set; } public bool AutoSetDropDownWidth { get; set; } public bool DeferLoadofEnumeratedTypes { get; set; } public bool ProgressiveType { get; set; } }
+    /// <summary>Unless DeferLoadofEnumeratedTypes, a combo without items that is bound to an enum property lists the enum's members.</summary>
+    public class ComboBox : System.Windows.Forms.ComboBox
+    {
+        public ComboBox() { DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding b) b.Format += LoadEnumeratedType; }; }
+        private void LoadEnumeratedType(object sender, ConvertEventArgs e)
+        {
+            if (!DeferLoadofEnumeratedTypes && Items.Count == 0 && e.Value is Enum) Items.AddRange(Enum.GetNames(e.Value.GetType()));
+        }
+        public bool LiveData { get; set; } public bool AutoSetDropDownWidth { get; set; } public bool DeferLoadofEnumeratedTypes { get; set; } public bool ProgressiveType { get; set; }
+    }
     public class Button : System.Windows.Forms.Button { }
     public class DataGridView : System.Windows.Forms.DataGridView { public bool ControlChanged { get; set; } }
     public class RichTextBox : System.Windows.Forms.RichTextBox { public bool LiveData { get; set; } }
@@ -242,15 +251,17 @@ namespace SoftwareHouse.CrossFire.Client.Core
     public class ClientComponentFormBehavior { public bool EnabledCheckBoxEnabled { get; set; } public bool ShowSave { get; set; } public bool ShowSaveAndNew { get; set; } }
 
     /// <summary>
-    /// The host's window around a client component's control. Editing: "Save and Close" (okButton), "Save" (saveButton, when
-    /// Behavior.ShowSave) and "Cancel" (cancelButton) drive IClientComponentControlEvents: Saving (may cancel), then the data
-    /// object is persisted unless SaveObjectOnClose was turned off, then Saved; Cancel or closing the window: Canceled.
-    /// Viewing: a "Close" button (closeButton). Faults show in statusLabel.
+    /// The host's window around a client component's control, with its toolbar (editorToolBar). Editing: "Save and Close"
+    /// (saveAsCloseToolStripButton), "Save" (saveToolStripButton, when Behavior.ShowSave) and "Cancel" (cancelToolStripButton)
+    /// drive IClientComponentControlEvents: Saving (may cancel), then the data object is persisted unless SaveObjectOnClose
+    /// was turned off, then Saved; Cancel or closing the window: Canceled. Viewing: "Close" (closeToolStripButton).
+    /// Faults show in statusLabel.
     /// </summary>
     public class FormTemplate : System.Windows.Forms.Form
     {
         private readonly Control content;
-        private readonly Label status = new Label { Name = "statusLabel", AutoSize = true, ForeColor = Color.DarkRed };
+        private readonly Label status = new Label { Name = "statusLabel", Dock = DockStyle.Bottom, ForeColor = Color.DarkRed };
+        private readonly ToolStrip toolBar = new ToolStrip { Name = "editorToolBar", Dock = DockStyle.Top };
         private readonly bool editing;
         private bool done;
         public FormTemplate(Control content, IDataServiceObject dataObject, bool editing)
@@ -258,24 +269,24 @@ namespace SoftwareHouse.CrossFire.Client.Core
             this.content = content;
             this.editing = editing;
             Text = (editing ? "Edit " : "View ") + dataObject?.GetType().Name + (dataObject?.ObjectKey == null ? "" : " " + dataObject.ObjectKey.Values[0]);
-            ClientSize = new Size(Math.Max(content.Width, 400), Math.Max(content.Height, 200) + 40);
-            var buttons = new FlowLayoutPanel { Name = "buttons", Dock = DockStyle.Bottom, Height = 40, FlowDirection = FlowDirection.RightToLeft };
+            ClientSize = new Size(Math.Max(content.Width, 400), Math.Max(content.Height, 200) + 50);
             content.Dock = DockStyle.Fill;
             Controls.Add(content);
-            Controls.Add(buttons);
-            content.BringToFront();
             var builder = content as IClientComponentControlBuilder;
             if (builder != null) builder.DataObject = dataObject;
+            Controls.Add(CommonFields(dataObject as DataServiceObject, builder));
+            Controls.Add(toolBar);
+            Controls.Add(status);
+            content.BringToFront();
             if (editing)
             {
-                AddButton(buttons, "cancelButton", "Cancel", () => Close());
+                AddButton("saveAsCloseToolStripButton", "Save and Close", () => { if (Save()) { done = true; DialogResult = DialogResult.OK; } });
                 bool showSave = false;
                 try { showSave = builder?.Behavior?.ShowSave == true; } catch (Exception) { }
-                if (showSave) AddButton(buttons, "saveButton", "Save", () => Save());
-                AddButton(buttons, "okButton", "Save and Close", () => { if (Save()) { done = true; DialogResult = DialogResult.OK; } });
+                AddButton("saveToolStripButton", "Save", () => Save()).Visible = showSave;
+                AddButton("cancelToolStripButton", "Cancel", () => Close());
             }
-            else AddButton(buttons, "closeButton", "Close", () => Close());
-            buttons.Controls.Add(status);
+            else AddButton("closeToolStripButton", "Close", () => Close());
         }
         public IClientComponentManager ClientComponentManager { get; } = new ComponentManager();
         public bool SaveObjectOnClose { get; set; } = true;
@@ -317,11 +328,31 @@ namespace SoftwareHouse.CrossFire.Client.Core
             base.OnFormClosing(e);
             if (editing && !done && !e.Cancel) { done = true; (content as IClientComponentControlEvents)?.Canceled(this, EventArgs.Empty); }
         }
-        private static void AddButton(Control panel, string name, string text, Action click)
+        /// <summary>The host's own fields of every object: its Name and, when the control allows it, Enabled.</summary>
+        private Control CommonFields(DataServiceObject o, IClientComponentControlBuilder builder)
         {
-            var b = new System.Windows.Forms.Button { Name = name, Text = text, AutoSize = true };
+            var panel = new FlowLayoutPanel { Name = "commonFields", Dock = DockStyle.Top, Height = 30 };
+            if (o == null) return panel;
+            panel.Controls.Add(new Label { Text = "Name:", AutoSize = true, Margin = new Padding(3, 6, 3, 0) });
+            var name = new System.Windows.Forms.TextBox { Name = "nameTextBox", Width = 250, Text = o["Name"] as string, ReadOnly = !editing };
+            name.TextChanged += (s, e) => o["Name"] = name.Text;
+            panel.Controls.Add(name);
+            bool enabledBox = false;
+            try { enabledBox = builder?.Behavior?.EnabledCheckBoxEnabled == true; } catch (Exception) { }
+            if (enabledBox && o["Enabled"] is bool enabled)
+            {
+                var box = new System.Windows.Forms.CheckBox { Name = "enabledCheckBox", Text = "Enabled", Checked = enabled, Enabled = editing, AutoSize = true };
+                box.CheckedChanged += (s, e) => o["Enabled"] = box.Checked;
+                panel.Controls.Add(box);
+            }
+            return panel;
+        }
+        private ToolStripButton AddButton(string name, string text, Action click)
+        {
+            var b = new ToolStripButton(text) { Name = name };
             b.Click += (s, e) => click();
-            panel.Controls.Add(b);
+            toolBar.Items.Add(b);
+            return b;
         }
         private class ComponentManager : IClientComponentManager
         {

@@ -48,7 +48,7 @@ namespace NetLinkBoard
         /// <summary>Serves on http://127.0.0.1:port/ (and localhost) with HTTP basic authentication.</summary>
         public void Start()
         {
-            listener = new HttpListener { AuthenticationSchemes = AuthenticationSchemes.Anonymous, Realm = "NetLink" };
+            listener = new HttpListener { AuthenticationSchemes = AuthenticationSchemes.Basic, Realm = "NetLink" };
             listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", config.Port));
             listener.Prefixes.Add(string.Format("http://localhost:{0}/", config.Port));
             listener.Start();
@@ -82,21 +82,19 @@ namespace NetLinkBoard
         {
             try
             {
-                // Basic authentication checked here: Mono's own challenge hangs the listener under parallel requests.
-                string authorization = context.Request.Headers["Authorization"] ?? string.Empty;
-                string[] identity = authorization.StartsWith("Basic ") ? Encoding.UTF8.GetString(Convert.FromBase64String(authorization.Substring(6))).Split(new[] { ':' }, 2) : new string[0];
-                if (identity.Length != 2 || identity[0] != UserName || identity[1] != Password)
-                {
-                    Print("{0} {1}: refused (credentials)", context.Request.HttpMethod, context.Request.Url.AbsolutePath);
-                    context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"NetLink\"");
-                    Reply(context, 401, string.Empty);
-                    return;
-                }
                 byte[] bytes;
                 using (var buffer = new MemoryStream())
                 {
                     context.Request.InputStream.CopyTo(buffer);
                     bytes = buffer.ToArray();
+                }
+                var identity = context.User?.Identity as HttpListenerBasicIdentity;
+                if (identity == null || identity.Name != UserName || identity.Password != Password)
+                {
+                    Print("{0} {1}: refused (credentials)", context.Request.HttpMethod, context.Request.Url.AbsolutePath);
+                    context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"NetLink\"");
+                    Reply(context, 401, string.Empty);
+                    return;
                 }
                 string path = context.Request.Url.AbsolutePath.Trim('/');
                 path = path.StartsWith("psia/", StringComparison.OrdinalIgnoreCase) ? path.Substring(5) : path;
