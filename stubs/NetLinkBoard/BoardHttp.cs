@@ -48,7 +48,7 @@ namespace NetLinkBoard
         /// <summary>Serves on http://127.0.0.1:port/ (and localhost) with HTTP basic authentication.</summary>
         public void Start()
         {
-            listener = new HttpListener { AuthenticationSchemes = AuthenticationSchemes.Basic, Realm = "NetLink" };
+            listener = new HttpListener { AuthenticationSchemes = AuthenticationSchemes.Anonymous, Realm = "NetLink" };
             listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", config.Port));
             listener.Prefixes.Add(string.Format("http://localhost:{0}/", config.Port));
             listener.Start();
@@ -88,8 +88,11 @@ namespace NetLinkBoard
                     context.Request.InputStream.CopyTo(buffer);
                     bytes = buffer.ToArray();
                 }
-                var identity = context.User?.Identity as HttpListenerBasicIdentity;
-                if (identity == null || identity.Name != UserName || identity.Password != Password)
+                // Basic credentials checked here: Mono's own challenge (AuthenticationSchemes.Basic) hangs the listener
+                // when several challenged requests come at once (the M8 commands send eight).
+                string authorization = context.Request.Headers["Authorization"] ?? string.Empty;
+                string[] identity = authorization.StartsWith("Basic ") ? Encoding.UTF8.GetString(Convert.FromBase64String(authorization.Substring(6))).Split(new[] { ':' }, 2) : new string[0];
+                if (identity.Length != 2 || identity[0] != UserName || identity[1] != Password)
                 {
                     Print("{0} {1}: refused (credentials)", context.Request.HttpMethod, context.Request.Url.AbsolutePath);
                     context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"NetLink\"");
