@@ -49,8 +49,6 @@ namespace Host
         public static int Main(string[] args)
         {
             File.Delete(ErrorLogger.LogPath);
-            // Mono's HTTP client can hang on a PUT that waits for "100 Continue" after the board's authentication challenge.
-            System.Net.ServicePointManager.Expect100Continue = false;
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
             Application.ThreadException += (s, e) =>
             {

@@ -127,7 +127,6 @@ namespace NetLinkBoard
         {
             byte[] bytes = new UTF8Encoding(false).GetBytes(text);
             context.Response.StatusCode = status;
-            context.Response.KeepAlive = false;
             context.Response.ContentType = "application/xml; charset=utf-8";
             context.Response.ContentLength64 = bytes.Length;
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);

@@ -22,9 +22,6 @@ namespace Tests.Soap
             Board.Start();
         }
 
-        // Mono's HTTP client can hang on a PUT that waits for "100 Continue" after the board's authentication challenge.
-        static BoardHarness() => ServicePointManager.Expect100Continue = false;
-
         internal Board Board { get; }
 
         internal TorrinorService Service(string password = "admin") =>
