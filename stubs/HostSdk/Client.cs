@@ -18,7 +18,24 @@ namespace SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrar
     public class TextBox : System.Windows.Forms.TextBox { public bool LiveData { get; set; } }
     public class CheckBox : System.Windows.Forms.CheckBox { public bool LiveData { get; set; } public bool ReadOnlyProperty { get; set; } }
     public class GroupBox : System.Windows.Forms.GroupBox { public long ExtValue { get; set; } }
-    public class ComboBox : System.Windows.Forms.ComboBox { public bool LiveData { get; set; } public bool AutoSetDropDownWidth { get; set; } public bool DeferLoadofEnumeratedTypes { get; set; } public bool ProgressiveType { get; set; } }
+    public class ComboBox : System.Windows.Forms.ComboBox
+    {
+        public bool LiveData { get; set; } public bool AutoSetDropDownWidth { get; set; } public bool DeferLoadofEnumeratedTypes { get; set; } public bool ProgressiveType { get; set; }
+        /// <summary>Like the host's combo, lists the names of the enum its binding points at (unless DeferLoadofEnumeratedTypes), once the data source is set.</summary>
+        public ComboBox()
+        {
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Element is Binding b && b.DataSource is BindingSource source) { source.DataSourceChanged += (s2, e2) => LoadEnumeratedTypes(b); LoadEnumeratedTypes(b); }
+            };
+        }
+        private void LoadEnumeratedTypes(Binding b)
+        {
+            if (DeferLoadofEnumeratedTypes || Items.Count > 0 || !(b.DataSource is BindingSource source) || source.DataSource == null) return;
+            Type t = source.GetItemProperties(null)?.Find(b.BindingMemberInfo.BindingField, false)?.PropertyType;
+            if (t != null && t.IsEnum) Items.AddRange(Enum.GetNames(t));
+        }
+    }
     public class Button : System.Windows.Forms.Button { }
     public class DataGridView : System.Windows.Forms.DataGridView { public bool ControlChanged { get; set; } }
     public class RichTextBox : System.Windows.Forms.RichTextBox { public bool LiveData { get; set; } }
