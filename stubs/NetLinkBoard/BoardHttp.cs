@@ -48,7 +48,9 @@ namespace NetLinkBoard
         /// <summary>Serves on http://127.0.0.1:port/ (and localhost) with HTTP basic authentication.</summary>
         public void Start()
         {
-            listener = new HttpListener { AuthenticationSchemes = AuthenticationSchemes.Basic, Realm = "NetLink" };
+            // Basic authentication is checked in Handle (after the body is read): Mono's own check answers 401 without reading the
+            // body of a PUT, and the client's retry on that connection then waits for ever.
+            listener = new HttpListener { AuthenticationSchemes = AuthenticationSchemes.Anonymous };
             listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", config.Port));
             listener.Prefixes.Add(string.Format("http://localhost:{0}/", config.Port));
             listener.Start();
@@ -82,19 +84,20 @@ namespace NetLinkBoard
         {
             try
             {
-                var identity = context.User?.Identity as HttpListenerBasicIdentity;
-                if (identity == null || identity.Name != UserName || identity.Password != Password)
-                {
-                    Print("{0} {1}: refused (credentials)", context.Request.HttpMethod, context.Request.Url.AbsolutePath);
-                    context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"NetLink\"");
-                    Reply(context, 401, string.Empty);
-                    return;
-                }
                 byte[] bytes;
                 using (var buffer = new MemoryStream())
                 {
                     context.Request.InputStream.CopyTo(buffer);
                     bytes = buffer.ToArray();
+                }
+                string authorization = context.Request.Headers["Authorization"] ?? string.Empty;
+                string credentials = authorization.StartsWith("Basic ") ? Encoding.UTF8.GetString(Convert.FromBase64String(authorization.Substring(6).Trim())) : null;
+                if (credentials != UserName + ":" + Password)
+                {
+                    if (credentials != null) Print("{0} {1}: refused (credentials)", context.Request.HttpMethod, context.Request.Url.AbsolutePath);
+                    context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"NetLink\"");
+                    Reply(context, 401, string.Empty);
+                    return;
                 }
                 string path = context.Request.Url.AbsolutePath.Trim('/');
                 path = path.StartsWith("psia/", StringComparison.OrdinalIgnoreCase) ? path.Substring(5) : path;

@@ -26,7 +26,9 @@ namespace Tests.NetLinkEditor
                 Assert.True(Shown("Device connection established successfully."), string.Join("; ", Messages));
                 h.Fill("ntpServer2", "127.0.0.9");
                 h.Fill("Address2", "second@example.com");
-                Assert.True(h.Form.Save(), File.ReadAllText(ErrorLogger.LogPath));
+                int saving = EditorHarness.Saving(), done = EditorHarness.Completed();
+                Assert.True(h.Form.Save(), h.Form.Controls.Find("statusLabel", true)[0].Text);
+                Assert.Equal(saving + 1, EditorHarness.Saving());
 
                 var n = (NetLinkObject)Store.FindObject(typeof(NetLinkObject), "HttpUrl=?", h.Url);
                 Assert.NotNull(n);
@@ -43,7 +45,7 @@ namespace Tests.NetLinkEditor
                 var settings = (NetLinkSettings)Store.FindObject(typeof(NetLinkSettings), "ParentID=?", n.ObjectID);
                 Assert.Equal("127.0.0.9", settings.NTPSettingsNtp2IpAddress);
 
-                Assert.True(WaitFor(() => File.ReadAllText(ErrorLogger.LogPath).Contains("Completed command was sent successfully")), File.ReadAllText(ErrorLogger.LogPath));
+                Assert.True(WaitFor(() => EditorHarness.Completed() > done), "the push did not finish");
                 Assert.Equal("127.0.0.9", h.Board.Documents["NTPServerList"].Element("NTPServer2").Element("ipAddress").Value);
                 Assert.Equal("second@example.com", h.Board.Documents["EmailSetting"].Descendants("SecondaryAddresses").Single().Value);
                 Assert.Equal("SITE-S", h.Board.Unit.Element("Site_ID").Value);
