@@ -456,7 +456,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     dataGridView3.AutoGenerateColumns = false;
                     // Binds a sorted snapshot rather than the BindingList itself, so later Adds to
                     // torrinorObjectCollection do not reach the grid until it is rebound.
-                    torrinorObjectBindingSource.DataSource = torrinorObjectCollection.OrderBy(d => d.ZoneStatus);
+                    torrinorObjectBindingSource.DataSource = torrinorObjectCollection.OrderBy(d => d.ZoneStatus).ToList();
                     dataGridView3.DataSource = torrinorObjectBindingSource;
                 }
 
@@ -508,7 +508,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 if (torrinorSDObjectCollection?.Count > 0)
                 {
                     dataGridView2.AutoGenerateColumns = false;
-                    torrinorSDObjectBindingSource.DataSource = torrinorSDObjectCollection.OrderBy(d => d.ZoneStatus);
+                    torrinorSDObjectBindingSource.DataSource = torrinorSDObjectCollection.OrderBy(d => d.ZoneStatus).ToList();
                     dataGridView2.DataSource = torrinorSDObjectBindingSource;
                 }
             }
