@@ -1,0 +1,77 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using TORRINOR.NextGenConnectedProgram.Common.Objects;
+using Xunit;
+using static Tests.Client.ClientHarness;
+
+namespace Tests.NetLinkEditor
+{
+    [Collection("Client")]
+    public class ToolsTests
+    {
+        private static void Connect(EditorHarness h)
+        {
+            h.Open();
+            h.Fill("hostUriTxt", h.Url);
+            h.Fill("ipAddressTxt", "127.0.0.1");
+            h.Click("connectBtn");
+            Assert.True(Shown("Device connection established successfully."), string.Join("; ", Messages));
+        }
+
+        [Fact]
+        public void Set_time_sends_the_picked_date_time_and_zone_to_the_board()
+        {
+            using (var h = new EditorHarness())
+            {
+                Connect(h);
+                var zones = Field<ComboBox>(h.Editor, "TimeZoneDropDown");
+                h.Show(zones);
+                zones.SelectedIndex = zones.Items.Count - 1;
+                string zone = (string)zones.SelectedValue;
+                Field<DateTimePicker>(h.Editor, "DatePicker").Value = new DateTime(2030, 6, 15);
+                Field<DateTimePicker>(h.Editor, "TimePicker").Value = new DateTime(2030, 6, 15, 10, 20, 30);
+                h.Click("TimeSubmit");
+                Assert.True(WaitFor(() => h.Board.Documents["Time"].Element("timeZone")?.Value == zone), h.Board.Documents["Time"].ToString());
+                Assert.InRange(h.Board.Clock, new DateTime(2030, 6, 15, 10, 20, 30), new DateTime(2030, 6, 15, 10, 22, 0));
+            }
+        }
+
+        [Fact]
+        public void Certificate_upload_selects_the_user_certificate_on_the_board()
+        {
+            using (var h = new EditorHarness())
+            {
+                Connect(h);
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "netlink-editor-test.pfx");
+                System.IO.File.WriteAllBytes(file, new byte[] { 1, 2, 3 });
+                h.Fill("CertFileName", file);
+                h.Fill("CertPassword", "pfx-pass");
+                h.Click("button1");
+                Assert.True(WaitFor(() => h.Board.CertificateFile == "netlink-editor-test.pfx"));
+                System.IO.File.Delete(file);
+                Assert.Equal("User", h.Board.CertificateType);
+            }
+        }
+
+        [Fact]
+        public void SSL_presets_fill_protocol_and_cipher_suite_and_User_lets_them_be_typed()
+        {
+            using (var h = new EditorHarness())
+            {
+                Connect(h);
+                var options = Field<ComboBox>(h.Editor, "sslOptions");
+                h.Show(options);
+                Assert.Equal(new[] { "Normal", "High", "User" }, options.Items.Cast<string>());
+                options.SelectedItem = "High";
+                Assert.Equal("ALL -SSLv2 -SSLv3 -TLSv1 -TLSv1.1", h.Text("SSLProtocol"));
+                Assert.StartsWith("ECDHE-RSA-AES256-SHA:", h.Text("CipherSuite"));
+                Assert.True(Field<TextBox>(h.Editor, "SSLProtocol").ReadOnly);
+                options.SelectedItem = "Normal";
+                Assert.Equal("all -SSLv3", h.Text("SSLProtocol"));
+                options.SelectedItem = "User";
+                Assert.False(Field<TextBox>(h.Editor, "SSLProtocol").ReadOnly);
+            }
+        }
+    }
+}
