@@ -310,7 +310,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     {
                         try
                         {
-                            UpdatePopulatedStatusData();
+                            // The grids are bound on the UI thread, so they are refreshed there.
+                            Invoke((MethodInvoker)UpdatePopulatedStatusData);
                         }
                         catch
                         {
