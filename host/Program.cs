@@ -49,6 +49,14 @@ namespace Host
         public static int Main(string[] args)
         {
             File.Delete(ErrorLogger.LogPath);
+            // Mono's HTTP client can hang on a PUT that waits for "100 Continue" after the board's authentication challenge.
+            System.Net.ServicePointManager.Expect100Continue = false;
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+            Application.ThreadException += (s, e) =>
+            {
+                Console.WriteLine("host: unhandled in a window: " + e.Exception.Message);
+                ErrorLogger.WriteToDefaultLog(e.Exception.ToString(), System.Diagnostics.EventLogEntryType.Error);
+            };
             common = Load(Common, "object model (004)");
             Assembly serverPart = Load(Server, "server component (006)");
             if (serverPart != null)
@@ -265,7 +273,11 @@ namespace Host
                 new BinaryFormatter().Serialize(stream, action);
                 stream.Position = 0;
                 var storedAction = (IActionExecutor)new BinaryFormatter().Deserialize(stream);
-                Task.Run(() => { storedAction.Execute(); Console.WriteLine("host: action server executed " + storedAction.GetType().Name); });
+                Task.Run(() =>
+                {
+                    try { storedAction.Execute(); Console.WriteLine("host: action server executed " + storedAction.GetType().Name); }
+                    catch (Exception ex) { Console.WriteLine($"host: action server: {storedAction.GetType().Name} failed: {ex.Message}"); }
+                });
             }
         }
 
