@@ -48,9 +48,7 @@ namespace NetLinkBoard
         /// <summary>Serves on http://127.0.0.1:port/ (and localhost) with HTTP basic authentication.</summary>
         public void Start()
         {
-            // Basic authentication is checked in Handle (after the body is read): Mono's own check answers 401 without reading the
-            // body of a PUT, and the client's retry on that connection then waits for ever.
-            listener = new HttpListener { AuthenticationSchemes = AuthenticationSchemes.Anonymous };
+            listener = new HttpListener { AuthenticationSchemes = AuthenticationSchemes.Anonymous, Realm = "NetLink" };
             listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", config.Port));
             listener.Prefixes.Add(string.Format("http://localhost:{0}/", config.Port));
             listener.Start();
@@ -90,11 +88,13 @@ namespace NetLinkBoard
                     context.Request.InputStream.CopyTo(buffer);
                     bytes = buffer.ToArray();
                 }
+                // Basic credentials checked here: Mono's own challenge (AuthenticationSchemes.Basic) hangs the listener
+                // when several challenged requests come at once (the M8 commands send eight).
                 string authorization = context.Request.Headers["Authorization"] ?? string.Empty;
-                string credentials = authorization.StartsWith("Basic ") ? Encoding.UTF8.GetString(Convert.FromBase64String(authorization.Substring(6).Trim())) : null;
-                if (credentials != UserName + ":" + Password)
+                string[] identity = authorization.StartsWith("Basic ") ? Encoding.UTF8.GetString(Convert.FromBase64String(authorization.Substring(6))).Split(new[] { ':' }, 2) : new string[0];
+                if (identity.Length != 2 || identity[0] != UserName || identity[1] != Password)
                 {
-                    if (credentials != null) Print("{0} {1}: refused (credentials)", context.Request.HttpMethod, context.Request.Url.AbsolutePath);
+                    Print("{0} {1}: refused (credentials)", context.Request.HttpMethod, context.Request.Url.AbsolutePath);
                     context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"NetLink\"");
                     Reply(context, 401, string.Empty);
                     return;
