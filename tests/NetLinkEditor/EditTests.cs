@@ -32,7 +32,7 @@ namespace Tests.NetLinkEditor
                 h.Fill("Control1Combo", "ON");
                 h.Fill("ntpServer2", "127.0.0.7");
                 Assert.True(h.Form.Save(), h.Form.Controls.Find("statusLabel", true)[0].Text);
-                Assert.True(WaitFor(() => EditorHarness.Completed() > done), "the push did not finish");
+                Assert.True(EditorHarness.Until(() => EditorHarness.Completed() > done), "the push did not finish");
                 Assert.Equal("ON", h.Board.Unit.Element("Control_1").Value);
                 Assert.Equal("127.0.0.7", h.Board.Documents["NTPServerList"].Element("NTPServer2").Element("ipAddress").Value);
             }
@@ -58,7 +58,7 @@ namespace Tests.NetLinkEditor
                 };
                 timer.Start();
                 h.Click("ChangePasswordBtn");
-                Assert.True(WaitFor(() => h.Board.Password == "s3cret"));
+                Assert.True(EditorHarness.Until(() => h.Board.Password == "s3cret"));
                 Assert.Equal("s3cret", Find<NetLinkObject>(n).HttpPassword);
             }
         }

@@ -53,7 +53,7 @@ namespace Tests.NetLinkEditor
             Xunit.Assert.True(Shown("Device connection established successfully."), string.Join("; ", Messages));
             int done = Completed();
             Xunit.Assert.True(Form.Save(), File.ReadAllText(ErrorLogger.LogPath));
-            Xunit.Assert.True(WaitFor(() => Completed() > done), "the push did not finish");
+            Xunit.Assert.True(Until(() => Completed() > done), "the push did not finish");
             return (NetLinkObject)Store.FindObject(typeof(NetLinkObject), "HttpUrl=?", Url);
         }
 
@@ -69,6 +69,19 @@ namespace Tests.NetLinkEditor
             });
         }
 
+        /// <summary>Waits for the condition while the editor (on this thread) handles its messages.</summary>
+        internal static bool Until(Func<bool> condition, int seconds = 15)
+        {
+            DateTime end = DateTime.UtcNow.AddSeconds(seconds);
+            while (!condition())
+            {
+                if (DateTime.UtcNow > end) return false;
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            return true;
+        }
+
         /// <summary>How many saves paused the server's stream.</summary>
         internal static int Saving() => saving;
 
@@ -80,7 +93,7 @@ namespace Tests.NetLinkEditor
         {
             Control c = Field<Control>(Editor, name);
             Show(c);
-            Xunit.Assert.True(WaitFor(() => c.DataBindings.Cast<Binding>().All(b => b.IsBinding)), name + " is not bound");
+            Xunit.Assert.True(Until(() => c.DataBindings.Cast<Binding>().All(b => b.IsBinding)), name + " is not bound");
             c.Text = text;
             foreach (Binding b in c.DataBindings) b.WriteValue();
         }

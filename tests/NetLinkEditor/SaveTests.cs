@@ -45,7 +45,7 @@ namespace Tests.NetLinkEditor
                 var settings = (NetLinkSettings)Store.FindObject(typeof(NetLinkSettings), "ParentID=?", n.ObjectID);
                 Assert.Equal("127.0.0.9", settings.NTPSettingsNtp2IpAddress);
 
-                Assert.True(WaitFor(() => EditorHarness.Completed() > done), "the push did not finish");
+                Assert.True(EditorHarness.Until(() => EditorHarness.Completed() > done), "the push did not finish");
                 Assert.Equal("127.0.0.9", h.Board.Documents["NTPServerList"].Element("NTPServer2").Element("ipAddress").Value);
                 Assert.Equal("second@example.com", h.Board.Documents["EmailSetting"].Descendants("SecondaryAddresses").Single().Value);
                 Assert.Equal("SITE-S", h.Board.Unit.Element("Site_ID").Value);

@@ -24,7 +24,7 @@ namespace Tests.NetLinkEditor
                 NetLinkObject changed = Find<NetLinkObject>(n);
                 changed.System_Fault_Status = SystemFaultStatusType.Yes;
                 Persist(changed);
-                Assert.True(WaitFor(() => Field<Control>(h.Editor, "SiteIdTxt").BackColor == Color.Yellow));
+                Assert.True(EditorHarness.Until(() => Field<Control>(h.Editor, "SiteIdTxt").BackColor == Color.Yellow));
                 Assert.Equal(Color.Yellow, Field<Control>(h.Editor, "systemFaultStatTxt").BackColor);
             }
         }

@@ -32,7 +32,7 @@ namespace Tests.NetLinkEditor
                 Field<DateTimePicker>(h.Editor, "DatePicker").Value = new DateTime(2030, 6, 15);
                 Field<DateTimePicker>(h.Editor, "TimePicker").Value = new DateTime(2030, 6, 15, 10, 20, 30);
                 h.Click("TimeSubmit");
-                Assert.True(WaitFor(() => h.Board.Documents["Time"].Element("timeZone")?.Value == zone), h.Board.Documents["Time"].ToString());
+                Assert.True(EditorHarness.Until(() => h.Board.Documents["Time"].Element("timeZone")?.Value == zone), h.Board.Documents["Time"].ToString());
                 Assert.InRange(h.Board.Clock, new DateTime(2030, 6, 15, 10, 20, 30), new DateTime(2030, 6, 15, 10, 22, 0));
             }
         }
@@ -48,7 +48,7 @@ namespace Tests.NetLinkEditor
                 h.Fill("CertFileName", file);
                 h.Fill("CertPassword", "pfx-pass");
                 h.Click("button1");
-                Assert.True(WaitFor(() => h.Board.CertificateFile == "netlink-editor-test.pfx"));
+                Assert.True(EditorHarness.Until(() => h.Board.CertificateFile == "netlink-editor-test.pfx"));
                 System.IO.File.Delete(file);
                 Assert.Equal("User", h.Board.CertificateType);
             }
