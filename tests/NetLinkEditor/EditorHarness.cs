@@ -106,7 +106,12 @@ namespace Tests.NetLinkEditor
             Application.DoEvents();
         }
 
-        internal void Click(string name) => ((IButtonControl)Field<Control>(Editor, name)).PerformClick();
+        internal void Click(string name)
+        {
+            Control c = Field<Control>(Editor, name);
+            Show(c);
+            ((IButtonControl)c).PerformClick();
+        }
 
         internal string Text(string name) => Field<Control>(Editor, name).Text;
 

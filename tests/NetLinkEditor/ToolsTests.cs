@@ -34,6 +34,14 @@ namespace Tests.NetLinkEditor
                 h.Click("TimeSubmit");
                 Assert.True(EditorHarness.Until(() => h.Board.Documents["Time"].Element("timeZone")?.Value == zone), h.Board.Documents["Time"].ToString());
                 Assert.InRange(h.Board.Clock, new DateTime(2030, 6, 15, 10, 20, 30), new DateTime(2030, 6, 15, 10, 22, 0));
+
+                // Connecting again reads the board's date and time into the pickers.
+                h.Click("connectBtn");
+                Assert.True(Shown("Device connection closed successfully."), string.Join("; ", Messages) + " / " + h.Text("connectBtn"));
+                h.Click("connectBtn");
+                Assert.True(Shown("Device connection established successfully."));
+                Assert.Equal(new DateTime(2030, 6, 15), Field<DateTimePicker>(h.Editor, "DatePicker").Value.Date);
+                Assert.InRange(Field<DateTimePicker>(h.Editor, "TimePicker").Value.TimeOfDay, new TimeSpan(10, 20, 30), new TimeSpan(10, 22, 0));
             }
         }
 
