@@ -64,9 +64,9 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
               SendPropertiesChangeJournalNotification((NetLinkObject)iObject, args.ChangedProperties, "ADC1_Exceeds_Upper_Limit", "ADC1 Exceeds Upper Limit", typeof(YesNoType));
               SendPropertiesChangeJournalNotification((NetLinkObject)iObject, args.ChangedProperties, "ADC2_Exceeds_Upper_Limit", "ADC2 Exceeds Upper Limit", typeof(YesNoType));
               SendPropertiesChangeJournalNotification((NetLinkObject)iObject, args.ChangedProperties, "Event1", "Event1", typeof(ExternalEventSensingType));
-              // Only NL4 links report the third and fourth hall sensors. Any other link type never
+              // Only NLX links report the third and fourth hall sensors. Any other link type never
               // journals those properties, even if they appear in the change list.
-              if((iObject as NetLinkObject).NetLinkType == NetLinkTypeEnum.NL4)
+              if((iObject as NetLinkObject).NetLinkType == NetLinkTypeEnum.NLX)
               {
                 SendPropertiesChangeJournalNotification((NetLinkObject)iObject, args.ChangedProperties, "Hall_Sensor3_Current_Under_Low_Limit", "Hall Sensor3 Current Under Low Limit", typeof(YesNoType));
                 SendPropertiesChangeJournalNotification((NetLinkObject)iObject, args.ChangedProperties, "Hall_Sensor3_Current_Exceeds_Uper_Limit", "Hall Sensor3 Current Exceeds Uper Limit", typeof(YesNoType));

@@ -304,6 +304,7 @@ namespace SoftwareHouse.CrossFire.Client.Core
             var args = new SaveObjectEventArgs();
             try
             {
+                ValidateChildren(); // as the host's OK button: bound fields write their values to the object
                 events?.Saving(this, args);
                 if (args.CancelArgs.Cancel) { status.Text = "Not saved."; return false; }
                 IDataServiceObject obj = (content as IClientComponentControlBuilder)?.DataObject;

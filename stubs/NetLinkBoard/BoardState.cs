@@ -124,10 +124,10 @@ namespace NetLinkBoard
                 E("Control1", "OFF"), E("Control2", "OFF"), E("ADC1Reading", "Enabled"), E("ADC1LowerLimit", "0.0"), E("ADC1UpperLimit", "5.0"),
                 E("ADC2Reading", "Enabled"), E("ADC2LowerLimit", "0.0"), E("ADC2UpperLimit", "5.0"), E("ExternalTemperature", "Enabled"),
                 E("TemperatureLowerLimit", "0.0"), E("TemperatureUpperLimit", "50.0"), E("NextServiceDue", "2030-01-01T00:00:00"), E("ReminderMessage", "Service due"));
-            yield return E("SSLProtocolCipherSuiteSetting", E("SSLProtocol", "TLSv1.2"), E("CipherSuite", "HIGH"), E("SSLOptions", "None"));
+            yield return E("SSLProtocolCipherSuiteSetting", E("SSLProtocol", "all -SSLv3"), E("CipherSuite", "HIGH:MEDIUM:!MD5:!RC4"), E("SSLOptions", "Normal"));
             yield return E("EmailSetting", version, E("ReceiveAddresses", E("PrimaryAddresses", "ops@example.com"), E("SecondaryAddresses"),
                 E("ThirdAddresses"), E("FourthAddresses")), E("Sender", E("SenderSMTPServer", "smtp.example.com"), E("SenderEMail", "netlink@example.com"),
-                E("SenderEMailPassword"), E("TLS", "Off"), E("SMTPPort", 25), E("Authentication", "None"), E("SendPeriod", "Immediate")));
+                E("SenderEMailPassword"), E("TLS", "Off"), E("SMTPPort", 25), E("Authentication", "off"), E("SendPeriod", "Never")));
             yield return E("Temperature", E("units", "C"));
             yield return E("Time", version, E("timeMode", "NTP"), E("localTime"), E("timeZone", "UTC"));
             yield return E("NTPServerList", version, E("NTPServer1", E("id", 1), E("ipAddress", "127.0.0.1")), E("NTPServer2", E("id", 2), E("ipAddress")));
