@@ -140,7 +140,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         /// </summary>
         private void Connect(string host, bool diagnosticsOn)
         {
-            // Port 80 is fixed here, regardless of any port in host.
+            // Port 80 is passed here; the service takes it only when host names no port.
             using (TorrinorService service = new TorrinorService(new Uri(host), _dataObject.HttpUserName,
                 _dataObject.HttpPassword, 80, false))
             {
