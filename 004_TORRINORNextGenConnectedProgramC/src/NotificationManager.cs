@@ -7,7 +7,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 {
     /// <summary>
     /// Helpers that open a SOAP session to a link, run one command on it and dispose the session.
-    /// All use the port of the link's URL and pass false as the last constructor argument.
+    /// All pass port 80 (used when the URL names no port) and false as the last constructor argument.
     /// </summary>
     public static class NotificationManager
     {
@@ -21,7 +21,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
             {
                 try
                 {
-                    using (var soapService = new TorrinorService(new Uri(url), username, password, new Uri(url).Port, false))
+                    using (var soapService = new TorrinorService(new Uri(url), username, password, 80, false))
                     {
                         soapService.SetDiagnostics(diagnosticModeEnabled);
                         var response = sendMessageAction(soapService);
@@ -49,7 +49,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
             {
                 try
                 {
-                    using (var soapService = new TorrinorService(new Uri(url), username, password, new Uri(url).Port, false))
+                    using (var soapService = new TorrinorService(new Uri(url), username, password, 80, false))
                     {
                         soapService.SetDiagnostics(diagnosticModeEnabled);
                         var response = sendMessageAction(soapService);
@@ -80,7 +80,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
         /// </summary>
         public static void SendNotificationMessage2(string url, string username, string password, bool diagnosticModeEnabled, Func<TorrinorService, ResponseStatus> sendMessageAction)
         {
-            using (var soapService = new TorrinorService(new Uri(url), username, password, new Uri(url).Port, false))
+            using (var soapService = new TorrinorService(new Uri(url), username, password, 80, false))
             {
                 soapService.SetDiagnostics(diagnosticModeEnabled);
                 var response = sendMessageAction(soapService);
@@ -99,7 +99,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
         {
             try
             {
-                using (var soapService = new TorrinorService(new Uri(url), username, password, new Uri(url).Port, false))
+                using (var soapService = new TorrinorService(new Uri(url), username, password, 80, false))
                 {
                     soapService.SetDiagnostics(diagnosticModeEnabled);
                     // The return happens after the session is disposed, because the using block

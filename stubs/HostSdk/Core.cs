@@ -103,4 +103,3 @@ namespace SoftwareHouse.CrossFire.Common.Shared
     /// <summary>Marks the property whose value is the object's state in the host's tree.</summary>
     [AttributeUsage(AttributeTargets.Property)] public class MonitorStateAttribute : Attribute { }
 }
-namespace SoftwareHouse.CrossFire.Common.Shared.Utilities { internal class __NsAnchor2 { } }

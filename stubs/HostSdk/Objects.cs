@@ -162,7 +162,6 @@ namespace SoftwareHouse.CrossFire.Common.Interfaces
     public interface IActionExecutor { string ConfigurationType { get; set; } void Execute(); }
     public interface IActionConfiguration { IActionExecutor ActionObject { get; set; } string Details { get; } System.Windows.Forms.Control Editor { get; } bool Saving(); }
     public interface IServerAction { }
-    public interface ITriggerClient { }
 }
 namespace SoftwareHouse.CrossFire.Common.Actions
 {

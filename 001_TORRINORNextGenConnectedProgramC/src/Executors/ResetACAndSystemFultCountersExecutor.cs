@@ -12,7 +12,6 @@ using SoftwareHouse.CrossFire.Common.Core;
 using SoftwareHouse.CrossFire.Common.DataServiceLayer;
 using SoftwareHouse.CrossFire.Common.Objects;
 using SoftwareHouse.CrossFire.Common.ObjectDefinitions;
-using SoftwareHouse.CrossFire.Common.Shared.Utilities;
 
 namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
 {
