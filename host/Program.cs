@@ -245,7 +245,8 @@ namespace Host
                     form.Shown += (s, e) =>
                     {
                         Control selection = All(form).FirstOrDefault(c => c is SelectionControl);
-                        if (selection != null) Pick(selection, id);
+                        try { if (selection != null) Pick(selection, id); }
+                        catch (ArgumentException ex) { Console.WriteLine("host: " + ex.Message); form.DialogResult = DialogResult.Cancel; }
                     };
                     if (form.ShowDialog() != DialogResult.OK) { Console.WriteLine("host: action not saved"); return; }
                 }

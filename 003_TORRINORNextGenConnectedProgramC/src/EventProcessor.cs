@@ -299,7 +299,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
         }
 
         /// <summary>
-        /// PLAN decision 7: the key and customer name from the server's settings (appSettings
+        /// Verifies the licence: the key and customer name from the server's settings (appSettings
         /// LicenseKey, CustomerName), the product code from AssemblyProductCode, each local MAC.
         /// Returns null when one MAC verifies, else the last refusal.
         /// </summary>
