@@ -310,6 +310,9 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
         private void button4_Click(object sender, EventArgs e)
         {
+            SendAsyncIPSettings();
+            MessageBox.Show(this,"Command sent successfully", "Netlink update command", MessageBoxButtons.OK,
+                MessageBoxIcon.Asterisk);
         }
 
         private Task SendAsyncIPSettings()
@@ -363,26 +366,44 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
         private void UnitSubmit_Click(object sender, EventArgs e)
         {
+            SendAsyncUnitsSettingsUpdate(netlinkSettings);
+            MessageBox.Show(this,"Command sent successfully", "Netlink update command", MessageBoxButtons.OK,
+                MessageBoxIcon.Asterisk);
         }
 
         private void EmailSubmit_Click(object sender, EventArgs e)
         {
+            SendAsyncEmailSettingsUpdate(netlinkSettings);
+            MessageBox.Show(this,"Command sent successfully", "Netlink update command", MessageBoxButtons.OK,
+                MessageBoxIcon.Asterisk);
         }
 
         private void Nl4SettingsSubmit_Click(object sender, EventArgs e)
         {
+            SendAsyncNLModuleSettingsUpdate(netlinkSettings);
+            MessageBox.Show(this,"Command sent successfully", "Netlink update command", MessageBoxButtons.OK,
+                MessageBoxIcon.Asterisk);
         }
 
         private void SslSubmit_Click(object sender, EventArgs e)
         {
+            SendAsyncSSLSettingsUpdate(netlinkSettings);
+            MessageBox.Show(this,"Command sent successfully", "Netlink update command", MessageBoxButtons.OK,
+                MessageBoxIcon.Asterisk);
         }
 
         private void AlertOnSubmit_Click(object sender, EventArgs e)
         {
+            SendAsynAlertEnableOnSettingsUpdate(netlinkSettings);
+            MessageBox.Show(this,"Command sent successfully", "Netlink update command", MessageBoxButtons.OK,
+                MessageBoxIcon.Asterisk);
         }
 
         private void ReportingSubmit_Click(object sender, EventArgs e)
         {
+            SendAsyncReportingSettingsUpdate(netlinkSettings);
+            MessageBox.Show(this,"Command sent successfully", "Netlink update command", MessageBoxButtons.OK,
+                MessageBoxIcon.Asterisk);
         }
 
         private void button1_Click_1(object sender, EventArgs e)

@@ -46,6 +46,21 @@ namespace Tests.NetLinkEditor
         }
 
         [Fact]
+        public void Units_submit_sends_the_temperature_unit_to_the_board()
+        {
+            using (var h = new EditorHarness())
+            {
+                Connect(h);
+                var fahrenheit = Field<RadioButton>(h.Editor, "Fahrenheit");
+                h.Show(fahrenheit);
+                fahrenheit.Checked = true;
+                h.Click("UnitSubmit");
+                Assert.True(Shown("Command sent successfully"), string.Join("; ", Messages));
+                Assert.True(EditorHarness.Until(() => h.Board.Documents["Temperature"].Element("units").Value == "F"), h.Board.Documents["Temperature"].ToString());
+            }
+        }
+
+        [Fact]
         public void Certificate_upload_selects_the_user_certificate_on_the_board()
         {
             using (var h = new EditorHarness())
