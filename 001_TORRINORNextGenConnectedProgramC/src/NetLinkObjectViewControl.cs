@@ -170,6 +170,14 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             }
         }
 
+        /// <summary>
+        /// Shows the next service due date as the editor's date picker shows it (the long date).
+        /// </summary>
+        private void ServiceDueBinding_Format(object sender, ConvertEventArgs e)
+        {
+            e.Value = ((System.DateTime)e.Value).ToLongDateString();
+        }
+
         private void UpdatePopulatedStatusData()
         {
             // Nothing is refreshed for a missing or deleted device.

@@ -330,7 +330,8 @@ public partial class NetLinkObjectViewControl : UserControl, IClientComponentCon
         ((Control)this.textBox44).Name = "textBox44";
         ((TextBoxBase)this.textBox44).ReadOnly = true;
         NetLinkObjectComponentHelpProvider.SetShowHelp(this.textBox44, (bool)resource.GetObject("textBox44.ShowHelp"));
-        ((Control)this.NLServiceDueTxt).DataBindings.Add(new Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsNextServiceDueText", true));
+        ((Control)this.NLServiceDueTxt).DataBindings.Add(new Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsNextServiceDue", true));
+        ((Control)this.NLServiceDueTxt).DataBindings["Text"].Format += this.ServiceDueBinding_Format;
         this.NLServiceDueTxt.LiveData = true;
         resource.ApplyResources(this.NLServiceDueTxt, "NLServiceDueTxt");
         ((Control)this.NLServiceDueTxt).Name = "NLServiceDueTxt";
@@ -613,7 +614,8 @@ public partial class NetLinkObjectViewControl : UserControl, IClientComponentCon
         resource.ApplyResources(this.label97, "label97");
         this.label97.Name = "label97";
         NetLinkObjectComponentHelpProvider.SetShowHelp(this.label97, (bool)resource.GetObject("label97.ShowHelp"));
-        ((Control)this.NLXServiceDueTxt).DataBindings.Add(new Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsNextServiceDueText", true));
+        ((Control)this.NLXServiceDueTxt).DataBindings.Add(new Binding("Text", this.NetLinkSettingsComponentDataConnector, "Nl4SettingsNextServiceDue", true));
+        ((Control)this.NLXServiceDueTxt).DataBindings["Text"].Format += this.ServiceDueBinding_Format;
         this.NLXServiceDueTxt.LiveData = true;
         resource.ApplyResources(this.NLXServiceDueTxt, "NLXServiceDueTxt");
         ((Control)this.NLXServiceDueTxt).Name = "NLXServiceDueTxt";

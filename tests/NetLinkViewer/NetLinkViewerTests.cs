@@ -34,7 +34,8 @@ namespace Tests.NetLinkViewer
             {
                 ParentObjectID = n.ObjectID, ParentObjectType = n.GetType(), Nl4SettingsSiteID = "site 7", Nl4SettingsCurrentSense1 = "Battery 1 Discharged Current (Amps):",
                 NlxSettingsCurrentSense3UpperLimit = 9.5m, IPSettingsIpAddress = "10.1.2.3", IPSettingsDHCPEnabled = true, NTPSettingsNtp1IpAddress = "pool.ntp.example",
-                NTPSettingsTimeZone = "GMT0", SenderSMTPServer = "smtp.example", AlertM81Zone3 = true, RepotingFP1BatteryVoltage = true
+                NTPSettingsTimeZone = "GMT0", SenderSMTPServer = "smtp.example", AlertM81Zone3 = true, RepotingFP1BatteryVoltage = true,
+                Nl4SettingsNextServiceDue = new DateTime(2031, 5, 6)
             });
             Store.WaitForNotifications(TimeSpan.FromSeconds(10));
             return n;
@@ -56,6 +57,9 @@ namespace Tests.NetLinkViewer
                 Assert.Equal("Yes", Field<ControlLibrary.TextBox>(view, "systemFaultStatusTxt").Text);
                 Assert.Equal("site 7", Field<ControlLibrary.TextBox>(view, "textBox1").Text);
                 Assert.Equal("9.5", Field<ControlLibrary.TextBox>(view, "nlxSense3UpperLimit").Text);
+                // The next service due reads as the editor's date picker shows it, on the NL4 and the NLX tab.
+                Assert.Equal(new DateTime(2031, 5, 6).ToLongDateString(), Field<ControlLibrary.TextBox>(view, "NLServiceDueTxt").Text);
+                Assert.Equal(new DateTime(2031, 5, 6).ToLongDateString(), Field<ControlLibrary.TextBox>(view, "NLXServiceDueTxt").Text);
                 Assert.Equal("10.1.2.3", Field<ControlLibrary.TextBox>(view, "textBox31").Text);
                 Assert.True(Field<ControlLibrary.CheckBox>(view, "TcpDhcpEnabled").Checked);
                 Assert.Equal("pool.ntp.example", Field<ControlLibrary.TextBox>(view, "ntpServer1").Text);
