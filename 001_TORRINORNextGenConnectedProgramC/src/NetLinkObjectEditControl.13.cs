@@ -87,6 +87,9 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 TempLowerLimit.Text = netlinkSettings.Nl4SettingsTemperatureLowerLimit.ToString();
                 netlinkSettings.Nl4SettingsTemperatureUpperLimit = nl4Settings.TemperatureUpperLimit;
                 TempUpperLimit.Text = netlinkSettings.Nl4SettingsTemperatureUpperLimit.ToString();
+                // The General tab's caption boxes show the same names and are not set above, so
+                // every bound box re-reads the settings.
+                NetLinkSettingsComponentDataConnector.ResetBindings(false);
             }
         }
         /// <summary>
@@ -177,6 +180,9 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 nlxTempLowerLimit.Text = netlinkSettings.Nl4SettingsTemperatureLowerLimit.ToString();
                 netlinkSettings.Nl4SettingsTemperatureUpperLimit = nlxSettings.TemperatureUpperLimit;
                 nlxTempUpperLimit.Text = netlinkSettings.Nl4SettingsTemperatureUpperLimit.ToString();
+                // The General tab's caption boxes show the same names and are not set above, so
+                // every bound box re-reads the settings.
+                NetLinkSettingsComponentDataConnector.ResetBindings(false);
             }
         }
         /// <summary>

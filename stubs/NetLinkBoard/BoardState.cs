@@ -119,10 +119,10 @@ namespace NetLinkBoard
                 .Split(' ').Select(f => E(f, "Yes"))), E("FP", PresentPowerSupplies().Select(n => E("FP" + n, "OutputCurrent ModelNumber SystemFaultStatus ACFaultStatus FAIStatus FAILatchStatus OutputVoltage ACVoltage BatteryVoltage BatteryChargeCurrent FPRuntime BatteryRuntime ACFaultTotal SystemFaultTotal BatteryStateofCharge BatteryRuntimeTestTotal BatRuntimeTestFailedTotal RequiredStandby ActualStandby"
                 .Split(' ').Select(f => E(f, "Yes"))))));
             yield return E(config.Unit + "NetworkModuleSetting", E("SiteID", config.Site), E("ClientID", "CLIENT-1"), E("PasswordLockoutDelay", "5"),
-                E("Databufferinterval", "60"), E("ExternalEvent", "Enabled"), Enumerable.Range(1, config.Unit == "NLX" ? 4 : 2).Select(c => new[] {
-                    E("CurrentSense" + c, "Enabled"), E("CurrentSense" + c + "LowerLimit", "0.0"), E("CurrentSense" + c + "UpperLimit", "10.0") }),
-                E("Control1", "OFF"), E("Control2", "OFF"), E("ADC1Reading", "Enabled"), E("ADC1LowerLimit", "0.0"), E("ADC1UpperLimit", "5.0"),
-                E("ADC2Reading", "Enabled"), E("ADC2LowerLimit", "0.0"), E("ADC2UpperLimit", "5.0"), E("ExternalTemperature", "Enabled"),
+                E("Databufferinterval", "60"), E("ExternalEvent", "Door contact"), Enumerable.Range(1, config.Unit == "NLX" ? 4 : 2).Select(c => new[] {
+                    E("CurrentSense" + c, "Battery bank " + c), E("CurrentSense" + c + "LowerLimit", "0.0"), E("CurrentSense" + c + "UpperLimit", "10.0") }),
+                E("Control1", "Door relay"), E("Control2", "Siren relay"), E("ADC1Reading", "Panel supply"), E("ADC1LowerLimit", "0.0"), E("ADC1UpperLimit", "5.0"),
+                E("ADC2Reading", "Lock supply"), E("ADC2LowerLimit", "0.0"), E("ADC2UpperLimit", "5.0"), E("ExternalTemperature", "Cabinet"),
                 E("TemperatureLowerLimit", "0.0"), E("TemperatureUpperLimit", "50.0"), E("NextServiceDue", "2030-01-01T00:00:00"), E("ReminderMessage", "Service due"));
             yield return E("SSLProtocolCipherSuiteSetting", E("SSLProtocol", "all -SSLv3"), E("CipherSuite", "HIGH:MEDIUM:!MD5:!RC4"), E("SSLOptions", "Normal"));
             yield return E("EmailSetting", version, E("ReceiveAddresses", E("PrimaryAddresses", "ops@example.com"), E("SecondaryAddresses"),

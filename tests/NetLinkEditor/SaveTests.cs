@@ -48,6 +48,7 @@ namespace Tests.NetLinkEditor
                 Assert.True(EditorHarness.Until(() => EditorHarness.Completed() > done), "the push did not finish");
                 Assert.Equal("127.0.0.9", h.Board.Documents["NTPServerList"].Element("NTPServer2").Element("ipAddress").Value);
                 Assert.Equal("second@example.com", h.Board.Documents["EmailSetting"].Descendants("SecondaryAddresses").Single().Value);
+                Assert.Equal("Door relay", h.Board.Documents["NL4NetworkModuleSetting"].Element("Control1").Value);
                 Assert.Equal("SITE-S", h.Board.Unit.Element("Site_ID").Value);
             }
         }
