@@ -786,6 +786,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             this.nlxSettingsSubmit.Name = "nlxSettingsSubmit";
             this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.nlxSettingsSubmit, ((bool)(resources.GetObject("nlxSettingsSubmit.ShowHelp"))));
             this.nlxSettingsSubmit.UseVisualStyleBackColor = true;
+            this.nlxSettingsSubmit.Click += new System.EventHandler(this.Nl4SettingsSubmit_Click);
             // 
             // groupBoxNLX
             // 

@@ -61,6 +61,23 @@ namespace Tests.NetLinkEditor
         }
 
         [Fact]
+        public void NLX_settings_submit_sends_the_NLX_tab_to_the_board()
+        {
+            using (var h = new EditorHarness("--unit", "NLX"))
+            {
+                h.Open(h.ConnectAndSave());
+                Assert.True(EditorHarness.Until(() => h.Text("nlxClientID") == "CLIENT-1"), h.Text("nlxClientID"));
+                h.Fill("nlxClientID", "CL-NX9");
+                h.Fill("nlxSense3", "Bank three");
+                h.Click("nlxSettingsSubmit");
+                Assert.True(Shown("Command sent successfully"), string.Join("; ", Messages));
+                var nlx = h.Board.Documents["NLXNetworkModuleSetting"];
+                Assert.True(EditorHarness.Until(() => nlx.Element("ClientID").Value == "CL-NX9"), nlx.ToString());
+                Assert.Equal("Bank three", nlx.Element("CurrentSense3").Value);
+            }
+        }
+
+        [Fact]
         public void Certificate_upload_selects_the_user_certificate_on_the_board()
         {
             using (var h = new EditorHarness())
