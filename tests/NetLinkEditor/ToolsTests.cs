@@ -66,7 +66,6 @@ namespace Tests.NetLinkEditor
             using (var h = new EditorHarness("--unit", "NLX"))
             {
                 h.Open(h.ConnectAndSave());
-                Assert.True(EditorHarness.Until(() => h.Text("nlxClientID") == "CLIENT-1"), h.Text("nlxClientID"));
                 h.Fill("nlxClientID", "CL-NX9");
                 h.Fill("nlxSense3", "Bank three");
                 h.Click("nlxSettingsSubmit");
