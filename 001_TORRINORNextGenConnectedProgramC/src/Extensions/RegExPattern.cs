@@ -17,7 +17,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Extensions
         /// A negated class with no anchors: a match means the text holds a character outside the
         /// allowed set.
         /// </summary>
-        internal const string Letters = @"[^-a-zA-Z\\d;.,':/+ ]";
+        internal const string Letters = @"[^-a-zA-Z\d;.,':/+ ]";
         internal const string HexFormat = @"\A\b[0-9a-fA-F]+\b\Z";
     }
 }
