@@ -62,7 +62,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             string date = nl.Date;
             // Offsets like "-05:00" arrive with the sign lost or as a dash, e.g.
             // "2024-01-1505:00"; the last five characters are the offset and a "+" is put before
-            // them so DateTime.TryParse can read it.
+            // them so DateTimeOffset.TryParse can read it.
             if (Regex.Match(date, @"\d{4}-\d{2}-\d{4}:\d{2}").Success)
             {
                 var regionReplace = date.Substring(date.Length - 5);
@@ -70,7 +70,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             }
             // A failed parse leaves result at DateTime.MinValue, so the stored date then becomes
             // that value's long date string rather than an error.
-            DateTime.TryParse(date, out var result);
+            DateTimeOffset.TryParse(date, out var parsedDate);
+            var result = parsedDate.DateTime;
             // Same offset repair for the time; it writes back into nl.Time, so the device object
             // itself is changed.
             if (Regex.Match(nl.Time, @"\d{2}:\d{2}:\d{4}:\d{2}").Success)
