@@ -92,9 +92,6 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 powerSupply2Object.Battery_Voltage = schemaFP2.Battery_Voltage?.Trim();
                 powerSupply2Object.BatteryCfg_BatteryCapacityAhours = schemaFP2.BatteryCfg_BatteryCapacityAhours?.Trim();
                 powerSupply2Object.BatteryTest_Status = schemaFP2.BatteryTest_Status;
-                // This sets the flag back to No after the transition check, so for supply 2 the
-                // Yes/No worked out above never survives this method. Supply 1 has no such line.
-                powerSupply2Object.Battery_Test_Completed = YesNoType.No;
                 powerSupply2Object.FAI_Latch = schemaFP2.FAI_Latch;
                 powerSupply2Object.FAI_Status = schemaFP2.FAI_Status;
                 powerSupply2Object.gSOC = schemaFP2.gSOC?.Trim();
@@ -423,11 +420,16 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                               "<userName>" + SecurityElement.Escape(_dataObject.HttpUserName) + "</userName>\r\n" +
                               "<password>" + SecurityElement.Escape(dialog.CurrentPassword) + "</password>\r\n" +
                               "</NL4User >\r\n";
-                // The update is authenticated with the old stored password, and the new password
-                // is stored locally right after. The send is not awaited, so the local copy
-                // changes even if the device rejects the update.
-                NotificationManager.SendAsyncNotificationMessage(_dataObject.HttpUrl, _dataObject.HttpUserName,
-                    _dataObject.HttpPassword, _dataObject.DiagnosticModeEnabled, s => s.UpdatePassword(Body));
+                // The update is authenticated with the old stored password. The new password is
+                // stored locally only when the device accepts it, so the send is waited for.
+                ResponseStatus response = null;
+                NotificationManager.SendNotificationMessageAsync(_dataObject.HttpUrl, _dataObject.HttpUserName,
+                    _dataObject.HttpPassword, _dataObject.DiagnosticModeEnabled, s => s.UpdatePassword(Body), r => response = r).Wait();
+                if (response.statusCode != 1)
+                {
+                    MessageBox.Show(this, response.statusString, "Netlink update command", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 passwordTxt.Text = dialog.CurrentPassword;
                 _dataObject.HttpPassword = dialog.CurrentPassword;
                 // This saves with null args, so a failure rethrows out of the click handler after
