@@ -237,6 +237,23 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         {
         }
 
+        /// <summary>
+        /// Reopens the module's web-service session when the save stops before the background push.
+        /// </summary>
+        private void ReopenWSSession(INetLinkObject obj)
+        {
+            spObjectsAction.CommandEventArguments openArgs = new spObjectsAction.CommandEventArguments(spObjectsAction.CommandAction.Completed, (obj as IObject).ObjectID);
+            ServerResult openResult = ClientServerConnection.Instance.ServiceRequest(typeof(IClientInterfaceEngine).FullName, "Notify", obj, openArgs, true);
+            if (openResult.Fault != null)
+            {
+                ErrorLogger.WriteToDefaultLog($"NetlinkObjectEditControl -> Completed command Fault: {openResult.Fault}", EventLogEntryType.Error);
+            }
+            else if (openResult.Exception != null)
+            {
+                ErrorLogger.WriteToDefaultLog($"NetlinkObjectEditControl -> Completed command exception: {openResult.Exception.Message}", EventLogEntryType.Error);
+            }
+        }
+
         #region IClientComponentControlEvents Members
 
         /// <summary>
@@ -293,8 +310,9 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
                     
                     // Asks the server to close the module's web-service session before the record
-                    // is persisted. The session is reopened at the end of the background thread. A
-                    // fault or exception here is only logged and doesn't stop the save.
+                    // is persisted. The session is reopened at the end of the background thread, or
+                    // at once when the persist fails. A fault or exception here is only logged and
+                    // doesn't stop the save.
                     spObjectsAction.CommandEventArguments objArgs = new spObjectsAction.CommandEventArguments(spObjectsAction.CommandAction.Saving, (this._dataObject as IObject).ObjectID);
                     ServerResult result = ClientServerConnection.Instance.ServiceRequest(typeof(IClientInterfaceEngine).FullName, "Notify", _dataObject, objArgs, true);
                     if (result.Fault != null)
@@ -313,7 +331,20 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     // PersistObject replaces _dataObject with the saved instance. A null return
                     // skips all child creation and the settings push, but Saving still returns
                     // without cancelling.
-                    _dataObject = this.PersistObject<INetLinkObject>(this._dataObject, args);
+                    INetLinkObject unsavedObject = _dataObject;
+                    try
+                    {
+                        _dataObject = this.PersistObject<INetLinkObject>(this._dataObject, args);
+                    }
+                    catch
+                    {
+                        ReopenWSSession(unsavedObject);
+                        throw;
+                    }
+                    if (_dataObject == null)
+                    {
+                        ReopenWSSession(unsavedObject);
+                    }
 
                     _processingDlg?.SetProgress(10);
                     if (_dataObject != null)
