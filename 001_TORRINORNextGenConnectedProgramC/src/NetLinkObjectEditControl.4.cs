@@ -411,8 +411,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 				alertEnableOnSettings.SD168Trigger.Zone14 = _netlinkSettings.AlertSD168Zone14 ? "Yes" : "No";
 				alertEnableOnSettings.SD168Trigger.Zone15 = _netlinkSettings.AlertSD168Zone15 ? "Yes" : "No";
 				alertEnableOnSettings.SD168Trigger.Zone16 = _netlinkSettings.AlertSD168Zone16 ? "Yes" : "No";
-				// Only Zone1 to Zone8 are assigned for this trigger. Its remaining zones are left
-				// at whatever AlertEnableOnSDTrigger initialises them to.
+				// All sixteen zones are assigned for this trigger, as for the other SD16
+				// triggers.
 				alertEnableOnSettings.SD169Trigger = new AlertEnableOnSDTrigger();
 				alertEnableOnSettings.SD169Trigger.Zone1 = _netlinkSettings.AlertSD169Zone1 ? "Yes" : "No";
 				alertEnableOnSettings.SD169Trigger.Zone2 = _netlinkSettings.AlertSD169Zone2 ? "Yes" : "No";
@@ -422,6 +422,14 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 				alertEnableOnSettings.SD169Trigger.Zone6 = _netlinkSettings.AlertSD169Zone6 ? "Yes" : "No";
 				alertEnableOnSettings.SD169Trigger.Zone7 = _netlinkSettings.AlertSD169Zone7 ? "Yes" : "No";
 				alertEnableOnSettings.SD169Trigger.Zone8 = _netlinkSettings.AlertSD169Zone8 ? "Yes" : "No";
+				alertEnableOnSettings.SD169Trigger.Zone9 = _netlinkSettings.AlertSD169Zone9 ? "Yes" : "No";
+				alertEnableOnSettings.SD169Trigger.Zone10 = _netlinkSettings.AlertSD169Zone10 ? "Yes" : "No";
+				alertEnableOnSettings.SD169Trigger.Zone11 = _netlinkSettings.AlertSD169Zone11 ? "Yes" : "No";
+				alertEnableOnSettings.SD169Trigger.Zone12 = _netlinkSettings.AlertSD169Zone12 ? "Yes" : "No";
+				alertEnableOnSettings.SD169Trigger.Zone13 = _netlinkSettings.AlertSD169Zone13 ? "Yes" : "No";
+				alertEnableOnSettings.SD169Trigger.Zone14 = _netlinkSettings.AlertSD169Zone14 ? "Yes" : "No";
+				alertEnableOnSettings.SD169Trigger.Zone15 = _netlinkSettings.AlertSD169Zone15 ? "Yes" : "No";
+				alertEnableOnSettings.SD169Trigger.Zone16 = _netlinkSettings.AlertSD169Zone16 ? "Yes" : "No";
 				alertEnableOnSettings.SD1610Trigger = new AlertEnableOnSDTrigger();
 				alertEnableOnSettings.SD1610Trigger.Zone1 = _netlinkSettings.AlertSD1610Zone1 ? "Yes" : "No";
 				alertEnableOnSettings.SD1610Trigger.Zone2 = _netlinkSettings.AlertSD1610Zone2 ? "Yes" : "No";
