@@ -474,6 +474,14 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 alertEnableOnSettings.SD169Trigger.Zone6 = netlinkSettings.AlertSD169Zone6 ? "Yes" : "No";
                 alertEnableOnSettings.SD169Trigger.Zone7 = netlinkSettings.AlertSD169Zone7 ? "Yes" : "No";
                 alertEnableOnSettings.SD169Trigger.Zone8 = netlinkSettings.AlertSD169Zone8 ? "Yes" : "No";
+                alertEnableOnSettings.SD169Trigger.Zone9 = netlinkSettings.AlertSD169Zone9 ? "Yes" : "No";
+                alertEnableOnSettings.SD169Trigger.Zone10 = netlinkSettings.AlertSD169Zone10 ? "Yes" : "No";
+                alertEnableOnSettings.SD169Trigger.Zone11 = netlinkSettings.AlertSD169Zone11 ? "Yes" : "No";
+                alertEnableOnSettings.SD169Trigger.Zone12 = netlinkSettings.AlertSD169Zone12 ? "Yes" : "No";
+                alertEnableOnSettings.SD169Trigger.Zone13 = netlinkSettings.AlertSD169Zone13 ? "Yes" : "No";
+                alertEnableOnSettings.SD169Trigger.Zone14 = netlinkSettings.AlertSD169Zone14 ? "Yes" : "No";
+                alertEnableOnSettings.SD169Trigger.Zone15 = netlinkSettings.AlertSD169Zone15 ? "Yes" : "No";
+                alertEnableOnSettings.SD169Trigger.Zone16 = netlinkSettings.AlertSD169Zone16 ? "Yes" : "No";
 
                 // As with the M8 names, the slot number is appended after SD16, so SD1610 follows
                 // SD169.
