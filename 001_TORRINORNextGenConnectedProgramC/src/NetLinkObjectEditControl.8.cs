@@ -51,6 +51,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 				nLXNetworkModuleSetting.CurrentSense4LowerLimit = _netlinkSettings.NlxSettingsCurrentSense4LowerLimit;
 				nLXNetworkModuleSetting.CurrentSense4UpperLimit = _netlinkSettings.NlxSettingsCurrentSense4UpperLimit;
 				nLXNetworkModuleSetting.Databufferinterval = _netlinkSettings.Nl4SettingsDatabufferinterval;
+				nLXNetworkModuleSetting.PasswordLockoutDelay = _netlinkSettings.Nl4SettingsPasswordLockout;
 				nLXNetworkModuleSetting.ExternalEvent = _netlinkSettings.Nl4SettingsExternalEvent;
 				nLXNetworkModuleSetting.ExternalTemperature = _netlinkSettings.Nl4SettingsExternalTemperature;
 				// The NLX due date uses DateTime.ToString() with no format, so the text follows
