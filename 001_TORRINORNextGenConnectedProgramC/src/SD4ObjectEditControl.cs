@@ -31,6 +31,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         private FormTemplate parentForm;
         private List<string> _triggerPropertyList;
         private SDSettings sd4Setting;
+        private bool sd4SettingsSent;
 
         #region Instantiation
 
@@ -238,37 +239,6 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     return;
                 }
 
-                try
-                {
-                   if(sd4Setting != null)
-                    {
-                        // The board is sent the settings before they are persisted. A persist
-                        // fault after the send is only logged, and the save goes on.
-                        SendAsyncSD4settingsSettingsUpdate(sd4Setting);
-
-                        // A null result, or one with no Fault, is treated as success.
-                        ServerResult sdSettingSaveResult = TORRINORClientServerConnectionManager.PersistObject(applicationServer, sd4Setting);
-
-                        if(sdSettingSaveResult != null && sdSettingSaveResult.Fault != null)
-                        {
-                            ErrorLogger.WriteToDefaultLog(sdSettingSaveResult.Fault.Message, EventLogEntryType.Error);
-                        }
-                    }
-                }
-                catch (Exception ex)
-                {
-                    ErrorLogger.WriteToDefaultLog(ex.ToString(), EventLogEntryType.Error);
-                    args.CancelArgs.Cancel = true;
-                    SDObjectComponentErrorProvider.SetError(null, ex.Message);
-                }
-
-                // Set by the inner catch above. It stops the object from being created when the
-                // settings step threw.
-                if (args.CancelArgs.Cancel)
-                {
-                    return;
-                }
-
                 // A new object is stored here by CreateSD4Object rather than by the form. Once
                 // that succeeds, SaveObjectOnClose is turned off so the form does not save it a
                 // second time.
@@ -280,6 +250,38 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     {
                         parentForm.SaveObjectOnClose = false;
                     }
+                }
+
+                try
+                {
+                   if(sd4Setting != null)
+                    {
+                        // The board is sent the settings before they are persisted. A persist
+                        // fault after the send cancels the save.
+                        SendAsyncSD4settingsSettingsUpdate(sd4Setting);
+
+                        sd4Setting.ParentID = _dataObject.ObjectID;
+                        // A null result, or one with no Fault, is treated as success.
+                        ServerResult sdSettingSaveResult = TORRINORClientServerConnectionManager.PersistObject(applicationServer, sd4Setting);
+
+                        if(sdSettingSaveResult != null && sdSettingSaveResult.Fault != null)
+                        {
+                            ErrorLogger.WriteToDefaultLog(sdSettingSaveResult.Fault.Message, EventLogEntryType.Error);
+                            throw new ApplicationException(sdSettingSaveResult.Fault.Message);
+                        }
+                    }
+                }
+                catch (Exception ex)
+                {
+                    ErrorLogger.WriteToDefaultLog(ex.ToString(), EventLogEntryType.Error);
+                    args.CancelArgs.Cancel = true;
+                    SDObjectComponentErrorProvider.SetError(this, ex.Message);
+                }
+
+                // Set by the inner catch above when the settings step threw.
+                if (args.CancelArgs.Cancel)
+                {
+                    return;
                 }
 
 
@@ -719,12 +721,20 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             if (sd4Setting != null)
             {
                 SendAsyncSD4settingsSettingsUpdate(sd4Setting);
-                MessageBox.Show(this, "Command sent successfully", "SD4 update command", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                if (sd4SettingsSent)
+                {
+                    MessageBox.Show(this, "Command sent successfully", "SD4 update command", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                else
+                {
+                    MessageBox.Show(this, "Command was not sent", "SD4 update command", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
 
         }
         private void SendAsyncSD4settingsSettingsUpdate(SDSettings sdSetting)
         {
+            sd4SettingsSent = false;
             if (string.IsNullOrEmpty(_dataObject.ExternalObjectID))
             {
                 return;
@@ -848,6 +858,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // check above.
             if (sendAsyncMessage)
             {
+                sd4SettingsSent = true;
                 NotificationManager.SendAsyncNotificationMessage(
                     parentNetlink.HttpUrl,
                     parentNetlink.HttpUserName,
