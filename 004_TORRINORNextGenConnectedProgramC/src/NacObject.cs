@@ -404,8 +404,8 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 			}
 			set
 			{
-				// Only the full name is stored. A type with no full name clears the column.
-				if (value.FullName != null)
+				// Only the full name is stored. A null type, or a type with no full name, clears the column.
+				if (value != null && value.FullName != null)
 					this["ParentClassType" ] = value.FullName;
 				else
 					this["ParentClassType"] = null;
