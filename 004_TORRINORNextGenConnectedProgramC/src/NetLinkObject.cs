@@ -329,7 +329,8 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
         /// </summary>
         [PersistentProperty("HttpPassword", DbType.String, Size = 500, Nullable = true, DefaultValue = "", IsIndex = false)]
         [ToolTipText(typeof(NetLinkObject), "NetLinkObjectHttpPasswordToolTipText")]
-        [UserSelectable(UserSelectableParams.AlwaysUserSelectable)]
+        [UserSelectable(UserSelectableParams.NonUserSelectable)]
+        [NoAuditDetail]
         [UserInterfaceProperty(ControlType = "SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.TextBox", QuickSearch = false)]
         public string HttpPassword
         {
