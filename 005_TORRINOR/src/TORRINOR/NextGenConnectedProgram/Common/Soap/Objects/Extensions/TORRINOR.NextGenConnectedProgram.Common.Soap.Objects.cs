@@ -31,7 +31,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Extensions
                 return;
             }
 
-            base.WriteStartElement(localName);
+            base.WriteStartElement(prefix, localName, ns);
         }
 
        
