@@ -556,8 +556,9 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Web {
         protected virtual void RaiseProcessRequestCompleted(TOutput response) {
             if (this.ProcessRequestCompleted != null) {
                 this.ProcessRequestCompleted(this, new EventArgs<TOutput>(response));
-                this.IsProcessRequestCompleted = true;
             }
+
+            this.IsProcessRequestCompleted = true;
         }
     }
 }
@@ -704,7 +705,8 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Web {
                 throw new ArgumentNullException("request");
             }
 
-            Task.Factory.StartNew(() => { return this.PostRequest(request); });
+            Task.Factory.StartNew(() => { return this.PostRequest(request); })
+                .ContinueWith(t => { if (t.Exception != null) { this.RaiseProcessRequestCompleted(null); } }, TaskContinuationOptions.OnlyOnFaulted);
         }
 
         /// <summary>
@@ -717,7 +719,8 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Web {
                 throw new ArgumentNullException("request");
             }
 
-            Task.Factory.StartNew(() => { return this.PostRequest(request, contentType); });
+            Task.Factory.StartNew(() => { return this.PostRequest(request, contentType); })
+                .ContinueWith(t => { if (t.Exception != null) { this.RaiseProcessRequestCompleted(null); } }, TaskContinuationOptions.OnlyOnFaulted);
         }
 
         /// <summary>
@@ -837,7 +840,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Web {
             WebClient client = null;
 
             // Transport layer validation.
-            ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
 
             if (IPendPoint == null) {
                 throw new ArgumentNullException("IPendPoint");
