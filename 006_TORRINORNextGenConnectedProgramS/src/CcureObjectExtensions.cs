@@ -31,15 +31,18 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
         {
             List<string> props = new List<string>();
             List<object> values = new List<object>();
+            List<object> oldValues = new List<object>();
 
             assigmentList.ToList().ForEach(e =>
             {
                 // Each lambda body must be a plain member access such as x => x.Name; other
                 // expression shapes fail this cast.
                 var binexp = (MemberExpression)e.Item1.Body;
-                // The local object is updated first, so it holds the new values even if the server
-                // update below reports a fault.
-                source.GetType().GetProperty(binexp.Member.Name).SetValue(source, e.Item2);
+                // The local object is updated first; its previous values are kept so they can be
+                // restored if the server update below reports a fault.
+                var prop = source.GetType().GetProperty(binexp.Member.Name);
+                oldValues.Add(prop.GetValue(source));
+                prop.SetValue(source, e.Item2);
                 props.Add(binexp.Member.Name);
                 values.Add(e.Item2);
             });
@@ -55,6 +58,10 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
             if (result.Fault != null)
             {
                 ErrorLogger.WriteToDefaultLog(result.Fault.Message, EventLogEntryType.Error);
+                for (int i = props.Count - 1; i >= 0; i--)
+                {
+                    source.GetType().GetProperty(props[i]).SetValue(source, oldValues[i]);
+                }
             }
         }
 
