@@ -163,7 +163,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 catch (Exception exception)
                 {
                     args.CancelArgs.Cancel = true;
-                    this.LSPSDObjectComponentErrorProvider.SetError(null, exception.Message);
+                    this.LSPSDObjectComponentErrorProvider.SetError(this, exception.Message);
                 }
 
                 // A failed notification step sets Cancel, and the save stops before any

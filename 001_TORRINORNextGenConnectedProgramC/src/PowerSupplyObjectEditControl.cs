@@ -167,7 +167,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 catch (Exception ex)
                 {
                     args.CancelArgs.Cancel = true;
-                    this.PowerSupplyObjectComponentErrorProvider.SetError(null, ex.Message);
+                    this.PowerSupplyObjectComponentErrorProvider.SetError(this, ex.Message);
                 }
 
                 if (args.CancelArgs.Cancel)

@@ -216,7 +216,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     // Any exception from the notification step cancels the save and shows its
                     // message through the error provider.
                     args.CancelArgs.Cancel = true;
-                    TORRINORObjectComponentErrorProvider.SetError(null, error.Message);
+                    TORRINORObjectComponentErrorProvider.SetError(this, error.Message);
                 }
 
                 // If the save is already cancelled, whether here or before this handler ran, no
