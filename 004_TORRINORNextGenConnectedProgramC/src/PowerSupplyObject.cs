@@ -1410,9 +1410,8 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 
 			set
 			{
-				// value.FullName is read with no null check on value, so assigning a null Type
-				// throws NullReferenceException rather than clearing the column.
-				if (value.FullName != null)
+				// A null type, or a type with no full name, clears the column.
+				if (value != null && value.FullName != null)
 				{
 					// The full name is stored so that the getter can map it back to a Type through
 					// TypeManager.
