@@ -121,7 +121,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
         public ISelectedObjectContext CustomContext
         {
             // Permission checks use this context, preferring the loaded data object over its key,
-            // with View as the checked operation.
+            // with Set as the checked operation.
             get
             {
                 ISelectedObjectContext result = null;
@@ -130,12 +130,12 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                     if (_component.DataObjects.Count == 1)
                     {
                         result = new SelectedObjectContext((IDataServiceObject)(_component.DataObjects[0]),
-                            ObjectSelectionOperation.View);
+                            ObjectSelectionOperation.Set);
                     }
                     else if (_component.DataObjectKeys.Count == 1)
                     {
                         result = new SelectedObjectContext((ObjectKey)(_component.DataObjectKeys[0]),
-                            ObjectSelectionOperation.View);
+                            ObjectSelectionOperation.Set);
                     }
                 }
                 // Without a single selection, a copy of the active context is returned instead of
