@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using TORRINOR.NextGenConnectedProgram.ClientComponent.Client;
 using TORRINOR.NextGenConnectedProgram.Common.Objects;
+using TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service;
 using Xunit;
 using static Tests.Client.ClientHarness;
 
@@ -39,27 +40,41 @@ namespace Tests.NetLinkEditor
         }
 
         [Fact]
-        public void Change_password_sets_it_on_the_board_and_keeps_it_on_the_NetLink()
+        public void Change_password_sets_it_on_the_board_and_keeps_it_on_the_NetLink_only_once_the_board_takes_it()
         {
             using (var h = new EditorHarness())
             {
                 NetLinkObject n = h.ConnectAndSave();
                 h.Open(n);
-                var timer = new Timer { Interval = 100 };
-                timer.Tick += (s, e) =>
+                Action<string, string> change = (oldPassword, newPassword) =>
                 {
-                    PasswordChange dialog = Application.OpenForms.OfType<PasswordChange>().FirstOrDefault(f => f.Visible);
-                    if (dialog == null) return;
-                    timer.Stop();
-                    Field<TextBox>(dialog, "oldPasswordTxt").Text = "admin";
-                    Field<TextBox>(dialog, "newPasswordTxt").Text = "s3cret";
-                    Field<TextBox>(dialog, "confirmPasswordTxt").Text = "s3cret";
-                    Field<Button>(dialog, "okBtn").PerformClick();
+                    var timer = new Timer { Interval = 100 };
+                    timer.Tick += (s, e) =>
+                    {
+                        PasswordChange dialog = Application.OpenForms.OfType<PasswordChange>().FirstOrDefault(f => f.Visible);
+                        if (dialog == null) return;
+                        timer.Stop();
+                        Field<TextBox>(dialog, "oldPasswordTxt").Text = oldPassword;
+                        Field<TextBox>(dialog, "newPasswordTxt").Text = newPassword;
+                        Field<TextBox>(dialog, "confirmPasswordTxt").Text = newPassword;
+                        Field<Button>(dialog, "okBtn").PerformClick();
+                    };
+                    timer.Start();
+                    h.Click("ChangePasswordBtn");
                 };
-                timer.Start();
-                h.Click("ChangePasswordBtn");
+
+                change("admin", "s3cret");
                 Assert.True(EditorHarness.Until(() => h.Board.Password == "s3cret"));
                 Assert.Equal("s3cret", Find<NetLinkObject>(n).HttpPassword);
+
+                // another station changes the board's password, so the board refuses the editor's next change
+                using (var other = new TorrinorService(new Uri(h.Url + "getxml.cgi"), "admin", "s3cret", 80, false))
+                    Assert.Equal(1, other.UpdatePassword("<NL4User xmlns=\"urn:psialliance-org\"><userName>admin</userName><password>other</password></NL4User>").statusCode);
+                int shown = Messages.Count;
+                change("s3cret", "n3w");
+                Assert.True(EditorHarness.Until(() => { lock (Messages) return Messages.Skip(shown).Any(m => m.StartsWith("Netlink update command: Send action failed")); }), string.Join("; ", Messages));
+                Assert.Equal("s3cret", Find<NetLinkObject>(n).HttpPassword);
+                Assert.Equal("other", h.Board.Password);
             }
         }
     }
