@@ -68,11 +68,30 @@ namespace Tests.NetLinkEditor
                 h.Open(h.ConnectAndSave());
                 h.Fill("nlxClientID", "CL-NX9");
                 h.Fill("nlxSense3", "Bank three");
+                h.Fill("nlxPasswordLockout", "15");
                 h.Click("nlxSettingsSubmit");
                 Assert.True(Shown("Command sent successfully"), string.Join("; ", Messages));
                 var nlx = h.Board.Documents["NLXNetworkModuleSetting"];
                 Assert.True(EditorHarness.Until(() => nlx.Element("ClientID").Value == "CL-NX9"), nlx.ToString());
                 Assert.Equal("Bank three", nlx.Element("CurrentSense3").Value);
+                Assert.Equal("15", nlx.Element("PasswordLockoutDelay").Value);
+            }
+        }
+
+        [Fact]
+        public void Alert_submit_sends_every_zone_choice_of_the_SD16_boards_to_the_board()
+        {
+            using (var h = new EditorHarness("--unit", "NLX", "--sd16", "9"))
+            {
+                h.Open(h.ConnectAndSave());
+                var zone12 = Field<CheckBox>(h.Editor, "AlertSD169Z12");
+                h.Show(zone12);
+                zone12.Checked = false;
+                foreach (Binding b in zone12.DataBindings) b.WriteValue();
+                h.Click("AlertOnSubmit");
+                Assert.True(Shown("Command sent successfully"), string.Join("; ", Messages));
+                Func<string> sent = () => h.Board.Documents["AlertEnableOn"].Element("SD16-9Trigger").Element("Zone12").Value;
+                Assert.True(EditorHarness.Until(() => sent() == "No"), h.Board.Documents["AlertEnableOn"].ToString());
             }
         }
 
