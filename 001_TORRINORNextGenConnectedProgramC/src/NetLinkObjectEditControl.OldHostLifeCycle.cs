@@ -19,7 +19,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
     // The older host life-cycle of this control (CreateControl/BuildClientComponentControl and the members
     // around it) and its constructor, moved here from NetLinkObjectEditControl.cs. Nothing calls it, and it
-    // needs members defined nowhere; the host drives the set in NetLinkObjectEditControl.2.cs. This file is
+    // needs members defined nowhere; the host drives the set in NetLinkObjectEditControl.HostInterfaceAndSaving.cs. This file is
     // kept out of the build (see the project file).
     public partial class NetLinkObjectEditControl
     {
