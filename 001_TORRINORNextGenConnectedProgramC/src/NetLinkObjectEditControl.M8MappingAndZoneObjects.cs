@@ -182,14 +182,14 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         {
             // The parent link is set after mapping and before persisting, so the stored record
             // sits under the parent object.
-            var Nac2Object = MapLSPNAC1OnCCURE(parentObject, schemaNAC2);
+            var Nac2Object = MapLSPNAC2OnCCURE(parentObject, schemaNAC2);
             Nac2Object.ParentObjectID = parentObject.ObjectID;
             Nac2Object.ParentObjectType = parentObject.GetType();
             return PersistObject(Nac2Object, args);
         }
 
 
-        private NacObject MapLSPNAC1OnCCURE(INetLinkObject parent, schemaNAC2 schemaNAC2)
+        private NacObject MapLSPNAC2OnCCURE(INetLinkObject parent, schemaNAC2 schemaNAC2)
         {
             var torrinorNAC11 = TORRINORClientServerConnectionManager.CreateObject<NacObject>(applicationServer);
 

@@ -79,7 +79,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         {
             // The parent link is set after mapping because the mapping step fills only the fields
             // read from the device.
-            NacObject nac = MapLSPNAC2OnCCURE(parentObject, schemaNAC1);
+            NacObject nac = MapLSPNAC1OnCCURE(parentObject, schemaNAC1);
             nac.ParentObjectID = parentObject.ObjectID;
             nac.ParentObjectType = parentObject.GetType();
 
@@ -93,7 +93,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         /// <param name="parent"></param>
         /// <param name="schemaNAC1"></param>
         /// <returns></returns>
-        private NacObject MapLSPNAC2OnCCURE(INetLinkObject parent, schemaNAC1 schemaNAC1)
+        private NacObject MapLSPNAC1OnCCURE(INetLinkObject parent, schemaNAC1 schemaNAC1)
         {
             NacObject nac = (TORRINORClientServerConnectionManager.CreateObject<NacObject>(this.applicationServer)) as NacObject;
 
