@@ -32,7 +32,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
             // The cast needs the runtime object to be a Service. Any other TorrinorService subtype
             // throws an InvalidCastException here, before anything is mapped.
-            ReportSetting reportSetting = ((Service)service).GetReportSetting();
+            ReportSetting reportSetting = service.GetReportSetting();
             //Only map when we have a ReportSetting
             if (reportSetting != null) 
             {

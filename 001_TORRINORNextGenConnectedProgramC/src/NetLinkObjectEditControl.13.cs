@@ -18,7 +18,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         private void MapSSLSettings(TorrinorService service)
         {
             // If null is returned, the protocol and cipher fields keep their earlier values.
-            var sslSettings = ((Service)service).GetSSLProtocolCipherSuiteSetting();
+            var sslSettings = service.GetSSLProtocolCipherSuiteSetting();
             if (sslSettings != null)
             {
                 netlinkSettings.SSLProtocol = sslSettings.SSLProtocol;
@@ -35,7 +35,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         private void MapNetLinkSettings(TorrinorService service)
         {
             // If null is returned, nothing is changed and the fields keep their earlier values.
-            var nl4Settings = ((Service)service).GetNL4NetworkModuleSetting();
+            var nl4Settings = service.GetNL4NetworkModuleSetting();
             if (nl4Settings != null)
             {
                 netlinkSettings.Nl4SettingsADC1LowerLimit = nl4Settings.ADC1LowerLimit;
@@ -99,7 +99,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         private void MapNLXSettings(TorrinorService service)
         {
             // If null is returned, nothing is changed and the fields keep their earlier values.
-            var nlxSettings = ((Service)service).GetNLXNetworkModuleSetting();
+            var nlxSettings = service.GetNLXNetworkModuleSetting();
             if (nlxSettings != null)
             {
                 netlinkSettings.Nl4SettingsADC1LowerLimit = nlxSettings.ADC1LowerLimit;
@@ -202,7 +202,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         /// <param name="service"></param>
         private void MapEmailSettings(TorrinorService service)
         {
-            var email = ((Service)service).GetEmailSetting();
+            var email = service.GetEmailSetting();
             if (email != null)
             {
                 // A missing recipient or sender block keeps the previous values for that block
@@ -234,7 +234,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     netlinkSettings.SenderEMailPassword = email.Sender.SenderEMailPassword;
                     SenderPassword.Text = netlinkSettings.SenderEMailPassword;
                     // TLS
-                    netlinkSettings.TLS = (email.Sender.TLS == null ? false : (bool)email.Sender.TLS.ToLower().Equals("on") ? true : false);
+                    netlinkSettings.TLS = (email.Sender.TLS == null ? false : email.Sender.TLS.ToLower().Equals("on") ? true : false);
                     TlsChkBox.Checked = netlinkSettings.TLS;
                     // SMTP Port
                     netlinkSettings.SMTPPort = email.Sender.SMTPPort.ToString();
@@ -254,7 +254,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         /// <param name="service"></param>
         private void MapUnits(TorrinorService service)
         {
-            var units = ((Service)service).GetUnits();
+            var units = service.GetUnits();
             // units itself is used without a null check, so GetUnits must return an object. A null
             // units string keeps the previous flags.
             if (units.units != null)
@@ -275,7 +275,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         /// <param name="service"></param>
         private void MapTimeSettings(TorrinorService service)
         {
-            var time = ((Service)service).GetTime();
+            var time = service.GetTime();
             if (time != null)
             {
 				// The text must contain a "T", or ElementAt(1) throws. Splitting on '-' and '+'
@@ -312,7 +312,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         private void MapNtpServerSettings(TorrinorService service)
         {
             // NTP Server 1
-            var ntpServers = ((Service)service).GetNtpServers();
+            var ntpServers = service.GetNtpServers();
             if (ntpServers != null)
             {
                 // A missing server entry gives null, which clears that text box.
@@ -330,7 +330,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         private void MapIpAddressSettings(TorrinorService service)
         {
             // IP address
-            var ipAddress = ((Service)service).GetIpAddress(1);
+            var ipAddress = service.GetIpAddress(1);
             if (ipAddress != null)
             {
                 netlinkSettings.IPSettingsIpAddress = ipAddress.ipAddress;
@@ -367,10 +367,10 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 netlinkSettings.IPSettingsSecondaryDNSv6IpAddress = ipAddress.SecondaryDNS?.ipv6Address;
                 Tcp6Dns1.Text = netlinkSettings.IPSettingsSecondaryDNSv6IpAddress;
                 // DHCP Enabled
-                netlinkSettings.IPSettingsDHCPEnabled = (ipAddress.addressingType != null ? (bool)ipAddress.addressingType.ToLower().Equals("dynamic") : false);
+                netlinkSettings.IPSettingsDHCPEnabled = (ipAddress.addressingType != null ? ipAddress.addressingType.ToLower().Equals("dynamic") : false);
                 TcpDhcpEnabled.Checked = netlinkSettings.IPSettingsDHCPEnabled;
                 // Disable HTTP
-                netlinkSettings.IPSettingsDisableHTTP = ipAddress.DisableHTTP != null ? (bool)ipAddress.DisableHTTP.Equals("Yes") : false;
+                netlinkSettings.IPSettingsDisableHTTP = ipAddress.DisableHTTP != null ? ipAddress.DisableHTTP.Equals("Yes") : false;
                 TcpHttpDisabled.Checked = netlinkSettings.IPSettingsDisableHTTP;
             }
         }
@@ -505,8 +505,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
             foreach (var connection in conn)
             {
-                var port = ((System.Net.IPEndPoint)connection).Port;
-                var address = ((System.Net.IPEndPoint)connection).Address.ToString();
+                var port = connection.Port;
+                var address = connection.Address.ToString();
                 if (port == sport && address != saddress)
                 {
                     return false;

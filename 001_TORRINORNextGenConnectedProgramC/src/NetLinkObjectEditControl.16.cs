@@ -119,7 +119,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 {
                     // Status fields are copied only when circuit data is present; otherwise the
                     // record is saved with just its name, description and Enabled flag.
-                    nac.FAI_Status = (FAIStatusType)schemaNAC1.FAI_Status;
+                    nac.FAI_Status = schemaNAC1.FAI_Status;
                     nac.Mode_Status = schemaNAC1.Mode_Status;
                     nac.Model = schemaNAC1.Model;
                     nac.System_Fault_Status = schemaNAC1.System_Fault_Status;

@@ -63,8 +63,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         {
             get
             {
-                ICommonTab[] tmp = { new SoftwareHouse.CrossFire.Client.ClientComponentsFramework.StateImagesPage() };
-                return tmp;
+                return new ICommonTab[] { new SoftwareHouse.CrossFire.Client.ClientComponentsFramework.StateImagesPage() };
             }
         }
 

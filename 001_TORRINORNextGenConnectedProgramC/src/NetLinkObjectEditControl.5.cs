@@ -764,7 +764,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // than at this line. alertEnableOnSettings is not changed after this point, so the
             // content is the same either way.
             NotificationManager.SendNotificationMessage(_dataObject.HttpUrl, _dataObject.HttpUserName, _dataObject.HttpPassword, _dataObject.DiagnosticModeEnabled,
-                s => ((Service)s).SetAlertEnableOn(alertEnableOnSettings.ToXml(true, true)));
+                s => s.SetAlertEnableOn(alertEnableOnSettings.ToXml(true, true)));
         }
     }
 }

@@ -247,7 +247,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // InvalidCastException.
             NotificationManager.SendNotificationMessage(
             _dataObject.HttpUrl, _dataObject.HttpUserName, _dataObject.HttpPassword, _dataObject.DiagnosticModeEnabled,
-            (s) => ((Service)s).SetReportSetting(reportingSettings.ToXml(true, true)));
+            (s) => s.SetReportSetting(reportingSettings.ToXml(true, true)));
 
         }
 
@@ -270,7 +270,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // Because sslSettings is captured, any change to it before then would be sent.
             return NotificationManager.SendAsyncNotificationMessage(
              _dataObject.HttpUrl, _dataObject.HttpUserName, _dataObject.HttpPassword, _dataObject.DiagnosticModeEnabled,
-             (s) => ((Service)s).SetSSLProtocolCipherSuiteSetting(sslSettings.ToXml(true, true)));
+             (s) => s.SetSSLProtocolCipherSuiteSetting(sslSettings.ToXml(true, true)));
         }
 
         /// <summary>
@@ -289,7 +289,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
             NotificationManager.SendNotificationMessage(
              _dataObject.HttpUrl, _dataObject.HttpUserName, _dataObject.HttpPassword, _dataObject.DiagnosticModeEnabled,
-             (s) => ((Service)s).SetSSLProtocolCipherSuiteSetting(sslSettings.ToXml(true, true)));
+             (s) => s.SetSSLProtocolCipherSuiteSetting(sslSettings.ToXml(true, true)));
         }
     }
 }

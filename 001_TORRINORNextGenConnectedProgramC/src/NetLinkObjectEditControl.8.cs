@@ -99,7 +99,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 			}
 			// The lambda captures text, which is set in both branches before the call. The service
 			// proxy is cast to the concrete Service type to reach the setter.
-			return NotificationManager.SendAsyncNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => ((TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.Service)s).SetNL4NetworkModuleSetting(text));
+			return NotificationManager.SendAsyncNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => s.SetNL4NetworkModuleSetting(text));
 		}
 
 		/// <summary>
@@ -178,7 +178,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 				text = TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Extensions.ObjectExtensions.ToXml<NL4NetworkModuleSetting>(nL4NetworkModuleSetting, true, true);
 			}
 			// Blocks until the call returns. Any exception surfaces in the caller.
-			NotificationManager.SendNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => ((TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.Service)s).SetNL4NetworkModuleSetting(text));
+			NotificationManager.SendNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => s.SetNL4NetworkModuleSetting(text));
 		}
 
 		/// <summary>
@@ -207,7 +207,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 			emailSetting.Sender.SMTPPort = int.Parse(_netlinkSettings.SMTPPort);
 			// The device expects the words "On" and "Off" here, not a boolean.
 			emailSetting.Sender.TLS = (_netlinkSettings.TLS ? "On" : "Off");
-			return NotificationManager.SendAsyncNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => ((TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.Service)s).SetEmailSetting(emailSetting.ToXml(true, true)));
+			return NotificationManager.SendAsyncNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => s.SetEmailSetting(emailSetting.ToXml(true, true)));
 		}
 
 		/// <summary>
@@ -231,7 +231,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 			// range, throws here, and no e-mail settings are sent.
 			emailSetting.Sender.SMTPPort = int.Parse(_netlinkSettings.SMTPPort);
 			emailSetting.Sender.TLS = (_netlinkSettings.TLS ? "On" : "Off");
-			NotificationManager.SendNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => ((TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.Service)s).SetEmailSetting(emailSetting.ToXml(true, true)));
+			NotificationManager.SendNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => s.SetEmailSetting(emailSetting.ToXml(true, true)));
 		}
 
 		/// <summary>
@@ -244,7 +244,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 			temperature.units = (_netlinkSettings.Celsius ? "C" : "F");
 			// The units are sent as "C" or "F". The task is not returned, so failures are not seen
 			// by the caller.
-			NotificationManager.SendAsyncNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => ((TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.Service)s).SetUnits(temperature.ToXml(true, true)));
+			NotificationManager.SendAsyncNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => s.SetUnits(temperature.ToXml(true, true)));
 		}
 
 		/// <summary>
@@ -275,7 +275,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 			iPAddress.subnetMask = _netlinkSettings.IPSettingsSubnetMask;
 			// The interface is addressed as "1". This method starts the send without returning the
 			// task, so the caller cannot await it or observe its failure.
-			NotificationManager.SendAsyncNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => ((TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.Service)s).SetIpAddress("1", iPAddress.ToXml(true, true)));
+			NotificationManager.SendAsyncNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => s.SetIpAddress("1", iPAddress.ToXml(true, true)));
 		}
 
 		/// <summary>
@@ -312,7 +312,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 			// The mode is always sent as "NTP", together with a manual local time, whatever the
 			// operator chose elsewhere.
 			time.timeMode = "NTP";
-			return NotificationManager.SendAsyncNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => ((TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.Service)s).SetTime(time.ToXml(true, true)));
+			return NotificationManager.SendAsyncNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => s.SetTime(time.ToXml(true, true)));
 		}
 
 		/// <summary>
@@ -338,7 +338,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 			time2.localTime = dateTime.ToString("yyyy/MM/dd-HH:mm:ss");
 			time.timeZone = _netlinkSettings.NTPSettingsTimeZone;
 			time.timeMode = "NTP";
-			NotificationManager.SendNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => ((TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.Service)s).SetTime(time.ToXml(true, true)));
+			NotificationManager.SendNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => s.SetTime(time.ToXml(true, true)));
 		}
 
 		/// <summary>
@@ -354,7 +354,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 			nTPServer.NTPServer2 = new NTPServerListNTPServer2();
 			nTPServer.NTPServer2.ipAddress = _netlinkSettings.NTPSettingsNtp2IpAddress;
 			nTPServer.NTPServer2.id = 2;
-			return NotificationManager.SendAsyncNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => ((TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.Service)s).SetNtpServers(nTPServer.ToXml(true, true)));
+			return NotificationManager.SendAsyncNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => s.SetNtpServers(nTPServer.ToXml(true, true)));
 		}
 
 		/// <summary>
@@ -369,7 +369,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 			nTPServer.NTPServer2 = new NTPServerListNTPServer2();
 			nTPServer.NTPServer2.ipAddress = _netlinkSettings.NTPSettingsNtp2IpAddress;
 			nTPServer.NTPServer2.id = 2;
-			NotificationManager.SendNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => ((TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.Service)s).SetNtpServers(nTPServer.ToXml(true, true)));
+			NotificationManager.SendNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => s.SetNtpServers(nTPServer.ToXml(true, true)));
 		}
 
 		/// <summary>
@@ -389,7 +389,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 				serviceDueType.ToString()
 			});
 			// The body is captured by the lambda and sent as the whole UpdateNetLinkData argument.
-			return NotificationManager.SendAsyncNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => ((TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.Service)s).UpdateNetLinkData(body));
+			return NotificationManager.SendAsyncNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => s.UpdateNetLinkData(body));
 		}
 
 		/// <summary>
@@ -405,7 +405,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 				outputStatusType2.ToString(),
 				serviceDueType.ToString()
 			});
-			NotificationManager.SendNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => ((TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.Service.Service)s).UpdateNetLinkData(body));
+			NotificationManager.SendNotificationMessage(this._dataObject.HttpUrl, this._dataObject.HttpUserName, this._dataObject.HttpPassword, this._dataObject.DiagnosticModeEnabled, (TorrinorService s) => s.UpdateNetLinkData(body));
 		}
 	}
 }

@@ -440,7 +440,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         {
             // SingleOrDefault throws if more than one child is named "editorToolBar".
             var toolStrip =
-                ((FormTemplate) parentForm).Controls.Cast<Control>()
+                parentForm.Controls.Cast<Control>()
                     .Where(c => c.Name.Equals("editorToolBar"))
                     .SingleOrDefault();
 

@@ -679,8 +679,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     // SendAsyncSD4settingsSettingsUpdate. It matches no case there, though, so no
                     // settings are sent for this object until ExternalObjectID holds one of "SD41"
                     // to "SD424".
-                    string externalObjectID = "0";
-                    retSDObject.ExternalObjectID = externalObjectID;
+                    retSDObject.ExternalObjectID = "0";
                     ServerResult result = TORRINORClientServerConnectionManager.PersistObject(applicationServer, retSDObject);
                     if (result.Fault != null)
                     {

@@ -363,8 +363,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
                     // A newly created object gets ExternalObjectID "0" and is persisted a second
                     // time to store it.
-                    string externalObjectId = "0";
-                    torrinorObject.ExternalObjectID = externalObjectId;
+                    torrinorObject.ExternalObjectID = "0";
 
                     if (TORRINORClientServerConnectionManager.PersistObject(applicationServer, torrinorObject).Fault != null)
                     {

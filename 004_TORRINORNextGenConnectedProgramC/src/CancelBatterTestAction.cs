@@ -64,12 +64,12 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
                         if (powerSupply.ExternalObjectID == "1")
                         { 
                             NotificationManager.SendNotificationMessage(netlink.HttpUrl, netlink.HttpUserName, netlink.HttpPassword, netlink.DiagnosticModeEnabled, (s) =>
-                                ((Service)s).StopFP1BatteryTest());
+                                s.StopFP1BatteryTest());
                         }
                         else
                         {
                             NotificationManager.SendNotificationMessage(netlink.HttpUrl, netlink.HttpUserName, netlink.HttpPassword, netlink.DiagnosticModeEnabled, (s) =>
-                                ((Service)s).StopFP2BatteryTest());
+                                s.StopFP2BatteryTest());
                         }
 
                     }

@@ -65,7 +65,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
                             int set_id = ((int.Parse(m8.ExternalObjectID) - 1) * 8) + i;
 
                             NotificationManager.SendNotificationMessage(netlink.HttpUrl, netlink.HttpUserName, netlink.HttpPassword, netlink.DiagnosticModeEnabled, (s) => 
-                                ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.off));
+                                s.SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.off));
                         }
                     }
                 }

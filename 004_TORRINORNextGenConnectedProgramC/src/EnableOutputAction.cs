@@ -63,7 +63,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
                             }
 
                             NotificationManager.SendNotificationMessage(netlink.HttpUrl, netlink.HttpUserName, netlink.HttpPassword, netlink.DiagnosticModeEnabled, (s) =>
-                                ((Service)s).SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.on));
+                                s.SetTorrinorOutputMaskStateById(set_id.ToString(), TORRINOR.NextGenConnectedProgram.Common.Soap.Objects.InputState.on));
                         }
                     }
                 }

@@ -446,9 +446,9 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
                 // Any ID below 1, including the int.MinValue returned when PartitionID is unset,
                 // maps to a partition key with ID 0, so callers always get a non-null key.
                 if(PartitionID < 1)
-                    return new ObjectKey(typeof(Partition), (int)0);
+                    return new ObjectKey(typeof(Partition), 0);
                 else
-                    return new ObjectKey(typeof(Partition), (int)PartitionID);
+                    return new ObjectKey(typeof(Partition), PartitionID);
             }
             set
             {
@@ -466,9 +466,9 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
         /// <summary>
         ///  Gets or Sets the PartitionID attribute
         /// </summary>
-        [PersistentProperty("PartitionID", DbType.Int32, DefaultValue = (int)1, IsIndex = true, Nullable=false)]
+        [PersistentProperty("PartitionID", DbType.Int32, DefaultValue = 1, IsIndex = true, Nullable=false)]
         [ToolTipText(typeof(LSPSDObject), "LSPSDObjectPartitionIDToolTipText")]
-        [ControlIntegerRangeValidation((int)1,int.MaxValue)]
+        [ControlIntegerRangeValidation(1,int.MaxValue)]
         [Configurable(ConfigurableParams.CollectionUpdate)]
         public int PartitionID
         {
@@ -493,7 +493,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
         [PersistentProperty("ParentID", DbType.Int32, IsIndex = false, Nullable=true)]
         [ToolTipText(typeof(LSPSDObject), "LSPSDObjectParentIDToolTipText")]
         [UserSelectable(UserSelectableParams.ColumnSelectable)]
-        [ControlIntegerRangeValidation((int)1,int.MaxValue)]
+        [ControlIntegerRangeValidation(1,int.MaxValue)]
         public virtual  int ParentID
         {
 			get

@@ -444,7 +444,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 			}
 			set
 			{
-				ParentClassType = (System.Type)value;
+				ParentClassType = value;
 			}
 		}
 
@@ -466,7 +466,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 			}
 			set
 			{
-				ParentID = (int)value;
+				ParentID = value;
 			}
 		}
 

@@ -417,7 +417,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 		/// The column is non-nullable with a default of 0; the getter's No for an absent value
 		/// agrees with that default only if No is the zero member.
 		/// </summary>
-		[PersistentProperty("Batery_End_Of_Life_Reached", DbType.Int32, Nullable = false, IsIndex = false, DefaultValue = (int) 0)]
+		[PersistentProperty("Batery_End_Of_Life_Reached", DbType.Int32, Nullable = false, IsIndex = false, DefaultValue = 0)]
 		[ToolTipText(typeof(PowerSupplyObject), "PowerSupplyObjectBatery_End_Of_Life_ReachedToolTipText")]
 		[UserSelectable(UserSelectableParams.Desirable)]
 		[UserInterfaceProperty(ControlType = "SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.ComboBox", QuickSearch = false)]
@@ -445,7 +445,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 		/// <summary>
 		/// The column is non-nullable with a default of 0, and an absent value reads as No.
 		/// </summary>
-		[PersistentProperty("Battery_Backup_Time_Failed", DbType.Int32, Nullable = false, IsIndex = false, DefaultValue = (int) 0)]
+		[PersistentProperty("Battery_Backup_Time_Failed", DbType.Int32, Nullable = false, IsIndex = false, DefaultValue = 0)]
 		[ToolTipText(typeof(PowerSupplyObject), "PowerSupplyObjectBattery_Backup_Time_FailedToolTipText")]
 		[UserSelectable(UserSelectableParams.Desirable)]
 		[UserInterfaceProperty(ControlType = "SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.ComboBox", QuickSearch = false)]
@@ -471,7 +471,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 		/// <summary>
 		/// The column is non-nullable with a default of 0, and an absent value reads as No.
 		/// </summary>
-		[PersistentProperty("Battery_Condition_Low", DbType.Int32, Nullable = false, IsIndex = false, DefaultValue = (int) 0)]
+		[PersistentProperty("Battery_Condition_Low", DbType.Int32, Nullable = false, IsIndex = false, DefaultValue = 0)]
 		[ToolTipText(typeof(PowerSupplyObject), "PowerSupplyObjectBattery_Condition_LowToolTipText")]
 		[UserSelectable(UserSelectableParams.Desirable)]
 		[UserInterfaceProperty(ControlType = "SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.ComboBox", QuickSearch = false)]
@@ -497,7 +497,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
 		/// <summary>
 		/// The column is non-nullable with a default of 0, and an absent value reads as No.
 		/// </summary>
-		[PersistentProperty("Battery_Test_Completed", DbType.Int32, Nullable = false, IsIndex = false, DefaultValue = (int) 0)]
+		[PersistentProperty("Battery_Test_Completed", DbType.Int32, Nullable = false, IsIndex = false, DefaultValue = 0)]
 		[ToolTipText(typeof(PowerSupplyObject), "PowerSupplyObjectBattery_Test_CompletedToolTipText")]
 		[UserSelectable(UserSelectableParams.Desirable)]
 		[UserInterfaceProperty(ControlType = "SoftwareHouse.CrossFire.Client.ClientComponentsFramework.ControlLibrary.ComboBox", QuickSearch = false)]

@@ -53,7 +53,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
                     // This is a single command with no follow-up, and the controller's own
                     // connection details are used to send it.
                     NotificationManager.SendNotificationMessage(netlink.HttpUrl, netlink.HttpUserName, netlink.HttpPassword, netlink.DiagnosticModeEnabled, (s) =>
-                        ((Service)s).RebootSystem());
+                        s.RebootSystem());
                 }
             }
             catch (Exception ex)

@@ -42,7 +42,7 @@ namespace TORRINOR.NextGenConnectedProgram.ServerComponent.Server
                 // The format string has no placeholder, so the title argument does not appear in
                 // the message.
                 new ErrorLogger(title).WriteLogEntry(
-                    string.Format((IFormatProvider) CultureInfo.InvariantCulture, "Connected successfully", (object) title));
+                    string.Format(CultureInfo.InvariantCulture, "Connected successfully", title));
                 this._objectProcessor = new ObjectProcessor();
                 this._objectProcessor.Initialize();
             }

@@ -72,7 +72,7 @@ namespace Tests.Soap
                 AlertEnableOn alerts = service.GetAlertEnableOn();
                 alerts.SystemFault = "No";
                 alerts.M81Trigger.Zone2 = "No";
-                Assert.Equal(1, ((Service)service).SetAlertEnableOn(alerts.ToXml(true, true)).statusCode);
+                Assert.Equal(1, service.SetAlertEnableOn(alerts.ToXml(true, true)).statusCode);
                 ReportSetting report = service.GetReportSetting();
                 report.FP.FP2.ACVoltage = "No";
                 Assert.Equal(1, service.SetReportSetting(report.ToXml(true, true)).statusCode);
