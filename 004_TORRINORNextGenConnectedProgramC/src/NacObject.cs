@@ -437,10 +437,10 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Objects
         {
             get
             {
-                // A stored fault status of 0 reports Normal and Yes reports Fault. Any other
+                // A stored fault status of No (0) reports Normal and Yes reports Fault. Any other
                 // value, including NULL when the column is empty, reports Unknown, so a device
                 // with no status yet never shows as Normal.
-                if ((int)this.System_Fault_Status == 0)
+                if (this.System_Fault_Status == SystemFaultStatusType.No)
                 {
                     return ObjectMonitorState.Normal;
                 }
