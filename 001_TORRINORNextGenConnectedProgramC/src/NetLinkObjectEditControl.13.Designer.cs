@@ -655,7 +655,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             this.button3.Name = "button3";
             this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.button3, ((bool)(resources.GetObject("button3.ShowHelp"))));
             this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click_1);
+            this.button3.Click += new System.EventHandler(this.UploadFirmware_Click);
             // 
             // FirmwareText
             // 
@@ -669,7 +669,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             this.button4.Name = "button4";
             this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.button4, ((bool)(resources.GetObject("button4.ShowHelp"))));
             this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.button4_Click_1);
+            this.button4.Click += new System.EventHandler(this.BrowseFirmware_Click);
             // 
             // tabPage9
             // 

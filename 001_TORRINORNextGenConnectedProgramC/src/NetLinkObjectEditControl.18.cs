@@ -296,7 +296,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         {
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void TimeSubmit_Click(object sender, EventArgs e)
         {
             // The success message is shown as soon as the send is started; it does not wait for
             // any reply from the device.
@@ -305,7 +305,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 MessageBoxIcon.Asterisk);
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void TcpSubmit_Click(object sender, EventArgs e)
         {
             SendAsyncIPSettings();
             MessageBox.Show(this,"Command sent successfully", "Netlink update command", MessageBoxButtons.OK,
@@ -403,7 +403,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 MessageBoxIcon.Asterisk);
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void ChangePasswordBtn_Click(object sender, EventArgs e)
         {
             // The dialog is given the current URL, user and password. Only CurrentPassword is read
             // back from it.

@@ -64,7 +64,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 SafeControlUpdateManager.SetControlPropertyThreadSafe(HallSensor1Txt, "BackColor", green);
             }
         }
-        private void button2_Click(object sender, EventArgs e)
+        private void BrowseCertificate_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDialog = new OpenFileDialog();
             openFileDialog.InitialDirectory = "c:\\";
@@ -88,7 +88,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 }
             }
         }
-        private void button1_Click_2(object sender, EventArgs e)
+        private void UploadCertificate_Click(object sender, EventArgs e)
         {
             // With the default certificate, the file name is sent empty and the typed password is
             // still passed as it stands.
@@ -115,7 +115,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         {
             dateTxt.Text = _dataObject.Date;
         }
-        private void button4_Click_1(object sender, EventArgs e)
+        private void BrowseFirmware_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDialog = new OpenFileDialog();
             openFileDialog.InitialDirectory = "c:\\";
@@ -137,7 +137,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 }
             }
         }
-        private void button3_Click_1(object sender, EventArgs e)
+        private void UploadFirmware_Click(object sender, EventArgs e)
         {
             var directory = FirmwareText.Text;
 
@@ -177,7 +177,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         /// The Normal and High presets overwrite both fields and lock them; User unlocks them so
         /// they can be edited by hand. Only CipherSuite's colour is changed.
         /// </summary>
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void sslOptions_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (sslOptions.Text.Equals("Normal"))
             {
@@ -226,7 +226,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             }
             if (!SSLProtocol.Text.Equals("ALL -SSLv2 -SSLv3 -TLSv1 -TLSv1.1") && !SSLProtocol.Text.Equals("all -SSLv3"))
             {
-                // Changing SelectedIndex raises comboBox1_SelectedIndexChanged again; at index 2
+                // Changing SelectedIndex raises sslOptions_SelectedIndexChanged again; at index 2
                 // that handler does not rewrite the text, so the loop stops there.
                 sslOptions.SelectedIndex = 2;
             }

@@ -331,7 +331,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 			this.ChangePasswordBtn.Name = "ChangePasswordBtn";
 			this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.ChangePasswordBtn, ((bool)(resources.GetObject("ChangePasswordBtn.ShowHelp"))));
 			this.ChangePasswordBtn.UseVisualStyleBackColor = true;
-			this.ChangePasswordBtn.Click += new System.EventHandler(this.button1_Click_1);
+			this.ChangePasswordBtn.Click += new System.EventHandler(this.ChangePasswordBtn_Click);
 			// 
 			// localIPTxt
 			// 
@@ -392,7 +392,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 			resources.ApplyResources(this.connectBtn, "connectBtn");
 			this.connectBtn.Name = "connectBtn";
 			this.connectBtn.UseVisualStyleBackColor = true;
-			this.connectBtn.Click += new System.EventHandler(this.button1_Click);
+			this.connectBtn.Click += new System.EventHandler(this.connectBtn_Click);
 			// 
 			// groupBox1
 			// 
@@ -805,7 +805,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 			resources.ApplyResources(this.TimeSubmit, "TimeSubmit");
 			this.TimeSubmit.Name = "TimeSubmit";
 			this.TimeSubmit.UseVisualStyleBackColor = true;
-			this.TimeSubmit.Click += new System.EventHandler(this.button3_Click);
+			this.TimeSubmit.Click += new System.EventHandler(this.TimeSubmit_Click);
 			// 
 			// TimeZoneDropDown
 			// 

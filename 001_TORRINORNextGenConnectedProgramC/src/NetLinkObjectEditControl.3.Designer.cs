@@ -17,7 +17,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             resources.ApplyResources(this.TcpSubmit, "TcpSubmit");
             this.TcpSubmit.Name = "TcpSubmit";
             this.TcpSubmit.UseVisualStyleBackColor = true;
-            this.TcpSubmit.Click += new System.EventHandler(this.button4_Click);
+            this.TcpSubmit.Click += new System.EventHandler(this.TcpSubmit_Click);
             this.groupBox6.Controls.Add(this.Tcp6Dns1);
             this.groupBox6.Controls.Add(this.label30);
             this.groupBox6.Controls.Add(this.Tcp6Dns0);

@@ -523,7 +523,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             resources.GetString("sslOptions.Items2")});
             resources.ApplyResources(this.sslOptions, "sslOptions");
             this.sslOptions.Name = "sslOptions";
-            this.sslOptions.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.sslOptions.SelectedIndexChanged += new System.EventHandler(this.sslOptions_SelectedIndexChanged);
             // 
             // label3
             // 
@@ -584,7 +584,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             this.button1.Name = "button1";
             this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.button1, ((bool)(resources.GetObject("button1.ShowHelp"))));
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_2);
+            this.button1.Click += new System.EventHandler(this.UploadCertificate_Click);
             // 
             // CertPassword
             // 
@@ -611,7 +611,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             this.button2.Name = "button2";
             this.NetLinkObjectComponentHelpProvider.SetShowHelp(this.button2, ((bool)(resources.GetObject("button2.ShowHelp"))));
             this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.button2.Click += new System.EventHandler(this.BrowseCertificate_Click);
             // 
             // tabPage3
             // 

@@ -53,7 +53,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 _dataObject.HttpPassword, _dataObject.DiagnosticModeEnabled, s=> s.UpdateNetLinkData(requestBody));
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void connectBtn_Click(object sender, EventArgs e)
         {
             try
             {
@@ -146,7 +146,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             {
                 service.SetDiagnostics(diagnosticsOn);
                 // A ServiceParsingException raised by this call is what triggers the psia retry in
-                // button1_Click.
+                // connectBtn_Click.
                 TorrinorObjects = service.GetAllObjectsByType<schema>();
 
                 if (TorrinorObjects != null && TorrinorObjects.NL4 != null)

@@ -145,7 +145,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client {
             resources.ApplyResources(this.button1, "button1");
             this.button1.Name = "button1";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.button1.Click += new System.EventHandler(this.SendToBoard_Click);
             // 
             // groupBox1
             // 

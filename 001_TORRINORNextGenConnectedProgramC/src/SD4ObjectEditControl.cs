@@ -714,7 +714,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void SendToBoard_Click(object sender, EventArgs e)
         {
             // Nothing is sent until Load has found or created the settings.
             if (sd4Setting != null)

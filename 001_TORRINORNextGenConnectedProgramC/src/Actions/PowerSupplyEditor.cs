@@ -38,7 +38,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Actions
         /// change only when it resolves to a PowerSupplyObject, otherwise they keep the previous
         /// name.
         /// </summary>
-        private void powerSupplySelection_OnValueChanged_1()
+        private void powerSupplySelection_OnValueChanged()
         {
             PowerSupplyObjectKey = powerSupplySelection.Value as ObjectKey;
             PowerSupplyObject dev = ClientServerConnection.Instance.FindObject(PowerSupplyObjectKey) as PowerSupplyObject;
@@ -89,7 +89,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Actions
             this.powerSupplySelection.Size = new System.Drawing.Size(212, 23);
             this.powerSupplySelection.TabIndex = 2;
             this.powerSupplySelection.ValidPropertyList = new string[0];
-            this.powerSupplySelection.OnValueChanged += new SelectionControl.ValueChangedDelegate(this.powerSupplySelection_OnValueChanged_1);
+            this.powerSupplySelection.OnValueChanged += new SelectionControl.ValueChangedDelegate(this.powerSupplySelection_OnValueChanged);
             // 
             // PowerSupplyEditor
             // 

@@ -37,7 +37,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Actions
         /// Handler for torrinorObjectSelection. The key always takes the picker's value, null if it
         /// is no ObjectKey. The name updates only when a TORRINORObject is found.
         /// </summary>
-        private void powerSupplySelection_OnValueChanged_1()
+        private void torrinorObjectSelection_OnValueChanged()
         {
             TorrinorOutputKey = torrinorObjectSelection.Value as ObjectKey;
             TORRINORObject dev = ClientServerConnection.Instance.FindObject(TorrinorOutputKey) as TORRINORObject;
@@ -89,7 +89,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Actions
             this.torrinorObjectSelection.Size = new System.Drawing.Size(212, 23);
             this.torrinorObjectSelection.TabIndex = 2;
             this.torrinorObjectSelection.ValidPropertyList = new string[0];
-            this.torrinorObjectSelection.OnValueChanged += new SelectionControl.ValueChangedDelegate(this.powerSupplySelection_OnValueChanged_1);
+            this.torrinorObjectSelection.OnValueChanged += new SelectionControl.ValueChangedDelegate(this.torrinorObjectSelection_OnValueChanged);
             // 
             // TORRINORObjectEditor
             // 

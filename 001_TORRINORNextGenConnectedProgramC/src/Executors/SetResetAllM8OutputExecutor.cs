@@ -138,11 +138,11 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                         Task.Run(delegate
                         {
                             IOperator currentOperator = Operator.GetCurrentOperator();
-                            string text = ((currentOperator == null) ? "Unknown" : currentOperator.Name);
-                            JournalManager.SendMessage(torrinorObject, $"TORRINOR command \"Reset All M8 Outputs\" for object \"{torrinorObject.Name}\" has been started by {text}", DateTime.Now);
+                            string operatorName = ((currentOperator == null) ? "Unknown" : currentOperator.Name);
+                            JournalManager.SendMessage(torrinorObject, $"TORRINOR command \"Reset All M8 Outputs\" for object \"{torrinorObject.Name}\" has been started by {operatorName}", DateTime.Now);
                             // Counts both non-success status codes and null responses;
                             // SendActionResponse journals only the former.
-                            int num = 0;
+                            int failedCount = 0;
                             for (int j = 1; j <= 8; j++)
                             {
                                 // Global output number, eight per module: module 4, output 1 gives
@@ -152,7 +152,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                                 ResponseStatus responseStatus = NotificationManager.SendNotificationMessage(parent.HttpUrl, parent.HttpUserName, parent.HttpPassword, parent.DiagnosticModeEnabled, (TorrinorService s) => s.SetTorrinorOutputMaskStateById(o.ToString(), InputState.off));
                                 if (responseStatus == null || responseStatus.statusCode != 1)
                                 {
-                                    num++;
+                                    failedCount++;
                                 }
                                 SendActionResponse(responseStatus, torrinorObject, $"Disable output {j}");
                             }
@@ -167,11 +167,11 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                                 ResponseStatus responseStatus2 = NotificationManager.SendNotificationMessage(parent.HttpUrl, parent.HttpUserName, parent.HttpPassword, parent.DiagnosticModeEnabled, (TorrinorService s) => s.SetTorrinorOutputMaskStateById(o.ToString(), InputState.on));
                                 if (responseStatus2 == null || responseStatus2.statusCode != 1)
                                 {
-                                    num++;
+                                    failedCount++;
                                 }
                                 SendActionResponse(responseStatus2, torrinorObject, $"Enabled output {i}");
                             }
-                            if (num == 0)
+                            if (failedCount == 0)
                             {
                                 // DefaultDesktopOnly lets the box appear from this non-UI thread
                                 // without an owner window.
@@ -180,7 +180,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                             else
                             {
                                 // The 16 is the eight bypass plus eight restore requests.
-                                MessageBox.Show($"{num} out of {16} commands failed, check logs for details", "Command Response", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
+                                MessageBox.Show($"{failedCount} out of {16} commands failed, check logs for details", "Command Response", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
                             }
                         });
                     }
