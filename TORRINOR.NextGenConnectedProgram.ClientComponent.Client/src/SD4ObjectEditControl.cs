@@ -679,8 +679,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     // SendAsyncSD4settingsSettingsUpdate. It matches no case there, though, so no
                     // settings are sent for this object until ExternalObjectID holds one of "SD41"
                     // to "SD424".
-                    string externalObjectID = "0";
-                    retSDObject.ExternalObjectID = externalObjectID;
+                    retSDObject.ExternalObjectID = "0";
                     ServerResult result = TORRINORClientServerConnectionManager.PersistObject(applicationServer, retSDObject);
                     if (result.Fault != null)
                     {
@@ -715,7 +714,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void SendToBoard_Click(object sender, EventArgs e)
         {
             // Nothing is sent until Load has found or created the settings.
             if (sd4Setting != null)
