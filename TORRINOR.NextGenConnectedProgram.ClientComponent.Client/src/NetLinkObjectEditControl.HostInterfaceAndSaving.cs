@@ -237,7 +237,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         }
 
         /// <summary>
-        /// Reopens the module's web-service session when the save stops before the background push.
+        /// Reopens the module's web-service session that Saving closed: at the end of the
+        /// background push, or at once when the save stops before it.
         /// </summary>
         private void ReopenWSSession(INetLinkObject obj)
         {
@@ -250,6 +251,10 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             else if (openResult.Exception != null)
             {
                 ErrorLogger.WriteToDefaultLog($"NetlinkObjectEditControl -> Completed command exception: {openResult.Exception.Message}", EventLogEntryType.Error);
+            }
+            else
+            {
+                ErrorLogger.WriteToDefaultLog($"NetlinkObjectEditControl -> Completed command was sent successfully.", EventLogEntryType.Information);
             }
         }
 
@@ -803,20 +808,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                                 // Reopens the web-service session that was closed before
                                 // persisting. It runs whether or not the settings chain succeeded,
                                 // and only the result of the request is logged.
-                                objArgs = new spObjectsAction.CommandEventArguments(spObjectsAction.CommandAction.Completed, (this._dataObject as IObject).ObjectID);
-                                result = ClientServerConnection.Instance.ServiceRequest(typeof(IClientInterfaceEngine).FullName, "Notify", _dataObject, objArgs, true);
-                                if (result.Fault != null)
-                                {
-                                    ErrorLogger.WriteToDefaultLog($"NetlinkObjectEditControl -> Completed command Fault: {result.Fault}", EventLogEntryType.Error);
-                                }
-                                else if (result.Exception != null)
-                                {
-                                    ErrorLogger.WriteToDefaultLog($"NetlinkObjectEditControl -> Completed command exception: {result.Exception.Message}", EventLogEntryType.Error);
-                                }
-                                else
-                                {
-                                    ErrorLogger.WriteToDefaultLog($"NetlinkObjectEditControl -> Completed command was sent successfully.", EventLogEntryType.Information);
-                                }
+                                ReopenWSSession(_dataObject);
                             }
                         );
                         thread.Start();
