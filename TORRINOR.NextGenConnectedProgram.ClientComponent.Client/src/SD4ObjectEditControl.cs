@@ -31,7 +31,6 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
         private FormTemplate parentForm;
         private List<string> _triggerPropertyList;
         private SDSettings sd4Setting;
-        private bool sd4SettingsSent;
 
         #region Instantiation
 
@@ -719,8 +718,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // Nothing is sent until Load has found or created the settings.
             if (sd4Setting != null)
             {
-                SendAsyncSD4settingsSettingsUpdate(sd4Setting);
-                if (sd4SettingsSent)
+                if (SendAsyncSD4settingsSettingsUpdate(sd4Setting))
                 {
                     MessageBox.Show(this, "Command sent successfully", "SD4 update command", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -731,12 +729,14 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             }
 
         }
-        private void SendAsyncSD4settingsSettingsUpdate(SDSettings sdSetting)
+        /// <summary>
+        /// Sends the settings to the board; false when nothing was sent.
+        /// </summary>
+        private bool SendAsyncSD4settingsSettingsUpdate(SDSettings sdSetting)
         {
-            sd4SettingsSent = false;
             if (string.IsNullOrEmpty(_dataObject.ExternalObjectID))
             {
-                return;
+                return false;
             }
 
             bool sendAsyncMessage = false;
@@ -857,7 +857,6 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             // check above.
             if (sendAsyncMessage)
             {
-                sd4SettingsSent = true;
                 NotificationManager.SendAsyncNotificationMessage(
                     parentNetlink.HttpUrl,
                     parentNetlink.HttpUserName,
@@ -865,6 +864,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     parentNetlink.DiagnosticModeEnabled,
                     s => s.SetSD4ProgrammingSetting(sd4ProgrammingSetting.ToXml(true, true)));
             }
+            return sendAsyncMessage;
         }
 
         private SDProgrammingSetting.ProgrammingSetting GetProgrammingSettings(SDSettings sdSettings = null)
