@@ -62,14 +62,14 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client.Executors
                     if (_component.DataObjects.Count == 1)
                     {
                         context = new SelectedObjectContext((IDataServiceObject)(_component.DataObjects[0]),
-                            ObjectSelectionOperation.Create);
+                            ObjectSelectionOperation.Set);
                     }
                     else
                     {
                         if (_component.DataObjectKeys.Count == 1)
                         {
                             context = new SelectedObjectContext((ObjectKey)(_component.DataObjectKeys[0]),
-                                ObjectSelectionOperation.Create);
+                                ObjectSelectionOperation.Set);
                         }
                     }
                 }
