@@ -493,8 +493,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             return false;
         }
         /// <summary>
-        /// The result is true when no active listener conflicts. An empty listener list always
-        /// returns true.
+        /// The result is true when no active listener holds the port, on any address, as the event
+        /// listener binds the port on all addresses. An empty listener list always returns true.
         /// </summary>
         private bool isPortAvaliable(int sport, string saddress)
         {
@@ -506,8 +506,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
             foreach (var connection in conn)
             {
                 var port = connection.Port;
-                var address = connection.Address.ToString();
-                if (port == sport && address != saddress)
+                if (port == sport)
                 {
                     return false;
                 }
