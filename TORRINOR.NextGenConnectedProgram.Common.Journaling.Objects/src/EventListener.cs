@@ -420,7 +420,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
             System.DateTime now = System.DateTime.Now;
             if (parent != null)
             {
-                parent = ClientServerConnection.Instance.FindObject(parent.ObjectKey) as NetLinkObject;
+                parent = ClientServerConnection.Instance.FindObject(parent.ObjectKey) as NetLinkObject ?? parent;
             }
 
             lock (stringBuilder) 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using SoftwareHouse.CrossFire.Common.ClientInterfaceLayer;
 using SoftwareHouse.CrossFire.Common.Core;
@@ -86,6 +87,23 @@ namespace Tests.Server
                 Assert.Equal(YesNoType.No, Find<NetLinkObject>(n).External_Temperature_Beyond_Limit);
                 board.Board.Command("alert 1 ExternaltemperatureBeyondLimit");
                 Assert.True(WaitFor(() => Find<NetLinkObject>(n).External_Temperature_Beyond_Limit == YesNoType.Yes));
+            });
+        }
+
+        [Fact]
+        public void Alerts_still_arrive_after_the_netlink_was_missing_from_the_store_for_one_alert()
+        {
+            WithBoard((board, output, n, port) =>
+            {
+                var stored = (Dictionary<int, DataServiceObject>)typeof(ClientServerConnection).GetField("stored", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Store);
+                DataServiceObject held;
+                lock (stored) { held = stored[n.ObjectID]; stored.Remove(n.ObjectID); }
+                board.Board.Command("alert 1 ExternaltemperatureBeyondLimit");
+                Thread.Sleep(2000);
+                lock (stored) stored[n.ObjectID] = held;
+
+                board.Board.Command("alert 13 FP1ACFaultStatusYes");
+                Assert.True(WaitFor(() => Child<PowerSupplyObject>(n, "1").AC_Fault_Status == AcFaultStatusType.Yes));
             });
         }
 
