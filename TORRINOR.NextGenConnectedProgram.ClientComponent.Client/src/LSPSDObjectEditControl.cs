@@ -174,7 +174,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 if (_dataObject.State == ObjectState.New)
                 {
                     _dataObject = CreateLSPSDObject(args);
-                    if (_dataObject != null)
+                    if (_dataObject != null && parentForm != null)
                     {
                         // The object has already been persisted here, so the form must not save it
                         // a second time on close.
@@ -195,8 +195,8 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
 
 		private void LSPSDObjectEditControl_Load(object sender, EventArgs e)
 		{
-			// Saving reads parentForm, so this cast depends on the control being hosted directly
-			// in a FormTemplate.
+			// Saving reads parentForm, which is null unless the control is hosted directly in a
+			// FormTemplate.
 			parentForm = this.Parent as FormTemplate;
 			InitializeTriggerTab();
 			this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);

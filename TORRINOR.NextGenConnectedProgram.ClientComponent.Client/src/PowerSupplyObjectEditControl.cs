@@ -182,7 +182,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     // parent is a FormTemplate.
                     _dataObject = CreatePowerSupplyObject(args);
 
-                    if (_dataObject != null)
+                    if (_dataObject != null && parentForm != null)
                     {
                         parentForm.SaveObjectOnClose = false;
                     }

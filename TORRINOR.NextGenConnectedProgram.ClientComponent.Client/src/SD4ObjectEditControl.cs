@@ -245,7 +245,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                 {
                     _dataObject = CreateSD4Object(args);
 
-                    if (_dataObject != null)
+                    if (_dataObject != null && parentForm != null)
                     {
                         parentForm.SaveObjectOnClose = false;
                     }

@@ -230,7 +230,7 @@ namespace TORRINOR.NextGenConnectedProgram.ClientComponent.Client
                     // again on close, so the object is not persisted twice.
                     _dataObject = CreateTORRINORObject(args);
 
-                    if (_dataObject != null)
+                    if (_dataObject != null && parentForm != null)
                         parentForm.SaveObjectOnClose = false;
                 }
             }
