@@ -28,6 +28,9 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
         private bool _diagOn;
         private INetLinkObject source;
         private TcpListener tcpListener;
+        // The local end of the last ResetIfRequired probe, so that its connection is not taken for
+        // the device's stream.
+        private EndPoint probeEndPoint;
 
         private NetLinkObject parent;
 
@@ -185,9 +188,11 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
         private void ThreadProc(object obj)
         {
             TcpClient tcpClient = (TcpClient)obj;
+            EndPoint remoteEndPoint = null;
 
             try
             {
+                remoteEndPoint = tcpClient.Client.RemoteEndPoint;
                 StartStreamDataReceiving(tcpClient);
             }
             catch (Exception ep)
@@ -205,7 +210,7 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
 
             try
             {
-                if (IsListening)
+                if (IsListening && probeEndPoint?.Equals(remoteEndPoint) != true)
                 {
                     Disconnected?.Invoke(this, EventArgs.Empty);
                     bool inviteSent = false;
@@ -536,12 +541,14 @@ namespace TORRINOR.NextGenConnectedProgram.Common.Journaling.Objects
         public void ResetIfRequired()
         {
             TcpClient tcpClient = null;
-            using (System.Net.Sockets.Socket testSocket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork,
+            AddressFamily family = tcpListener.LocalEndpoint.AddressFamily;
+            using (System.Net.Sockets.Socket testSocket = new System.Net.Sockets.Socket(family,
                     System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp))
             {
                 try
                 {
-                    testSocket.Connect("127.0.0.1", TCPPort);
+                    testSocket.Connect(family == AddressFamily.InterNetworkV6 ? System.Net.IPAddress.IPv6Loopback : System.Net.IPAddress.Loopback, TCPPort);
+                    probeEndPoint = testSocket.LocalEndPoint;
                 }
                 catch (SocketException)
                 {
